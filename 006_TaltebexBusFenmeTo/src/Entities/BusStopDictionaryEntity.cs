@@ -1,0 +1,13 @@
+using Taltebex.Bus.CommonLibrary;
+
+
+
+using Taltebex.Library.Services;
+
+namespace Taltebex.Bus.FenmeTo.Entities {
+  /// <summary>
+  /// Subclass with no members of its own; it behaves exactly as BusStopEntity.
+  /// </summary>
+  public class BusStopDictionaryEntity : BusStopEntity {
+  }
+}

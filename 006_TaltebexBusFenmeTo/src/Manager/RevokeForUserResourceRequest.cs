@@ -1,0 +1,39 @@
+namespace Taltebex.Bus.FenmeTo.Manager
+{
+    using System.Diagnostics;
+    using System.ServiceModel.Channels;
+    using System.Xml.Serialization;
+    using System.Xml.Schema;
+    using System.ServiceModel;
+    using Taltebex.Bus.Manager;
+    
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [MessageContractAttribute(WrapperName="RevokeForUserResource", WrapperNamespace="http://www.vendor.example/Bus/2009/10", IsWrapped=true)]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class RevokeForUserResourceRequest
+    {
+        
+        [MessageHeaderAttribute(Namespace="http://www.vendor.example/2009/10/AppData")]
+        public Taltebex.Bus.Manager.AppData AppData;
+        
+        [MessageHeaderAttribute(Namespace="http://www.vendor.example/2009/10/SessionHeader")]
+        public Taltebex.Bus.Manager.Session Session;
+        
+        [MessageBodyMemberAttribute(Namespace="http://www.vendor.example/Bus/Manager/2009/10", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.vendor.example/Bus/Manager/2009/10")]
+        public Taltebex.Bus.Manager.PermissionForUserResourceRequest PermissionForUserResourceRequest;
+        
+        public RevokeForUserResourceRequest()
+        {
+        }
+        
+        public RevokeForUserResourceRequest(Taltebex.Bus.Manager.AppData AppData, Taltebex.Bus.Manager.Session Session, Taltebex.Bus.Manager.PermissionForUserResourceRequest PermissionForUserResourceRequest)
+        {
+            this.AppData = AppData;
+            this.Session = Session;
+            this.PermissionForUserResourceRequest = PermissionForUserResourceRequest;
+        }
+    }
+}

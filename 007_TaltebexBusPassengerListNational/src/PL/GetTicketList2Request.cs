@@ -1,0 +1,27 @@
+namespace Taltebex.Bus.PassengerListNational.PL {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName = "GetTicketList2", WrapperNamespace = "http://www.vendor.example/Bus/2009/10", IsWrapped = true)]
+    public class GetTicketList2Request {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.vendor.example/2009/10/AppData")]
+        public Taltebex.Bus.PassengerListNational.PL.AppData AppData;
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.vendor.example/2009/10/SessionHeader")]
+        public Taltebex.Bus.PassengerListNational.PL.Session Session;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.vendor.example/Bus/PL/2009/11", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.vendor.example/Bus/PL/2009/11")]
+        public Taltebex.Bus.PassengerListNational.PL.GetTicketListRequest GetTicketListRequest;
+        
+        public GetTicketList2Request() {
+        }
+        
+        public GetTicketList2Request(Taltebex.Bus.PassengerListNational.PL.AppData AppData, Taltebex.Bus.PassengerListNational.PL.Session Session, Taltebex.Bus.PassengerListNational.PL.GetTicketListRequest GetTicketListRequest) {
+            this.AppData = AppData;
+            this.Session = Session;
+            this.GetTicketListRequest = GetTicketListRequest;
+        }
+    }
+}

@@ -1,0 +1,19 @@
+namespace Taltebex.Bus.PassengerListNational.PL {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName = "GetTicketList2Response", WrapperNamespace = "http://www.vendor.example/Bus/2009/10", IsWrapped = true)]
+    public class GetTicketList2Response {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.vendor.example/Bus/PL/2009/11", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.vendor.example/Bus/PL/2009/11")]
+        public Taltebex.Bus.PassengerListNational.PL.GetTicketListResponse GetTicketListResponse;
+        
+        public GetTicketList2Response() {
+        }
+        
+        public GetTicketList2Response(Taltebex.Bus.PassengerListNational.PL.GetTicketListResponse GetTicketListResponse) {
+            this.GetTicketListResponse = GetTicketListResponse;
+        }
+    }
+}

@@ -1,0 +1,15 @@
+namespace Taltebex.Bus.ShortPassengerList.Coach {
+    using System.Xml.Serialization;
+    
+    
+    /// <summary>
+    /// Typ requestu batcha
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3056.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.travel-vendor.example/Bus/2009/10")]
+    public enum BatchRequestType {
+        
+        Pricelist04UpdatePartial,
+    }
+}

@@ -1,0 +1,9 @@
+namespace Taltebex.Bus.ShortPassengerList.DataLayer
+{
+    /// <summary>
+    /// Has no members yet.
+    /// </summary>
+    public class Manager_Presenter
+    {
+    }
+}

@@ -1,0 +1,28 @@
+using System.Collections.Generic;
+using System.Collections;
+using System.Windows.Forms;
+using FarPoint.Win.Spread.CellType;
+
+namespace Taltebex.ComponentsSupport.Control
+{
+    public class BASECellType : TextCellType
+    {
+        public BASEComparer Comparer()
+        {
+            return new BASEComparer();
+        }
+    }
+
+    /// <summary>
+    /// Orders items by their ToString text, ignoring letter case under the current culture. A null
+    /// item throws on ToString.
+    /// </summary>
+    public class BASEComparer : IComparer
+    {
+        public int Compare(object x, object y)
+        {
+            CaseInsensitiveComparer c = new CaseInsensitiveComparer();
+            return c.Compare(x.ToString(), y.ToString());
+        }
+    }
+}

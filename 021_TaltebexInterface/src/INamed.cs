@@ -1,0 +1,10 @@
+namespace Taltebex.Interface
+    {
+    /// <summary>
+    /// Assigns a name to the implementing object.
+    /// </summary>
+    public interface INamed
+        {
+        void SetName(string Name);
+        }
+    }

@@ -1,0 +1,7 @@
+namespace Taltebex.Interface
+    {
+    public interface IShowControl
+        {
+        void ShowControl(string IdAgent);
+        }
+    }

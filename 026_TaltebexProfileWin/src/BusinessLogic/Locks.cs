@@ -1,0 +1,11 @@
+using Taltebex.Profile.Win.BusinessLogic.Entities;
+
+namespace Taltebex.Profile.Win.BusinessLogic
+{
+    public class Locks
+    {
+        public Locks()
+        {
+        }
+    }
+}

@@ -1,0 +1,6 @@
+namespace Taltebex.Profile.Win.BusinessLogic
+{
+    class SubAgents
+    {
+    }
+}

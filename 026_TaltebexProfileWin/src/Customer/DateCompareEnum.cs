@@ -1,0 +1,21 @@
+using System;
+
+#pragma warning disable 1591
+
+namespace Taltebex.Profile.Win.Customer {
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3056.0")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.busnet.example/Bus/Group/2011/03", TypeName="DateCompareEnum")]
+    public enum DateCompareEnum {
+        
+        /// <remarks/>
+        Exact,
+        
+        /// <remarks/>
+        LowerThanParam,
+        
+        /// <remarks/>
+        GreaterThanParam,
+    }
+}
+#pragma warning restore 1591

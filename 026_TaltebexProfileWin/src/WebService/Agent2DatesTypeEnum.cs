@@ -1,0 +1,21 @@
+using System;
+
+#pragma warning disable 1591
+
+namespace Taltebex.Profile.Win.WebService {
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.busnet.example/Bus/Profile/2010/11", TypeName="Agent2DatesTypeEnum")]
+    public enum Agent2DatesTypeEnum {
+        
+        /// <remarks/>
+        NotConcern,
+        
+        /// <remarks/>
+        ByAgent,
+        
+        /// <remarks/>
+        ByMy,
+    }
+}
+#pragma warning restore 1591
