@@ -1,0 +1,19 @@
+#!/usr/bin/env bash
+# Builds the whole suite and runs all tests under Mono with Xvfb; prints "N passed, N failed".
+set -euo pipefail
+cd "$(dirname "$0")"
+dotnet build Taltebex.sln -nologo -v q -clp:ErrorsOnly
+out=tests/Taltebex.Tests/bin/Debug/net48
+runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe)
+set +e
+( cd "$out" && MONO_IOMAP=all xvfb-run -a mono "$runner" Taltebex.Tests.dll -noshadow -xml /tmp/taltebex-tests.xml ) | tee /tmp/taltebex-tests.log
+rc=${PIPESTATUS[0]}
+set -e
+python3 - <<'PY'
+import xml.etree.ElementTree as E
+r = E.parse('/tmp/taltebex-tests.xml').getroot()
+a = [x for x in r.iter('assembly')]
+p = sum(int(x.get('passed', 0)) for x in a); f = sum(int(x.get('failed', 0)) for x in a) + sum(int(x.get('errors', 0)) for x in a)
+print(f"{p} passed, {f} failed")
+PY
+[ "$rc" -eq 0 ] || exit "$rc"
