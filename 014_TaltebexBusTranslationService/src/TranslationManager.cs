@@ -2,6 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
+using Taltebex.Common.Translate.ControlTranslators;
+using Taltebex.Common.Translate.Design;
+using Taltebex.Common.Translate.TranslationProviders;
 
 namespace Taltebex.Bus.TranslationService
 {

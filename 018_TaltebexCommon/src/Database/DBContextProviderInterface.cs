@@ -37,4 +37,10 @@ namespace Taltebex.Common.Database {
         /// <returns></returns>
         string GetConnectionString(string connectionName);
     }
+
+    /// <summary>
+    /// Provides the database context and its connection strings
+    /// </summary>
+    public interface IDBContextProvider : IDBContext, IConnectionStringProvider {
+    }
 }

@@ -1,7 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 
-namespace renritia
+namespace Taltebex.Common.Translate.TranslationProviders
 {
     public abstract class BaseTranslationProvider : ITranslatorProvider
     {
@@ -23,5 +24,24 @@ namespace renritia
             Trace.WriteLine("Czas wykonania GetTranslation:" + ileMSTrwalo.ToString());
             return tlumaczenie;
         }
+
+        public Dictionary<int, string> GetTranslations(string langCode, int[] resId)
+        {
+            string[] tlumaczenie = GetTranslation(langCode, resId);
+            var result = new Dictionary<int, string>();
+            for (int i = 0; i < resId.Length; i++)
+            {
+                result[resId[i]] = tlumaczenie[i];
+            }
+            return result;
+        }
+
+        public abstract string GetLangLibraryFileLocation(string langCode);
+    }
+
+    public interface ITranslatorProvider
+    {
+        string GetTranslation(string langCode, int resId);
+        string[] GetTranslation(string langCode, int[] resId);
     }
 }

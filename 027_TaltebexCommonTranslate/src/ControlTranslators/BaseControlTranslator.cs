@@ -1,6 +1,7 @@
 using System;
+using Taltebex.Common.Translate.Design;
 
-namespace renritia
+namespace Taltebex.Common.Translate.ControlTranslators
 {
     public abstract class BaseControlTranslator
     {

@@ -1,0 +1,48 @@
+using System;
+using System.Collections.Generic;
+
+namespace Taltebex.Common
+{
+    /// <summary>
+    /// What the services need to know of the signed-in user's session
+    /// </summary>
+    public interface IServiceContext
+    {
+        Guid IdSessionPublic { get; }
+        int IdAgent { get; }
+        string IdAkwizytor { get; }
+        string Login { get; }
+        byte[] VTooken { get; }
+    }
+
+    /// <summary>
+    /// The session of the signed-in user, filled by the login
+    /// </summary>
+    public class ServiceContext : IServiceContext
+    {
+        public Guid IdSessionPublic { get; set; }
+        public int IdAgent { get; set; }
+        public string IdAkwizytor { get; set; }
+        public string AgentName { get; set; }
+        public string IdHost { get; set; }
+        public string Login { get; set; }
+        public string PasswordHash { get; set; }
+        public string AppName { get; set; }
+        public string AppVersion { get; set; }
+        public string IdLanguage { get; set; }
+        public byte[] VTooken { get; set; }
+        public User User { get; set; }
+        public List<string> Roles { get; } = new List<string>();
+    }
+
+    /// <summary>
+    /// The signed-in user
+    /// </summary>
+    public class User
+    {
+        public Guid IdUser { get; set; }
+        public string UserName { get; set; }
+        public string Surname { get; set; }
+        public bool IsAdmin { get; set; }
+    }
+}
