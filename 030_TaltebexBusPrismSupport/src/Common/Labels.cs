@@ -1,0 +1,72 @@
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using Microsoft.Practices.Unity;
+using Taltebex.Interface.Common;
+
+namespace Taltebex.Bus.PrismSupport.Common
+{
+    /// <summary>
+    /// Texts and settings shared by the whole application: program arguments and name, theme,
+    /// dialog titles and the common error texts. Ready stays false until Initialize has run.
+    /// </summary>
+    public class Labels
+    {
+        private static readonly Labels _instance = new Labels();
+
+        public static Labels Instance
+        {
+            get { return _instance; }
+        }
+
+        public static bool Ready { get; private set; }
+
+        public string[] AppArgs { get; set; }
+        public string AppName { get; set; }
+        public string CurrentThemeName { get; set; }
+
+        /// <summary>
+        /// Title of the message window for each kind of dialog.
+        /// </summary>
+        public Dictionary<CommonStuff.DialogType, string> Dialogs { get; private set; }
+
+        public string FataError { get; set; }
+        public string UknownError { get; set; }
+        public string NoPermission { get; set; }
+        public string SegmentContainerLabel { get; set; }
+        public string BusstopContainerLabel { get; set; }
+
+        private Labels()
+        {
+            AppArgs = new string[0];
+            AppName = "";
+            Dialogs = new Dictionary<CommonStuff.DialogType, string>();
+            FataError = "Wystąpił błąd krytyczny.";
+            UknownError = "Wystąpił nieznany błąd.";
+            NoPermission = "Brak uprawnień.";
+            SegmentContainerLabel = "Odcinki";
+            BusstopContainerLabel = "Przystanki";
+        }
+
+        /// <summary>
+        /// Gives every kind of dialog its title; the container is the one the views resolve
+        /// their services from.
+        /// </summary>
+        public void Initialize(IUnityContainer container)
+        {
+            foreach (CommonStuff.DialogType type in Enum.GetValues(typeof(CommonStuff.DialogType)))
+            {
+                Dialogs[type] = "Komunikat";
+            }
+            Ready = true;
+        }
+
+        /// <summary>
+        /// Name of the day of the week in the current culture.
+        /// </summary>
+        public string DayOfWeekLocalized(DateTime date)
+        {
+            return CultureInfo.CurrentCulture.DateTimeFormat.GetDayName(date.DayOfWeek);
+        }
+    }
+}

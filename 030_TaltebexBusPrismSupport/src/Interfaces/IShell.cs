@@ -1,0 +1,10 @@
+namespace Taltebex.Bus.PrismSupport.Interfaces
+{
+    /// <summary>
+    /// The shell's main window.
+    /// </summary>
+    public interface IShell
+    {
+        void Show();
+    }
+}
