@@ -78,6 +78,9 @@ namespace Taltebex.WPF.Controls
         #endregion
         static MainDetailComboBox()
         {
+            MainSelectedItemProperty = DependencyProperty.Register("MainSelectedItem", typeof(object), typeof(Taltebex.WPF.Controls.MainDetailComboBox), new PropertyMetadata(null));
+            DetailSelectedItemProperty = DependencyProperty.Register("DetailSelectedItem", typeof(object), typeof(Taltebex.WPF.Controls.MainDetailComboBox), new PropertyMetadata(null));
+            DetailItemsSourceCaptionProperty = DependencyProperty.Register("DetailItemsSourceCaption", typeof(string), typeof(Taltebex.WPF.Controls.MainDetailComboBox), new PropertyMetadata(null));
         }
 
 

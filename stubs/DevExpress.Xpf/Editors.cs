@@ -125,6 +125,12 @@ namespace DevExpress.Xpf.Editors
             get { return items ?? (items = new ListItemCollection(base.Items)); }
         }
 
+        public new object ItemsSource
+        {
+            get { return base.ItemsSource; }
+            set { base.ItemsSource = (System.Collections.IEnumerable)value; }
+        }
+
         public string DisplayText { get { return Text ?? string.Empty; } }
 
         TextBox EditBox { get { return GetTemplateChild("PART_EditableTextBox") as TextBox; } }
