@@ -251,6 +251,6 @@ namespace Taltebex.Interface.Common
         /// <summary>
         /// The enum member spelling is part of the contract, so renaming it breaks every caller.
         /// </summary>
-        public enum DialogType { INFO, ERROR, QUESTION, WARRNING }
+        public enum DialogType { INFO, ERROR, QUESTION, WARRNING, Information, Exclamation, Error, Warning, Alert, OK, Confirmation, GenericYesNo, MessageBox, MessageBox_OK_Cancel, OneButtonMessage, TwoButtonsMessage, TwoButtonsShortMessage }
         }
     }

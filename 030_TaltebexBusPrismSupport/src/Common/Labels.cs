@@ -56,9 +56,33 @@ namespace Taltebex.Bus.PrismSupport.Common
         {
             foreach (CommonStuff.DialogType type in Enum.GetValues(typeof(CommonStuff.DialogType)))
             {
-                Dialogs[type] = "Komunikat";
+                Dialogs[type] = DialogTitle(type);
             }
             Ready = true;
+        }
+
+        private static string DialogTitle(CommonStuff.DialogType type)
+        {
+            switch (type)
+            {
+                case CommonStuff.DialogType.ERROR:
+                case CommonStuff.DialogType.Error:
+                    return "Błąd";
+                case CommonStuff.DialogType.WARRNING:
+                case CommonStuff.DialogType.Warning:
+                case CommonStuff.DialogType.Exclamation:
+                case CommonStuff.DialogType.Alert:
+                    return "Ostrzeżenie";
+                case CommonStuff.DialogType.QUESTION:
+                case CommonStuff.DialogType.Confirmation:
+                case CommonStuff.DialogType.GenericYesNo:
+                case CommonStuff.DialogType.MessageBox_OK_Cancel:
+                case CommonStuff.DialogType.TwoButtonsMessage:
+                case CommonStuff.DialogType.TwoButtonsShortMessage:
+                    return "Pytanie";
+                default:
+                    return "Informacja";
+            }
         }
 
         /// <summary>
