@@ -49,8 +49,8 @@ namespace Taltebex.Bus.PrismSupport.Common
         }
 
         /// <summary>
-        /// Gives every kind of dialog its title; the container is the one the views resolve
-        /// their services from.
+        /// Gives every kind of dialog its title and marks the labels ready. The texts hold no
+        /// translations, so the views' container is not read.
         /// </summary>
         public void Initialize(IUnityContainer container)
         {
