@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Windows.Interactivity;
 using System.Windows;
 
 namespace Taltebex.PresentationSupport.Common

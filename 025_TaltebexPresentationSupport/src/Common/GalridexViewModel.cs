@@ -11,11 +11,11 @@ using System.Xml.Serialization;
 using Taltebex.Bus.PrismSupport.Common;
 using Taltebex.Bus.PrismSupport.Interfaces;
 using Taltebex.Interface.Common;
-using Taltebex.Interface.Common.ClosingDelegate;
-using Taltebex.Interface.Common.CommonStuff;
+using static Taltebex.Interface.Common.ClosingDelegate;
+using static Taltebex.Interface.Common.CommonStuff;
 using Taltebex.Internal;
-using Taltebex.Internal.LocalStorageMgr;
-using Taltebex.Internal.ManagerServices;
+using static Taltebex.Internal.LocalStorageMgr;
+using static Taltebex.Internal.ManagerServices;
 using Taltebex.PresentationSupport.Interfaces;
 using System.IO;
 

@@ -4,9 +4,6 @@ using System.Windows.Media;
 using Taltebex.Bus.PrismSupport.Interfaces;
 using Taltebex.CommonLibrary;
 using Taltebex.CommonLibrary.Utilities;
-using Taltebex.Interface.AuditLib;
-using Taltebex.Interface.Libraries;
-using Taltebex.PresentationSupport.Common.ViewModels;
 
 namespace Taltebex.PresentationSupport.Common
 {

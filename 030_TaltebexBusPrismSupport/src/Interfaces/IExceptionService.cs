@@ -5,7 +5,7 @@ namespace Taltebex.Bus.PrismSupport.Interfaces
     /// <summary>
     /// What the caller should do with the last error the exception service processed.
     /// </summary>
-    public enum ExceptionRecommendedActionEnum { None, ShowError }
+    public enum ExceptionRecommendedActionEnum { None, ShowError, Uknown, forceShutdown }
 
     /// <summary>
     /// Logs exceptions and keeps the last error until ClearLastError.

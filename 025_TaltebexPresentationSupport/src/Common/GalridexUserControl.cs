@@ -1,0 +1,138 @@
+using System;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Input;
+using System.Windows.Media;
+using System.Windows.Threading;
+using Microsoft.Practices.Unity;
+using Taltebex.Bus.PrismSupport;
+using Taltebex.Bus.PrismSupport.Interfaces;
+using Taltebex.Common.Loader;
+
+namespace Taltebex.PresentationSupport.Common
+{
+    /// <summary>
+    /// Base of the suite's WPF screens. It gives a screen the shared Unity container, its
+    /// dispatcher, translations and the progress bar, and lets it close, size and finalise itself
+    /// through the host it sits in (an IServiceHostWindow such as UcHost or HostWindow).
+    /// </summary>
+    public class GalridexUserControl : UserControl, IDisposable
+    {
+        protected ITranslationService _translationControler;
+        protected IControlLoaderEvents _containterEvent;
+        protected string _formCaption;
+
+        public GalridexUserControl()
+        {
+            _translationControler = GetContainer().Resolve<ITranslationService>();
+        }
+
+        /// <summary>Caption the host shows for this screen.</summary>
+        public string Title { get; set; }
+
+        /// <summary>Whether the host lets the user resize this screen.</summary>
+        public bool Sizable { get; set; }
+
+        /// <summary>True once DoClose has run, so the host does not close the screen twice.</summary>
+        public bool DoCloseInvoked { get; private set; }
+
+        public Dispatcher GetDispatcher()
+        {
+            return Dispatcher;
+        }
+
+        public IUnityContainer GetContainer()
+        {
+            return UnityManager.Instance.UnityContainer;
+        }
+
+        public string GetTranslation(int resId)
+        {
+            return _translationControler.GetTranslation(resId);
+        }
+
+        public virtual void Initialize()
+        {
+        }
+
+        public void ShowProgress()
+        {
+            GetContainer().Resolve<IProgressBarService>().ShowProgressBar(_formCaption, this);
+        }
+
+        public void HideProgress()
+        {
+            GetContainer().Resolve<IProgressBarService>().HideProgressBar();
+        }
+
+        /// <summary>
+        /// Closes the screen through its host: the nearest IServiceHostWindow above it, or the
+        /// container form of a Windows Forms host.
+        /// </summary>
+        public void DoClose()
+        {
+            DoCloseInvoked = true;
+            IServiceHostWindow host = FindHost();
+            if (host != null)
+                host.DoClose(false);
+            else if (_containterEvent != null)
+                _containterEvent.CloseContainerForm();
+        }
+
+        public virtual void GalridexControlFinalize()
+        {
+        }
+
+        public virtual bool FormClosingQuery(byte closeReason, bool isCritical)
+        {
+            return true;
+        }
+
+        /// <summary>Disposes the view model when it holds resources.</summary>
+        public void Dispose()
+        {
+            (DataContext as IDisposable)?.Dispose();
+        }
+
+        public Point GetSize()
+        {
+            IServiceHostWindow host = FindHost();
+            return host != null ? host.GetSize() : new Point(ActualWidth, ActualHeight);
+        }
+
+        public void SetSize(double width, double height)
+        {
+            IServiceHostWindow host = FindHost();
+            if (host != null)
+            {
+                host.Resize(width, height);
+            }
+            else
+            {
+                Width = width;
+                Height = height;
+            }
+        }
+
+        /// <summary>
+        /// Access keys act only while Alt is held, so typing a letter in a field does not press
+        /// the button whose caption underlines it.
+        /// </summary>
+        protected void OnAccessKeyPressed(object sender, AccessKeyPressedEventArgs e)
+        {
+            if (!e.Handled && e.Scope == null && (e.Target == null || e.Target == sender) && Keyboard.Modifiers != ModifierKeys.Alt)
+            {
+                e.Target = null;
+                e.Handled = true;
+            }
+        }
+
+        private IServiceHostWindow FindHost()
+        {
+            DependencyObject parent = VisualTreeHelper.GetParent(this) ?? LogicalTreeHelper.GetParent(this);
+            while (parent != null && !(parent is IServiceHostWindow))
+                parent = VisualTreeHelper.GetParent(parent) ?? LogicalTreeHelper.GetParent(parent);
+            return parent as IServiceHostWindow;
+        }
+    }
+}
