@@ -13,6 +13,12 @@ namespace Taltebex.Common
         string IdAkwizytor { get; }
         string Login { get; }
         byte[] VTooken { get; }
+        IUser User { get; }
+        int? IdSubAgent { get; }
+        string AgentName { get; }
+        string IdCountry { get; }
+        string IdCurrency { get; }
+        bool IsWebClient { get; }
     }
 
     /// <summary>
@@ -32,13 +38,18 @@ namespace Taltebex.Common
         public string IdLanguage { get; set; }
         public byte[] VTooken { get; set; }
         public User User { get; set; }
+        IUser IServiceContext.User => User;
+        public int? IdSubAgent { get; set; }
+        public string IdCountry { get; set; }
+        public string IdCurrency { get; set; }
+        public bool IsWebClient { get; set; }
         public List<string> Roles { get; } = new List<string>();
     }
 
     /// <summary>
     /// The signed-in user
     /// </summary>
-    public class User
+    public class User : IUser
     {
         public Guid IdUser { get; set; }
         public string UserName { get; set; }

@@ -1,6 +1,4 @@
 using System;
-using Taltebex.Bus;
-using Taltebex.Bus.Common;
 using Taltebex.Common;
 using Taltebex.Common.Database;
 

@@ -53,8 +53,9 @@ namespace Taltebex.Web.Common
                     {
                         resourceData.IdRes = reader.ReadContentAsInt();
 
-                        while (reader.Read() && !String.IsNullOrEmpty(reader.ReadContentAsString()))
-                            resourceData.Params.Add(reader.ReadContentAsString());
+                        string param;
+                        while (reader.Read() && !String.IsNullOrEmpty(param = reader.ReadContentAsString()))
+                            resourceData.Params.Add(param);
                     }
 
                     reader.Close();

@@ -8,7 +8,6 @@ using Taltebex.Web.Common;
 using Taltebex.Web.Services;
 using Taltebex.Web.Services.SoapHeaders;
 using Taltebex.Common.Database;
-using Taltebex.Bus.Common;
 
 namespace Taltebex.Web.Services
 {
