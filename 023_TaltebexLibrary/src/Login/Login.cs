@@ -14,7 +14,7 @@ namespace Taltebex.Library.Login
 	using Taltebex.Library.Manager;
 	using System.Threading;
 	using Taltebex.Interface.Entities;
-	using Taltebex.Internal.ManagerServices;
+	using static Taltebex.Internal.ManagerServices;
 	using Taltebex.Library;
     #region class ComboItem
 

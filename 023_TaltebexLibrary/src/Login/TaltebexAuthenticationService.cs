@@ -8,7 +8,7 @@ using Taltebex.Common;
 using Taltebex.Interface;
 using Taltebex.Interface.ControllerApp;
 using Taltebex.Interface.Entities;
-using Taltebex.Internal.ManagerServices;
+using static Taltebex.Internal.ManagerServices;
 using Taltebex.Common.Translate;  
 using ManagerServices = Taltebex.Internal.ManagerServices;
 using ApplicationContext = Taltebex.Bus.CommonLibrary.ApplicationContext;
