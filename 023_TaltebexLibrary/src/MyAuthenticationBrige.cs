@@ -3,6 +3,7 @@ namespace Taltebex.Library
     using Microsoft.Practices.Unity;
     using System;
     using Taltebex.Bus.CommonLibrary;
+    using ApplicationContext = Taltebex.Bus.CommonLibrary.ApplicationContext;
 
     using Taltebex.Common;
     using Taltebex.Interface;

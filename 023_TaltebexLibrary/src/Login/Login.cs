@@ -6,7 +6,6 @@ namespace Taltebex.Library.Login
     using System.Windows.Forms;
 
     using Taltebex.Common;
-    using Taltebex.FormSupport;
     using Taltebex.Interface;
     using Taltebex.Internal;
 	using Taltebex.Library.Authentication;

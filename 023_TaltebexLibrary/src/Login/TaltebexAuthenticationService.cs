@@ -6,7 +6,6 @@ using Taltebex.Library.Manager;
 using Taltebex.Library.GalridexAuthorization;
 using Taltebex.Common;
 using Taltebex.Interface;
-using Taltebex.Interface.ControllerApp;
 using Taltebex.Interface.Entities;
 using static Taltebex.Internal.ManagerServices;
 using Taltebex.Common.Translate;  
