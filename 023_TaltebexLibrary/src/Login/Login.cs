@@ -6,7 +6,6 @@ namespace Taltebex.Library.Login
     using System.Windows.Forms;
 
     using Taltebex.Common;
-    using Taltebex.FormSupport;
     using Taltebex.Interface;
     using Taltebex.Internal;
 	using Taltebex.Library.Authentication;
@@ -14,7 +13,7 @@ namespace Taltebex.Library.Login
 	using Taltebex.Library.Manager;
 	using System.Threading;
 	using Taltebex.Interface.Entities;
-	using Taltebex.Internal.ManagerServices;
+	using static Taltebex.Internal.ManagerServices;
 	using Taltebex.Library;
     #region class ComboItem
 
