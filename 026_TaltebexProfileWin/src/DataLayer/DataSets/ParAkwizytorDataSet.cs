@@ -1,0 +1,83 @@
+using System;
+using System.Data;
+
+namespace Taltebex.Profile.Win.DataLayer {
+    /// <summary>
+    /// Typed DataSet ParAkwizytorDataSet: only the tables, columns and methods the screens and the data layer use.
+    /// </summary>
+    public partial class ParAkwizytorDataSet : DataSet {
+        public ParAkwizytorDataSet() {
+            DataSetName = "ParAkwizytorDataSet";
+            Tables.Add(new ParAkwizytorDataTable());
+            Tables.Add(new ParAkwizytorGroupDataTable());
+        }
+
+        public ParAkwizytorDataTable ParAkwizytor { get { return (ParAkwizytorDataTable)Tables["ParAkwizytor"]; } }
+        public ParAkwizytorGroupDataTable ParAkwizytorGroup { get { return (ParAkwizytorGroupDataTable)Tables["ParAkwizytorGroup"]; } }
+
+        public partial class ParAkwizytorDataTable : TypedTable<ParAkwizytorRow> {
+            public ParAkwizytorDataTable() : base("ParAkwizytor") {
+                Columns.Add("AkwizytorName", typeof(string));
+                Columns.Add("IdAkwizytor", typeof(string));
+                Columns.Add("IdParAkwizytor", typeof(int));
+                Columns.Add("IdPosition", typeof(global::System.Guid));
+                Columns.Add("IsLocked", typeof(bool));
+            }
+
+            public DataColumn AkwizytorNameColumn { get { return Columns["AkwizytorName"]; } }
+            public DataColumn IdAkwizytorColumn { get { return Columns["IdAkwizytor"]; } }
+            public DataColumn IdParAkwizytorColumn { get { return Columns["IdParAkwizytor"]; } }
+            public DataColumn IdPositionColumn { get { return Columns["IdPosition"]; } }
+            public DataColumn IsLockedColumn { get { return Columns["IsLocked"]; } }
+
+            public ParAkwizytorRow NewParAkwizytorRow() { return (ParAkwizytorRow)NewRow(); }
+            public void AddParAkwizytorRow(ParAkwizytorRow row) { Rows.Add(row); }
+            public void RemoveParAkwizytorRow(ParAkwizytorRow row) { Rows.Remove(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ParAkwizytorRow(builder); }
+        }
+
+        public partial class ParAkwizytorRow : TypedRow {
+            internal ParAkwizytorRow(DataRowBuilder builder) : base(builder) { }
+            public string AkwizytorName { get { return Get<string>("AkwizytorName"); } set { this["AkwizytorName"] = value; } }
+            public string IdAkwizytor { get { return Get<string>("IdAkwizytor"); } set { this["IdAkwizytor"] = value; } }
+            public int IdParAkwizytor { get { return Get<int>("IdParAkwizytor"); } set { this["IdParAkwizytor"] = value; } }
+            public global::System.Guid IdPosition { get { return Get<global::System.Guid>("IdPosition"); } set { this["IdPosition"] = value; } }
+            public bool IsLocked { get { return Get<bool>("IsLocked"); } set { this["IsLocked"] = value; } }
+            public void SetIdParAkwizytorNull() { this["IdParAkwizytor"] = DBNull.Value; }
+            public void SetIdPositionNull() { this["IdPosition"] = DBNull.Value; }
+            public string _AkwizytorName { get { return IsNull("AkwizytorName") ? "" : this["AkwizytorName"].ToString(); } }
+        }
+
+        public partial class ParAkwizytorGroupDataTable : TypedTable<ParAkwizytorGroupRow> {
+            public ParAkwizytorGroupDataTable() : base("ParAkwizytorGroup") {
+                Columns.Add("AkwizytorGroupName", typeof(string));
+                Columns.Add("IdAkwizytorGroup", typeof(int));
+                Columns.Add("IdParAkwizytor", typeof(int));
+                Columns.Add("IdPosition", typeof(global::System.Guid));
+                Columns.Add("IsLocked", typeof(bool));
+            }
+
+            public DataColumn AkwizytorGroupNameColumn { get { return Columns["AkwizytorGroupName"]; } }
+            public DataColumn IdAkwizytorGroupColumn { get { return Columns["IdAkwizytorGroup"]; } }
+            public DataColumn IdParAkwizytorColumn { get { return Columns["IdParAkwizytor"]; } }
+            public DataColumn IdPositionColumn { get { return Columns["IdPosition"]; } }
+            public DataColumn IsLockedColumn { get { return Columns["IsLocked"]; } }
+
+            public ParAkwizytorGroupRow NewParAkwizytorGroupRow() { return (ParAkwizytorGroupRow)NewRow(); }
+            public void AddParAkwizytorGroupRow(ParAkwizytorGroupRow row) { Rows.Add(row); }
+            public void RemoveParAkwizytorGroupRow(ParAkwizytorGroupRow row) { Rows.Remove(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ParAkwizytorGroupRow(builder); }
+        }
+
+        public partial class ParAkwizytorGroupRow : TypedRow {
+            internal ParAkwizytorGroupRow(DataRowBuilder builder) : base(builder) { }
+            public string AkwizytorGroupName { get { return Get<string>("AkwizytorGroupName"); } set { this["AkwizytorGroupName"] = value; } }
+            public int IdAkwizytorGroup { get { return Get<int>("IdAkwizytorGroup"); } set { this["IdAkwizytorGroup"] = value; } }
+            public int IdParAkwizytor { get { return Get<int>("IdParAkwizytor"); } set { this["IdParAkwizytor"] = value; } }
+            public global::System.Guid IdPosition { get { return Get<global::System.Guid>("IdPosition"); } set { this["IdPosition"] = value; } }
+            public bool IsLocked { get { return Get<bool>("IsLocked"); } set { this["IsLocked"] = value; } }
+            public void SetIdParAkwizytorNull() { this["IdParAkwizytor"] = DBNull.Value; }
+            public void SetIdPositionNull() { this["IdPosition"] = DBNull.Value; }
+        }
+    }
+}

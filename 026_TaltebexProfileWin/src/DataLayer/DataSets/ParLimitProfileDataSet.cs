@@ -1,0 +1,95 @@
+using System;
+using System.Data;
+
+namespace Taltebex.Profile.Win.DataLayer {
+    /// <summary>
+    /// Typed DataSet ParLimitProfileDataSet: only the tables, columns and methods the screens and the data layer use.
+    /// </summary>
+    public partial class ParLimitProfileDataSet : DataSet {
+        public ParLimitProfileDataSet() {
+            DataSetName = "ParLimitProfileDataSet";
+            Tables.Add(new ParLimitDataTable());
+            Tables.Add(new ParLimitProfileDataTable());
+        }
+
+        public ParLimitDataTable ParLimit { get { return (ParLimitDataTable)Tables["ParLimit"]; } }
+        public ParLimitProfileDataTable ParLimitProfile { get { return (ParLimitProfileDataTable)Tables["ParLimitProfile"]; } }
+
+        public partial class ParLimitDataTable : TypedTable<ParLimitRow> {
+            public ParLimitDataTable() : base("ParLimit") {
+                Columns.Add("IdLimit", typeof(int));
+                Columns.Add("IdOd", typeof(string));
+                Columns.Add("IdParLimit", typeof(int));
+                Columns.Add("IdPosition", typeof(global::System.Guid));
+                Columns.Add("IsLocked", typeof(bool));
+                Columns.Add("LimitNazwa", typeof(string));
+            }
+
+            public DataColumn IdLimitColumn { get { return Columns["IdLimit"]; } }
+            public DataColumn IdOdColumn { get { return Columns["IdOd"]; } }
+            public DataColumn IdParLimitColumn { get { return Columns["IdParLimit"]; } }
+            public DataColumn IdPositionColumn { get { return Columns["IdPosition"]; } }
+            public DataColumn IsLockedColumn { get { return Columns["IsLocked"]; } }
+            public DataColumn LimitNazwaColumn { get { return Columns["LimitNazwa"]; } }
+
+            public ParLimitRow NewParLimitRow() { return (ParLimitRow)NewRow(); }
+            public void AddParLimitRow(ParLimitRow row) { Rows.Add(row); }
+            public void RemoveParLimitRow(ParLimitRow row) { Rows.Remove(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ParLimitRow(builder); }
+        }
+
+        public partial class ParLimitRow : TypedRow {
+            internal ParLimitRow(DataRowBuilder builder) : base(builder) { }
+            public int IdLimit { get { return Get<int>("IdLimit"); } set { this["IdLimit"] = value; } }
+            public string IdOd { get { return Get<string>("IdOd"); } set { this["IdOd"] = value; } }
+            public int IdParLimit { get { return Get<int>("IdParLimit"); } set { this["IdParLimit"] = value; } }
+            public global::System.Guid IdPosition { get { return Get<global::System.Guid>("IdPosition"); } set { this["IdPosition"] = value; } }
+            public bool IsLocked { get { return Get<bool>("IsLocked"); } set { this["IsLocked"] = value; } }
+            public string LimitNazwa { get { return Get<string>("LimitNazwa"); } set { this["LimitNazwa"] = value; } }
+            public bool IsIdLimitNull() { return IsNull("IdLimit"); }
+            public void SetIdLimitNull() { this["IdLimit"] = DBNull.Value; }
+            public bool IsIdParLimitNull() { return IsNull("IdParLimit"); }
+            public void SetIdParLimitNull() { this["IdParLimit"] = DBNull.Value; }
+            public void SetIdPositionNull() { this["IdPosition"] = DBNull.Value; }
+        }
+
+        public partial class ParLimitProfileDataTable : TypedTable<ParLimitProfileRow> {
+            public ParLimitProfileDataTable() : base("ParLimitProfile") {
+                Columns.Add("IdLimitProfile", typeof(int));
+                Columns.Add("IdOd", typeof(string));
+                Columns.Add("IdParLimitProfile", typeof(int));
+                Columns.Add("IdPosition", typeof(global::System.Guid));
+                Columns.Add("IsLocked", typeof(bool));
+                Columns.Add("LimitProfileNazwa", typeof(string));
+            }
+
+            public DataColumn IdLimitProfileColumn { get { return Columns["IdLimitProfile"]; } }
+            public DataColumn IdOdColumn { get { return Columns["IdOd"]; } }
+            public DataColumn IdParLimitProfileColumn { get { return Columns["IdParLimitProfile"]; } }
+            public DataColumn IdPositionColumn { get { return Columns["IdPosition"]; } }
+            public DataColumn IsLockedColumn { get { return Columns["IsLocked"]; } }
+            public DataColumn LimitProfileNazwaColumn { get { return Columns["LimitProfileNazwa"]; } }
+
+            public ParLimitProfileRow NewParLimitProfileRow() { return (ParLimitProfileRow)NewRow(); }
+            public void AddParLimitProfileRow(ParLimitProfileRow row) { Rows.Add(row); }
+            public void RemoveParLimitProfileRow(ParLimitProfileRow row) { Rows.Remove(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ParLimitProfileRow(builder); }
+        }
+
+        public partial class ParLimitProfileRow : TypedRow {
+            internal ParLimitProfileRow(DataRowBuilder builder) : base(builder) { }
+            public int IdLimitProfile { get { return Get<int>("IdLimitProfile"); } set { this["IdLimitProfile"] = value; } }
+            public string IdOd { get { return Get<string>("IdOd"); } set { this["IdOd"] = value; } }
+            public int IdParLimitProfile { get { return Get<int>("IdParLimitProfile"); } set { this["IdParLimitProfile"] = value; } }
+            public global::System.Guid IdPosition { get { return Get<global::System.Guid>("IdPosition"); } set { this["IdPosition"] = value; } }
+            public bool IsLocked { get { return Get<bool>("IsLocked"); } set { this["IsLocked"] = value; } }
+            public string LimitProfileNazwa { get { return Get<string>("LimitProfileNazwa"); } set { this["LimitProfileNazwa"] = value; } }
+            public bool IsIdLimitProfileNull() { return IsNull("IdLimitProfile"); }
+            public void SetIdLimitProfileNull() { this["IdLimitProfile"] = DBNull.Value; }
+            public bool IsIdOdNull() { return IsNull("IdOd"); }
+            public bool IsIdParLimitProfileNull() { return IsNull("IdParLimitProfile"); }
+            public void SetIdParLimitProfileNull() { this["IdParLimitProfile"] = DBNull.Value; }
+            public void SetIdPositionNull() { this["IdPosition"] = DBNull.Value; }
+        }
+    }
+}

@@ -1,0 +1,93 @@
+using System;
+using System.Data;
+
+namespace Taltebex.Profile.Win.DataLayer {
+    /// <summary>
+    /// Typed DataSet ZawartoscProfilu: only the tables, columns and methods the screens and the data layer use.
+    /// </summary>
+    public partial class ZawartoscProfilu : DataSet {
+        public ZawartoscProfilu() {
+            DataSetName = "ZawartoscProfilu";
+            Tables.Add(new AkwizytorCodeDataTable());
+            Tables.Add(new DatesRelationDataTable());
+            Tables.Add(new RelationAkwizytorDataTable());
+        }
+
+        public AkwizytorCodeDataTable AkwizytorCode { get { return (AkwizytorCodeDataTable)Tables["AkwizytorCode"]; } }
+        public DatesRelationDataTable DatesRelation { get { return (DatesRelationDataTable)Tables["DatesRelation"]; } }
+        public RelationAkwizytorDataTable RelationAkwizytor { get { return (RelationAkwizytorDataTable)Tables["RelationAkwizytor"]; } }
+
+        public partial class AkwizytorCodeDataTable : TypedTable<AkwizytorCodeRow> {
+            public AkwizytorCodeDataTable() : base("AkwizytorCode") {
+                Columns.Add("AkwizytorName", typeof(string));
+                Columns.Add("CityName", typeof(string));
+                Columns.Add("IdAkwizytor", typeof(string));
+                Columns.Add("NIP", typeof(string));
+            }
+
+            public DataColumn AkwizytorNameColumn { get { return Columns["AkwizytorName"]; } }
+            public DataColumn CityNameColumn { get { return Columns["CityName"]; } }
+            public DataColumn IdAkwizytorColumn { get { return Columns["IdAkwizytor"]; } }
+            public DataColumn NIPColumn { get { return Columns["NIP"]; } }
+
+            public AkwizytorCodeRow NewAkwizytorCodeRow() { return (AkwizytorCodeRow)NewRow(); }
+            public void AddAkwizytorCodeRow(AkwizytorCodeRow row) { Rows.Add(row); }
+            public void RemoveAkwizytorCodeRow(AkwizytorCodeRow row) { Rows.Remove(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new AkwizytorCodeRow(builder); }
+        }
+
+        public partial class AkwizytorCodeRow : TypedRow {
+            internal AkwizytorCodeRow(DataRowBuilder builder) : base(builder) { }
+            public string AkwizytorName { get { return Get<string>("AkwizytorName"); } set { this["AkwizytorName"] = value; } }
+            public string CityName { get { return Get<string>("CityName"); } set { this["CityName"] = value; } }
+            public string IdAkwizytor { get { return Get<string>("IdAkwizytor"); } set { this["IdAkwizytor"] = value; } }
+            public string NIP { get { return Get<string>("NIP"); } set { this["NIP"] = value; } }
+        }
+
+        public partial class DatesRelationDataTable : TypedTable<DatesRelationRow> {
+            public DatesRelationDataTable() : base("DatesRelation") {
+                Columns.Add("DateFrom", typeof(global::System.DateTime));
+                Columns.Add("DateTo", typeof(global::System.DateTime));
+                Columns.Add("IdDatesRelation", typeof(int));
+            }
+
+            public DataColumn DateFromColumn { get { return Columns["DateFrom"]; } }
+            public DataColumn DateToColumn { get { return Columns["DateTo"]; } }
+            public DataColumn IdDatesRelationColumn { get { return Columns["IdDatesRelation"]; } }
+
+            public DatesRelationRow NewDatesRelationRow() { return (DatesRelationRow)NewRow(); }
+            public void AddDatesRelationRow(DatesRelationRow row) { Rows.Add(row); }
+            public void RemoveDatesRelationRow(DatesRelationRow row) { Rows.Remove(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new DatesRelationRow(builder); }
+        }
+
+        public partial class DatesRelationRow : TypedRow {
+            internal DatesRelationRow(DataRowBuilder builder) : base(builder) { }
+            public global::System.DateTime DateFrom { get { return Get<global::System.DateTime>("DateFrom"); } set { this["DateFrom"] = value; } }
+            public global::System.DateTime DateTo { get { return Get<global::System.DateTime>("DateTo"); } set { this["DateTo"] = value; } }
+            public int IdDatesRelation { get { return Get<int>("IdDatesRelation"); } set { this["IdDatesRelation"] = value; } }
+            public void SetDateToNull() { this["DateTo"] = DBNull.Value; }
+        }
+
+        public partial class RelationAkwizytorDataTable : TypedTable<RelationAkwizytorRow> {
+            public RelationAkwizytorDataTable() : base("RelationAkwizytor") {
+                Columns.Add("IdAkwizytor", typeof(string));
+                Columns.Add("IdDatesRelation", typeof(int));
+            }
+
+            public DataColumn IdAkwizytorColumn { get { return Columns["IdAkwizytor"]; } }
+            public DataColumn IdDatesRelationColumn { get { return Columns["IdDatesRelation"]; } }
+
+            public RelationAkwizytorRow NewRelationAkwizytorRow() { return (RelationAkwizytorRow)NewRow(); }
+            public void AddRelationAkwizytorRow(RelationAkwizytorRow row) { Rows.Add(row); }
+            public void RemoveRelationAkwizytorRow(RelationAkwizytorRow row) { Rows.Remove(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new RelationAkwizytorRow(builder); }
+        }
+
+        public partial class RelationAkwizytorRow : TypedRow {
+            internal RelationAkwizytorRow(DataRowBuilder builder) : base(builder) { }
+            public string IdAkwizytor { get { return Get<string>("IdAkwizytor"); } set { this["IdAkwizytor"] = value; } }
+            public int IdDatesRelation { get { return Get<int>("IdDatesRelation"); } set { this["IdDatesRelation"] = value; } }
+        }
+    }
+}
