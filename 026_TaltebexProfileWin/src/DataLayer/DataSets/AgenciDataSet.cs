@@ -45,38 +45,8 @@ namespace Taltebex.Profile.Win.DataLayer {
                 Columns.Add("_NIP", typeof(string));
             }
 
-            public DataColumn AddressColumn { get { return Columns["Address"]; } }
-            public DataColumn AkwizytorNameColumn { get { return Columns["AkwizytorName"]; } }
-            public DataColumn AkwizytorNameSkrColumn { get { return Columns["AkwizytorNameSkr"]; } }
-            public DataColumn AkwizytorNoColumn { get { return Columns["AkwizytorNo"]; } }
-            public DataColumn CityNameColumn { get { return Columns["CityName"]; } }
-            public DataColumn ContactColumn { get { return Columns["Contact"]; } }
-            public DataColumn CountryNameColumn { get { return Columns["CountryName"]; } }
-            public DataColumn DescriptionColumn { get { return Columns["Description"]; } }
-            public DataColumn EMailColumn { get { return Columns["EMail"]; } }
-            public DataColumn GroupsColumn { get { return Columns["Groups"]; } }
-            public DataColumn IdAkwizytorColumn { get { return Columns["IdAkwizytor"]; } }
-            public DataColumn IsActiveColumn { get { return Columns["IsActive"]; } }
-            public DataColumn IsRecivePermToNetManageColumn { get { return Columns["IsRecivePermToNetManage"]; } }
-            public DataColumn IsRegionalColumn { get { return Columns["IsRegional"]; } }
-            public DataColumn IsTaltebexColumn { get { return Columns["IsTaltebex"]; } }
-            public DataColumn IsVatColumn { get { return Columns["IsVat"]; } }
-            public DataColumn LockCodeColumn { get { return Columns["LockCode"]; } }
-            public DataColumn NIPColumn { get { return Columns["NIP"]; } }
-            public DataColumn ParentIdOdColumn { get { return Columns["ParentIdOd"]; } }
-            public DataColumn PhoneColumn { get { return Columns["Phone"]; } }
-            public DataColumn ProfileCountColumn { get { return Columns["ProfileCount"]; } }
-            public DataColumn ProfilesColumn { get { return Columns["Profiles"]; } }
-            public DataColumn SubIdAkwizytorColumn { get { return Columns["SubIdAkwizytor"]; } }
-            public DataColumn VoivodeshipNameColumn { get { return Columns["VoivodeshipName"]; } }
-            public DataColumn _HasProfilesColumn { get { return Columns["_HasProfiles"]; } }
-            public DataColumn _IdAkwizytorColumn { get { return Columns["_IdAkwizytor"]; } }
-            public DataColumn _IsActiveColumn { get { return Columns["_IsActive"]; } }
-            public DataColumn _NIPColumn { get { return Columns["_NIP"]; } }
-
             public AgenciRow NewAgenciRow() { return (AgenciRow)NewRow(); }
             public void AddAgenciRow(AgenciRow row) { Rows.Add(row); }
-            public void RemoveAgenciRow(AgenciRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new AgenciRow(builder); }
         }
 

@@ -16,6 +16,13 @@ namespace Taltebex.Profile.Win.DataLayer {
             Tables.Add(new DefinitionLineGroupDataTable());
             Tables.Add(new DefinitionTariffGroupDataTable());
             Tables.Add(new DefinitionUserLocalGroupDataTable());
+            Relations.Add("GlobalGroup_IntervalGroup", Tables["GlobalGroup"].Columns["GIDGlobalGroup"], Tables["IntervalGroup"].Columns["GIDGroup"], false);
+            Relations.Add("IntervalGroup_DefinitionAgentGroup", Tables["IntervalGroup"].Columns["IDGroup"], Tables["DefinitionAgentGroup"].Columns["IdGroup"], false);
+            Relations.Add("IntervalGroup_DefinitionAntennaGroup", Tables["IntervalGroup"].Columns["IDGroup"], Tables["DefinitionAntennaGroup"].Columns["IdGroup"], false);
+            Relations.Add("IntervalGroup_DefinitionTariffGroup", Tables["IntervalGroup"].Columns["IDGroup"], Tables["DefinitionTariffGroup"].Columns["IdGroup"], false);
+            Relations.Add("FK_IntervalGroup_DefinitionCarrierGroup", Tables["IntervalGroup"].Columns["IDGroup"], Tables["DefinitionCarrierGroup"].Columns["IdGroup"], false);
+            Relations.Add("FK_IntervalGroup_DefinitionUserLocalGroup", Tables["IntervalGroup"].Columns["IDGroup"], Tables["DefinitionUserLocalGroup"].Columns["IdGroup"], false);
+            Relations.Add("FK_DefinitionLineGroup_IntervalGroup", Tables["IntervalGroup"].Columns["IDGroup"], Tables["DefinitionLineGroup"].Columns["IdGroup"], false);
         }
 
         public GlobalGroupDataTable GlobalGroup { get { return (GlobalGroupDataTable)Tables["GlobalGroup"]; } }
@@ -35,14 +42,8 @@ namespace Taltebex.Profile.Win.DataLayer {
                 Columns.Add("IdSpecialGroup", typeof(int));
             }
 
-            public DataColumn GIDGlobalGroupColumn { get { return Columns["GIDGlobalGroup"]; } }
-            public DataColumn GlobalGroupDescriptionColumn { get { return Columns["GlobalGroupDescription"]; } }
-            public DataColumn GlobalGroupNameColumn { get { return Columns["GlobalGroupName"]; } }
-            public DataColumn IdSpecialGroupColumn { get { return Columns["IdSpecialGroup"]; } }
-
             public GlobalGroupRow NewGlobalGroupRow() { return (GlobalGroupRow)NewRow(); }
             public void AddGlobalGroupRow(GlobalGroupRow row) { Rows.Add(row); }
-            public void RemoveGlobalGroupRow(GlobalGroupRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new GlobalGroupRow(builder); }
         }
 
@@ -58,27 +59,21 @@ namespace Taltebex.Profile.Win.DataLayer {
 
         public partial class IntervalGroupDataTable : TypedTable<IntervalGroupRow> {
             public IntervalGroupDataTable() : base("IntervalGroup") {
-                Columns.Add("DateFrom", typeof(global::System.DateTime));
-                Columns.Add("DateTo", typeof(global::System.DateTime));
+                Columns.Add("DateFrom", typeof(DateTime));
+                Columns.Add("DateTo", typeof(DateTime));
                 Columns.Add("GIDGroup", typeof(int));
                 Columns.Add("IDGroup", typeof(int));
             }
 
-            public DataColumn DateFromColumn { get { return Columns["DateFrom"]; } }
-            public DataColumn DateToColumn { get { return Columns["DateTo"]; } }
-            public DataColumn GIDGroupColumn { get { return Columns["GIDGroup"]; } }
-            public DataColumn IDGroupColumn { get { return Columns["IDGroup"]; } }
-
             public IntervalGroupRow NewIntervalGroupRow() { return (IntervalGroupRow)NewRow(); }
             public void AddIntervalGroupRow(IntervalGroupRow row) { Rows.Add(row); }
-            public void RemoveIntervalGroupRow(IntervalGroupRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new IntervalGroupRow(builder); }
         }
 
         public partial class IntervalGroupRow : TypedRow {
             internal IntervalGroupRow(DataRowBuilder builder) : base(builder) { }
-            public global::System.DateTime DateFrom { get { return Get<global::System.DateTime>("DateFrom"); } set { this["DateFrom"] = value; } }
-            public global::System.DateTime DateTo { get { return Get<global::System.DateTime>("DateTo"); } set { this["DateTo"] = value; } }
+            public DateTime DateFrom { get { return Get<DateTime>("DateFrom"); } set { this["DateFrom"] = value; } }
+            public DateTime DateTo { get { return Get<DateTime>("DateTo"); } set { this["DateTo"] = value; } }
             public int GIDGroup { get { return Get<int>("GIDGroup"); } set { this["GIDGroup"] = value; } }
             public int IDGroup { get { return Get<int>("IDGroup"); } set { this["IDGroup"] = value; } }
             public bool IsDateToNull() { return IsNull("DateTo"); }
@@ -92,13 +87,8 @@ namespace Taltebex.Profile.Win.DataLayer {
                 Columns.Add("NazwaA", typeof(string));
             }
 
-            public DataColumn IdAkwizytorColumn { get { return Columns["IdAkwizytor"]; } }
-            public DataColumn IdGroupColumn { get { return Columns["IdGroup"]; } }
-            public DataColumn NazwaAColumn { get { return Columns["NazwaA"]; } }
-
             public DefinitionAgentGroupRow NewDefinitionAgentGroupRow() { return (DefinitionAgentGroupRow)NewRow(); }
             public void AddDefinitionAgentGroupRow(DefinitionAgentGroupRow row) { Rows.Add(row); }
-            public void RemoveDefinitionAgentGroupRow(DefinitionAgentGroupRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new DefinitionAgentGroupRow(builder); }
         }
 
@@ -119,16 +109,8 @@ namespace Taltebex.Profile.Win.DataLayer {
                 Columns.Add("NazwaPrzewoznik", typeof(string));
             }
 
-            public DataColumn IdAntenaColumn { get { return Columns["IdAntena"]; } }
-            public DataColumn IdGroupColumn { get { return Columns["IdGroup"]; } }
-            public DataColumn IdKierunekColumn { get { return Columns["IdKierunek"]; } }
-            public DataColumn IdPrzewoznikColumn { get { return Columns["IdPrzewoznik"]; } }
-            public DataColumn KierunekColumn { get { return Columns["Kierunek"]; } }
-            public DataColumn NazwaPrzewoznikColumn { get { return Columns["NazwaPrzewoznik"]; } }
-
             public DefinitionAntennaGroupRow NewDefinitionAntennaGroupRow() { return (DefinitionAntennaGroupRow)NewRow(); }
             public void AddDefinitionAntennaGroupRow(DefinitionAntennaGroupRow row) { Rows.Add(row); }
-            public void RemoveDefinitionAntennaGroupRow(DefinitionAntennaGroupRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new DefinitionAntennaGroupRow(builder); }
         }
 
@@ -149,13 +131,8 @@ namespace Taltebex.Profile.Win.DataLayer {
                 Columns.Add("NazwaPrzewoznik", typeof(string));
             }
 
-            public DataColumn IdGroupColumn { get { return Columns["IdGroup"]; } }
-            public DataColumn IdPrzewoznikColumn { get { return Columns["IdPrzewoznik"]; } }
-            public DataColumn NazwaPrzewoznikColumn { get { return Columns["NazwaPrzewoznik"]; } }
-
             public DefinitionCarrierGroupRow NewDefinitionCarrierGroupRow() { return (DefinitionCarrierGroupRow)NewRow(); }
             public void AddDefinitionCarrierGroupRow(DefinitionCarrierGroupRow row) { Rows.Add(row); }
-            public void RemoveDefinitionCarrierGroupRow(DefinitionCarrierGroupRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new DefinitionCarrierGroupRow(builder); }
         }
 
@@ -178,18 +155,8 @@ namespace Taltebex.Profile.Win.DataLayer {
                 Columns.Add("NazwaPrzewoznik", typeof(string));
             }
 
-            public DataColumn IdGroupColumn { get { return Columns["IdGroup"]; } }
-            public DataColumn IdKierunekColumn { get { return Columns["IdKierunek"]; } }
-            public DataColumn IdPrzewoznikColumn { get { return Columns["IdPrzewoznik"]; } }
-            public DataColumn IdTrasaColumn { get { return Columns["IdTrasa"]; } }
-            public DataColumn KierunekColumn { get { return Columns["Kierunek"]; } }
-            public DataColumn MiastoDoColumn { get { return Columns["MiastoDo"]; } }
-            public DataColumn MiastoZColumn { get { return Columns["MiastoZ"]; } }
-            public DataColumn NazwaPrzewoznikColumn { get { return Columns["NazwaPrzewoznik"]; } }
-
             public DefinitionLineGroupRow NewDefinitionLineGroupRow() { return (DefinitionLineGroupRow)NewRow(); }
             public void AddDefinitionLineGroupRow(DefinitionLineGroupRow row) { Rows.Add(row); }
-            public void RemoveDefinitionLineGroupRow(DefinitionLineGroupRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new DefinitionLineGroupRow(builder); }
         }
 
@@ -213,14 +180,8 @@ namespace Taltebex.Profile.Win.DataLayer {
                 Columns.Add("NazwaP", typeof(string));
             }
 
-            public DataColumn IdGroupColumn { get { return Columns["IdGroup"]; } }
-            public DataColumn IdPrzewoznikColumn { get { return Columns["IdPrzewoznik"]; } }
-            public DataColumn IdTaryfaColumn { get { return Columns["IdTaryfa"]; } }
-            public DataColumn NazwaPColumn { get { return Columns["NazwaP"]; } }
-
             public DefinitionTariffGroupRow NewDefinitionTariffGroupRow() { return (DefinitionTariffGroupRow)NewRow(); }
             public void AddDefinitionTariffGroupRow(DefinitionTariffGroupRow row) { Rows.Add(row); }
-            public void RemoveDefinitionTariffGroupRow(DefinitionTariffGroupRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new DefinitionTariffGroupRow(builder); }
         }
 
@@ -241,15 +202,8 @@ namespace Taltebex.Profile.Win.DataLayer {
                 Columns.Add("Nazwisko", typeof(string));
             }
 
-            public DataColumn IdGroupColumn { get { return Columns["IdGroup"]; } }
-            public DataColumn IdUserLocalColumn { get { return Columns["IdUserLocal"]; } }
-            public DataColumn ImieColumn { get { return Columns["Imie"]; } }
-            public DataColumn LoginColumn { get { return Columns["Login"]; } }
-            public DataColumn NazwiskoColumn { get { return Columns["Nazwisko"]; } }
-
             public DefinitionUserLocalGroupRow NewDefinitionUserLocalGroupRow() { return (DefinitionUserLocalGroupRow)NewRow(); }
             public void AddDefinitionUserLocalGroupRow(DefinitionUserLocalGroupRow row) { Rows.Add(row); }
-            public void RemoveDefinitionUserLocalGroupRow(DefinitionUserLocalGroupRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new DefinitionUserLocalGroupRow(builder); }
         }
 

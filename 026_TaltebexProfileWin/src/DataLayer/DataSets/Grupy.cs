@@ -24,6 +24,8 @@ namespace Taltebex.Profile.Win.DataLayer {
             Tables.Add(new UserAkwizytorPosDataTable());
             Tables.Add(new parLimitDataTable());
             Tables.Add(new parLimitProfileDataTable());
+            Relations.Add("FK_Grupy_Podgrupy", Tables["GrupyU"].Columns["IdGrupy"], Tables["Podgrupy"].Columns["IdGrupy"], false);
+            Relations.Add("FK_Podgrupy_Parametry", Tables["Podgrupy"].Columns["IdPodgrupy"], Tables["Parametry"].Columns["IdPodgrupy"], false);
         }
 
         public GrupyUDataTable GrupyU { get { return (GrupyUDataTable)Tables["GrupyU"]; } }
@@ -49,12 +51,8 @@ namespace Taltebex.Profile.Win.DataLayer {
                 Columns.Add("NazwaGrupy", typeof(string));
             }
 
-            public DataColumn IdGrupyColumn { get { return Columns["IdGrupy"]; } }
-            public DataColumn NazwaGrupyColumn { get { return Columns["NazwaGrupy"]; } }
-
             public GrupyURow NewGrupyURow() { return (GrupyURow)NewRow(); }
             public void AddGrupyURow(GrupyURow row) { Rows.Add(row); }
-            public void RemoveGrupyURow(GrupyURow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new GrupyURow(builder); }
         }
 
@@ -71,13 +69,8 @@ namespace Taltebex.Profile.Win.DataLayer {
                 Columns.Add("NazwaPodgrupy", typeof(string));
             }
 
-            public DataColumn IdGrupyColumn { get { return Columns["IdGrupy"]; } }
-            public DataColumn IdPodgrupyColumn { get { return Columns["IdPodgrupy"]; } }
-            public DataColumn NazwaPodgrupyColumn { get { return Columns["NazwaPodgrupy"]; } }
-
             public PodgrupyRow NewPodgrupyRow() { return (PodgrupyRow)NewRow(); }
             public void AddPodgrupyRow(PodgrupyRow row) { Rows.Add(row); }
-            public void RemovePodgrupyRow(PodgrupyRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new PodgrupyRow(builder); }
         }
 
@@ -96,14 +89,8 @@ namespace Taltebex.Profile.Win.DataLayer {
                 Columns.Add("ParamNo", typeof(int));
             }
 
-            public DataColumn IdParametrColumn { get { return Columns["IdParametr"]; } }
-            public DataColumn IdPodgrupyColumn { get { return Columns["IdPodgrupy"]; } }
-            public DataColumn NazwaParametrColumn { get { return Columns["NazwaParametr"]; } }
-            public DataColumn ParamNoColumn { get { return Columns["ParamNo"]; } }
-
             public ParametryRow NewParametryRow() { return (ParametryRow)NewRow(); }
             public void AddParametryRow(ParametryRow row) { Rows.Add(row); }
-            public void RemoveParametryRow(ParametryRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ParametryRow(builder); }
         }
 
@@ -122,13 +109,8 @@ namespace Taltebex.Profile.Win.DataLayer {
                 Columns.Add("NazwaUprawnienia", typeof(string));
             }
 
-            public DataColumn IdPodgrupyColumn { get { return Columns["IdPodgrupy"]; } }
-            public DataColumn IdUprawnieniaColumn { get { return Columns["IdUprawnienia"]; } }
-            public DataColumn NazwaUprawnieniaColumn { get { return Columns["NazwaUprawnienia"]; } }
-
             public UprawnieniaRow NewUprawnieniaRow() { return (UprawnieniaRow)NewRow(); }
             public void AddUprawnieniaRow(UprawnieniaRow row) { Rows.Add(row); }
-            public void RemoveUprawnieniaRow(UprawnieniaRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new UprawnieniaRow(builder); }
         }
 
@@ -143,22 +125,14 @@ namespace Taltebex.Profile.Win.DataLayer {
             public PozycjeDataTable() : base("Pozycje") {
                 Columns.Add("Blokada", typeof(bool));
                 Columns.Add("IdOd", typeof(string));
-                Columns.Add("IdPozycji", typeof(global::System.Guid));
+                Columns.Add("IdPozycji", typeof(Guid));
                 Columns.Add("Par1", typeof(int));
                 Columns.Add("Par2", typeof(int));
                 Columns.Add("Par3", typeof(int));
             }
 
-            public DataColumn BlokadaColumn { get { return Columns["Blokada"]; } }
-            public DataColumn IdOdColumn { get { return Columns["IdOd"]; } }
-            public DataColumn IdPozycjiColumn { get { return Columns["IdPozycji"]; } }
-            public DataColumn Par1Column { get { return Columns["Par1"]; } }
-            public DataColumn Par2Column { get { return Columns["Par2"]; } }
-            public DataColumn Par3Column { get { return Columns["Par3"]; } }
-
             public PozycjeRow NewPozycjeRow() { return (PozycjeRow)NewRow(); }
             public void AddPozycjeRow(PozycjeRow row) { Rows.Add(row); }
-            public void RemovePozycjeRow(PozycjeRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new PozycjeRow(builder); }
         }
 
@@ -166,7 +140,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             internal PozycjeRow(DataRowBuilder builder) : base(builder) { }
             public bool Blokada { get { return Get<bool>("Blokada"); } set { this["Blokada"] = value; } }
             public string IdOd { get { return Get<string>("IdOd"); } set { this["IdOd"] = value; } }
-            public global::System.Guid IdPozycji { get { return Get<global::System.Guid>("IdPozycji"); } set { this["IdPozycji"] = value; } }
+            public Guid IdPozycji { get { return Get<Guid>("IdPozycji"); } set { this["IdPozycji"] = value; } }
             public int Par1 { get { return Get<int>("Par1"); } set { this["Par1"] = value; } }
             public int Par2 { get { return Get<int>("Par2"); } set { this["Par2"] = value; } }
             public int Par3 { get { return Get<int>("Par3"); } set { this["Par3"] = value; } }
@@ -182,7 +156,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             public ParPrzewoznikTrasaDataTable() : base("ParPrzewoznikTrasa") {
                 Columns.Add("GIDGroup", typeof(int));
                 Columns.Add("IdParPrzewoznikTrasa", typeof(int));
-                Columns.Add("IdPozycji", typeof(global::System.Guid));
+                Columns.Add("IdPozycji", typeof(Guid));
                 Columns.Add("IdPrzewoznik", typeof(string));
                 Columns.Add("IdPrzewoznikTrasaGroup", typeof(int));
                 Columns.Add("IdTrasa", typeof(string));
@@ -194,22 +168,8 @@ namespace Taltebex.Profile.Win.DataLayer {
                 Columns.Add("PrzewoznikTrasaGroupName", typeof(string));
             }
 
-            public DataColumn GIDGroupColumn { get { return Columns["GIDGroup"]; } }
-            public DataColumn IdParPrzewoznikTrasaColumn { get { return Columns["IdParPrzewoznikTrasa"]; } }
-            public DataColumn IdPozycjiColumn { get { return Columns["IdPozycji"]; } }
-            public DataColumn IdPrzewoznikColumn { get { return Columns["IdPrzewoznik"]; } }
-            public DataColumn IdPrzewoznikTrasaGroupColumn { get { return Columns["IdPrzewoznikTrasaGroup"]; } }
-            public DataColumn IdTrasaColumn { get { return Columns["IdTrasa"]; } }
-            public DataColumn IsLockedColumn { get { return Columns["IsLocked"]; } }
-            public DataColumn KierunekColumn { get { return Columns["Kierunek"]; } }
-            public DataColumn MiastoDoColumn { get { return Columns["MiastoDo"]; } }
-            public DataColumn MiastoZColumn { get { return Columns["MiastoZ"]; } }
-            public DataColumn PrzewoznikNameColumn { get { return Columns["PrzewoznikName"]; } }
-            public DataColumn PrzewoznikTrasaGroupNameColumn { get { return Columns["PrzewoznikTrasaGroupName"]; } }
-
             public ParPrzewoznikTrasaRow NewParPrzewoznikTrasaRow() { return (ParPrzewoznikTrasaRow)NewRow(); }
             public void AddParPrzewoznikTrasaRow(ParPrzewoznikTrasaRow row) { Rows.Add(row); }
-            public void RemoveParPrzewoznikTrasaRow(ParPrzewoznikTrasaRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ParPrzewoznikTrasaRow(builder); }
         }
 
@@ -217,7 +177,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             internal ParPrzewoznikTrasaRow(DataRowBuilder builder) : base(builder) { }
             public int GIDGroup { get { return Get<int>("GIDGroup"); } set { this["GIDGroup"] = value; } }
             public int IdParPrzewoznikTrasa { get { return Get<int>("IdParPrzewoznikTrasa"); } set { this["IdParPrzewoznikTrasa"] = value; } }
-            public global::System.Guid IdPozycji { get { return Get<global::System.Guid>("IdPozycji"); } set { this["IdPozycji"] = value; } }
+            public Guid IdPozycji { get { return Get<Guid>("IdPozycji"); } set { this["IdPozycji"] = value; } }
             public string IdPrzewoznik { get { return Get<string>("IdPrzewoznik"); } set { this["IdPrzewoznik"] = value; } }
             public int IdPrzewoznikTrasaGroup { get { return Get<int>("IdPrzewoznikTrasaGroup"); } set { this["IdPrzewoznikTrasaGroup"] = value; } }
             public string IdTrasa { get { return Get<string>("IdTrasa"); } set { this["IdTrasa"] = value; } }
@@ -243,28 +203,15 @@ namespace Taltebex.Profile.Win.DataLayer {
                 Columns.Add("IdAkwizytor", typeof(string));
                 Columns.Add("IdAntena", typeof(string));
                 Columns.Add("IdParPrzewoznikAntena", typeof(int));
-                Columns.Add("IdPozycji", typeof(global::System.Guid));
+                Columns.Add("IdPozycji", typeof(Guid));
                 Columns.Add("IdPrzewoznik", typeof(string));
                 Columns.Add("IsLocked", typeof(bool));
                 Columns.Add("Kierunek", typeof(int));
                 Columns.Add("PrzewoznikName", typeof(string));
             }
 
-            public DataColumn AntenaDescriptionColumn { get { return Columns["AntenaDescription"]; } }
-            public DataColumn AntenaNameColumn { get { return Columns["AntenaName"]; } }
-            public DataColumn GIDGroupColumn { get { return Columns["GIDGroup"]; } }
-            public DataColumn IdAkwizytorColumn { get { return Columns["IdAkwizytor"]; } }
-            public DataColumn IdAntenaColumn { get { return Columns["IdAntena"]; } }
-            public DataColumn IdParPrzewoznikAntenaColumn { get { return Columns["IdParPrzewoznikAntena"]; } }
-            public DataColumn IdPozycjiColumn { get { return Columns["IdPozycji"]; } }
-            public DataColumn IdPrzewoznikColumn { get { return Columns["IdPrzewoznik"]; } }
-            public DataColumn IsLockedColumn { get { return Columns["IsLocked"]; } }
-            public DataColumn KierunekColumn { get { return Columns["Kierunek"]; } }
-            public DataColumn PrzewoznikNameColumn { get { return Columns["PrzewoznikName"]; } }
-
             public ParPrzewoznikAntenaRow NewParPrzewoznikAntenaRow() { return (ParPrzewoznikAntenaRow)NewRow(); }
             public void AddParPrzewoznikAntenaRow(ParPrzewoznikAntenaRow row) { Rows.Add(row); }
-            public void RemoveParPrzewoznikAntenaRow(ParPrzewoznikAntenaRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ParPrzewoznikAntenaRow(builder); }
         }
 
@@ -276,7 +223,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             public string IdAkwizytor { get { return Get<string>("IdAkwizytor"); } set { this["IdAkwizytor"] = value; } }
             public string IdAntena { get { return Get<string>("IdAntena"); } set { this["IdAntena"] = value; } }
             public int IdParPrzewoznikAntena { get { return Get<int>("IdParPrzewoznikAntena"); } set { this["IdParPrzewoznikAntena"] = value; } }
-            public global::System.Guid IdPozycji { get { return Get<global::System.Guid>("IdPozycji"); } set { this["IdPozycji"] = value; } }
+            public Guid IdPozycji { get { return Get<Guid>("IdPozycji"); } set { this["IdPozycji"] = value; } }
             public string IdPrzewoznik { get { return Get<string>("IdPrzewoznik"); } set { this["IdPrzewoznik"] = value; } }
             public bool IsLocked { get { return Get<bool>("IsLocked"); } set { this["IsLocked"] = value; } }
             public int Kierunek { get { return Get<int>("Kierunek"); } set { this["Kierunek"] = value; } }
@@ -299,21 +246,13 @@ namespace Taltebex.Profile.Win.DataLayer {
                 Columns.Add("GrupaDescription", typeof(string));
                 Columns.Add("IdGrupa", typeof(string));
                 Columns.Add("IdParNazwaBGrupa", typeof(int));
-                Columns.Add("IdPozycji", typeof(global::System.Guid));
+                Columns.Add("IdPozycji", typeof(Guid));
                 Columns.Add("IsLocked", typeof(bool));
                 Columns.Add("NazwaBiletu", typeof(string));
             }
 
-            public DataColumn GrupaDescriptionColumn { get { return Columns["GrupaDescription"]; } }
-            public DataColumn IdGrupaColumn { get { return Columns["IdGrupa"]; } }
-            public DataColumn IdParNazwaBGrupaColumn { get { return Columns["IdParNazwaBGrupa"]; } }
-            public DataColumn IdPozycjiColumn { get { return Columns["IdPozycji"]; } }
-            public DataColumn IsLockedColumn { get { return Columns["IsLocked"]; } }
-            public DataColumn NazwaBiletuColumn { get { return Columns["NazwaBiletu"]; } }
-
             public parNazwaBGrupaRow NewparNazwaBGrupaRow() { return (parNazwaBGrupaRow)NewRow(); }
             public void AddparNazwaBGrupaRow(parNazwaBGrupaRow row) { Rows.Add(row); }
-            public void RemoveparNazwaBGrupaRow(parNazwaBGrupaRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new parNazwaBGrupaRow(builder); }
         }
 
@@ -322,7 +261,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             public string GrupaDescription { get { return Get<string>("GrupaDescription"); } set { this["GrupaDescription"] = value; } }
             public string IdGrupa { get { return Get<string>("IdGrupa"); } set { this["IdGrupa"] = value; } }
             public int IdParNazwaBGrupa { get { return Get<int>("IdParNazwaBGrupa"); } set { this["IdParNazwaBGrupa"] = value; } }
-            public global::System.Guid IdPozycji { get { return Get<global::System.Guid>("IdPozycji"); } set { this["IdPozycji"] = value; } }
+            public Guid IdPozycji { get { return Get<Guid>("IdPozycji"); } set { this["IdPozycji"] = value; } }
             public bool IsLocked { get { return Get<bool>("IsLocked"); } set { this["IsLocked"] = value; } }
             public string NazwaBiletu { get { return Get<string>("NazwaBiletu"); } set { this["NazwaBiletu"] = value; } }
             public void SetIdParNazwaBGrupaNull() { this["IdParNazwaBGrupa"] = DBNull.Value; }
@@ -338,21 +277,12 @@ namespace Taltebex.Profile.Win.DataLayer {
                 Columns.Add("IdAkwizytor", typeof(string));
                 Columns.Add("IdAkwizytorGroup", typeof(int));
                 Columns.Add("IdParAkwizytor", typeof(int));
-                Columns.Add("IdPozycji", typeof(global::System.Guid));
+                Columns.Add("IdPozycji", typeof(Guid));
                 Columns.Add("IsLocked", typeof(bool));
             }
 
-            public DataColumn AkwizytorGroupNameColumn { get { return Columns["AkwizytorGroupName"]; } }
-            public DataColumn AkwizytorNameColumn { get { return Columns["AkwizytorName"]; } }
-            public DataColumn IdAkwizytorColumn { get { return Columns["IdAkwizytor"]; } }
-            public DataColumn IdAkwizytorGroupColumn { get { return Columns["IdAkwizytorGroup"]; } }
-            public DataColumn IdParAkwizytorColumn { get { return Columns["IdParAkwizytor"]; } }
-            public DataColumn IdPozycjiColumn { get { return Columns["IdPozycji"]; } }
-            public DataColumn IsLockedColumn { get { return Columns["IsLocked"]; } }
-
             public parAkwizytorRow NewparAkwizytorRow() { return (parAkwizytorRow)NewRow(); }
             public void AddparAkwizytorRow(parAkwizytorRow row) { Rows.Add(row); }
-            public void RemoveparAkwizytorRow(parAkwizytorRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new parAkwizytorRow(builder); }
         }
 
@@ -363,7 +293,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             public string IdAkwizytor { get { return Get<string>("IdAkwizytor"); } set { this["IdAkwizytor"] = value; } }
             public int IdAkwizytorGroup { get { return Get<int>("IdAkwizytorGroup"); } set { this["IdAkwizytorGroup"] = value; } }
             public int IdParAkwizytor { get { return Get<int>("IdParAkwizytor"); } set { this["IdParAkwizytor"] = value; } }
-            public global::System.Guid IdPozycji { get { return Get<global::System.Guid>("IdPozycji"); } set { this["IdPozycji"] = value; } }
+            public Guid IdPozycji { get { return Get<Guid>("IdPozycji"); } set { this["IdPozycji"] = value; } }
             public bool IsLocked { get { return Get<bool>("IsLocked"); } set { this["IsLocked"] = value; } }
             public void SetIdParAkwizytorNull() { this["IdParAkwizytor"] = DBNull.Value; }
             public void SetIdPozycjiNull() { this["IdPozycji"] = DBNull.Value; }
@@ -375,23 +305,14 @@ namespace Taltebex.Profile.Win.DataLayer {
                 Columns.Add("BusMapName", typeof(string));
                 Columns.Add("IdBusMap", typeof(int));
                 Columns.Add("IdPerBusMap", typeof(int));
-                Columns.Add("IdPozycji", typeof(global::System.Guid));
+                Columns.Add("IdPozycji", typeof(Guid));
                 Columns.Add("IdPrzewoznik", typeof(string));
                 Columns.Add("IsLocked", typeof(bool));
                 Columns.Add("PrzewoznikName", typeof(string));
             }
 
-            public DataColumn BusMapNameColumn { get { return Columns["BusMapName"]; } }
-            public DataColumn IdBusMapColumn { get { return Columns["IdBusMap"]; } }
-            public DataColumn IdPerBusMapColumn { get { return Columns["IdPerBusMap"]; } }
-            public DataColumn IdPozycjiColumn { get { return Columns["IdPozycji"]; } }
-            public DataColumn IdPrzewoznikColumn { get { return Columns["IdPrzewoznik"]; } }
-            public DataColumn IsLockedColumn { get { return Columns["IsLocked"]; } }
-            public DataColumn PrzewoznikNameColumn { get { return Columns["PrzewoznikName"]; } }
-
             public parBusMapRow NewparBusMapRow() { return (parBusMapRow)NewRow(); }
             public void AddparBusMapRow(parBusMapRow row) { Rows.Add(row); }
-            public void RemoveparBusMapRow(parBusMapRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new parBusMapRow(builder); }
         }
 
@@ -400,7 +321,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             public string BusMapName { get { return Get<string>("BusMapName"); } set { this["BusMapName"] = value; } }
             public int IdBusMap { get { return Get<int>("IdBusMap"); } set { this["IdBusMap"] = value; } }
             public int IdPerBusMap { get { return Get<int>("IdPerBusMap"); } set { this["IdPerBusMap"] = value; } }
-            public global::System.Guid IdPozycji { get { return Get<global::System.Guid>("IdPozycji"); } set { this["IdPozycji"] = value; } }
+            public Guid IdPozycji { get { return Get<Guid>("IdPozycji"); } set { this["IdPozycji"] = value; } }
             public string IdPrzewoznik { get { return Get<string>("IdPrzewoznik"); } set { this["IdPrzewoznik"] = value; } }
             public bool IsLocked { get { return Get<bool>("IsLocked"); } set { this["IsLocked"] = value; } }
             public string PrzewoznikName { get { return Get<string>("PrzewoznikName"); } set { this["PrzewoznikName"] = value; } }
@@ -419,26 +340,20 @@ namespace Taltebex.Profile.Win.DataLayer {
         public partial class parPremissionDataTable : TypedTable<parPremissionRow> {
             public parPremissionDataTable() : base("parPremission") {
                 Columns.Add("IdParPermission", typeof(int));
-                Columns.Add("IdPozycji", typeof(global::System.Guid));
+                Columns.Add("IdPozycji", typeof(Guid));
                 Columns.Add("IdUprawnienia", typeof(int));
                 Columns.Add("PermissionName", typeof(string));
             }
 
-            public DataColumn IdParPermissionColumn { get { return Columns["IdParPermission"]; } }
-            public DataColumn IdPozycjiColumn { get { return Columns["IdPozycji"]; } }
-            public DataColumn IdUprawnieniaColumn { get { return Columns["IdUprawnienia"]; } }
-            public DataColumn PermissionNameColumn { get { return Columns["PermissionName"]; } }
-
             public parPremissionRow NewparPremissionRow() { return (parPremissionRow)NewRow(); }
             public void AddparPremissionRow(parPremissionRow row) { Rows.Add(row); }
-            public void RemoveparPremissionRow(parPremissionRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new parPremissionRow(builder); }
         }
 
         public partial class parPremissionRow : TypedRow {
             internal parPremissionRow(DataRowBuilder builder) : base(builder) { }
             public int IdParPermission { get { return Get<int>("IdParPermission"); } set { this["IdParPermission"] = value; } }
-            public global::System.Guid IdPozycji { get { return Get<global::System.Guid>("IdPozycji"); } set { this["IdPozycji"] = value; } }
+            public Guid IdPozycji { get { return Get<Guid>("IdPozycji"); } set { this["IdPozycji"] = value; } }
             public int IdUprawnienia { get { return Get<int>("IdUprawnienia"); } set { this["IdUprawnienia"] = value; } }
             public string PermissionName { get { return Get<string>("PermissionName"); } set { this["PermissionName"] = value; } }
             public void SetIdParPermissionNull() { this["IdParPermission"] = DBNull.Value; }
@@ -448,7 +363,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             public ParTaryfaDataTable() : base("ParTaryfa") {
                 Columns.Add("IdAkwizytor", typeof(string));
                 Columns.Add("IdParTaryfa", typeof(int));
-                Columns.Add("IdPosition", typeof(global::System.Guid));
+                Columns.Add("IdPosition", typeof(Guid));
                 Columns.Add("IdPrzewoznik", typeof(string));
                 Columns.Add("IdTaryfa", typeof(string));
                 Columns.Add("IdTaryfaGroup", typeof(int));
@@ -458,20 +373,8 @@ namespace Taltebex.Profile.Win.DataLayer {
                 Columns.Add("TaryfaGroupName", typeof(string));
             }
 
-            public DataColumn IdAkwizytorColumn { get { return Columns["IdAkwizytor"]; } }
-            public DataColumn IdParTaryfaColumn { get { return Columns["IdParTaryfa"]; } }
-            public DataColumn IdPositionColumn { get { return Columns["IdPosition"]; } }
-            public DataColumn IdPrzewoznikColumn { get { return Columns["IdPrzewoznik"]; } }
-            public DataColumn IdTaryfaColumn { get { return Columns["IdTaryfa"]; } }
-            public DataColumn IdTaryfaGroupColumn { get { return Columns["IdTaryfaGroup"]; } }
-            public DataColumn IsLockedColumn { get { return Columns["IsLocked"]; } }
-            public DataColumn OpisTaryfyColumn { get { return Columns["OpisTaryfy"]; } }
-            public DataColumn PrzewoznikNameColumn { get { return Columns["PrzewoznikName"]; } }
-            public DataColumn TaryfaGroupNameColumn { get { return Columns["TaryfaGroupName"]; } }
-
             public ParTaryfaRow NewParTaryfaRow() { return (ParTaryfaRow)NewRow(); }
             public void AddParTaryfaRow(ParTaryfaRow row) { Rows.Add(row); }
-            public void RemoveParTaryfaRow(ParTaryfaRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ParTaryfaRow(builder); }
         }
 
@@ -479,7 +382,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             internal ParTaryfaRow(DataRowBuilder builder) : base(builder) { }
             public string IdAkwizytor { get { return Get<string>("IdAkwizytor"); } set { this["IdAkwizytor"] = value; } }
             public int IdParTaryfa { get { return Get<int>("IdParTaryfa"); } set { this["IdParTaryfa"] = value; } }
-            public global::System.Guid IdPosition { get { return Get<global::System.Guid>("IdPosition"); } set { this["IdPosition"] = value; } }
+            public Guid IdPosition { get { return Get<Guid>("IdPosition"); } set { this["IdPosition"] = value; } }
             public string IdPrzewoznik { get { return Get<string>("IdPrzewoznik"); } set { this["IdPrzewoznik"] = value; } }
             public string IdTaryfa { get { return Get<string>("IdTaryfa"); } set { this["IdTaryfa"] = value; } }
             public int IdTaryfaGroup { get { return Get<int>("IdTaryfaGroup"); } set { this["IdTaryfaGroup"] = value; } }
@@ -498,23 +401,14 @@ namespace Taltebex.Profile.Win.DataLayer {
                 Columns.Add("AkwizytorName", typeof(string));
                 Columns.Add("IdAkwizytor", typeof(string));
                 Columns.Add("IdParUserAkwizytor", typeof(int));
-                Columns.Add("IdPozycji", typeof(global::System.Guid));
+                Columns.Add("IdPozycji", typeof(Guid));
                 Columns.Add("IdUserAkwizytorGroup", typeof(int));
                 Columns.Add("IsLocked", typeof(bool));
                 Columns.Add("UserAkwizytorGroupName", typeof(string));
             }
 
-            public DataColumn AkwizytorNameColumn { get { return Columns["AkwizytorName"]; } }
-            public DataColumn IdAkwizytorColumn { get { return Columns["IdAkwizytor"]; } }
-            public DataColumn IdParUserAkwizytorColumn { get { return Columns["IdParUserAkwizytor"]; } }
-            public DataColumn IdPozycjiColumn { get { return Columns["IdPozycji"]; } }
-            public DataColumn IdUserAkwizytorGroupColumn { get { return Columns["IdUserAkwizytorGroup"]; } }
-            public DataColumn IsLockedColumn { get { return Columns["IsLocked"]; } }
-            public DataColumn UserAkwizytorGroupNameColumn { get { return Columns["UserAkwizytorGroupName"]; } }
-
             public UserAkwizytorRow NewUserAkwizytorRow() { return (UserAkwizytorRow)NewRow(); }
             public void AddUserAkwizytorRow(UserAkwizytorRow row) { Rows.Add(row); }
-            public void RemoveUserAkwizytorRow(UserAkwizytorRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new UserAkwizytorRow(builder); }
         }
 
@@ -523,7 +417,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             public string AkwizytorName { get { return Get<string>("AkwizytorName"); } set { this["AkwizytorName"] = value; } }
             public string IdAkwizytor { get { return Get<string>("IdAkwizytor"); } set { this["IdAkwizytor"] = value; } }
             public int IdParUserAkwizytor { get { return Get<int>("IdParUserAkwizytor"); } set { this["IdParUserAkwizytor"] = value; } }
-            public global::System.Guid IdPozycji { get { return Get<global::System.Guid>("IdPozycji"); } set { this["IdPozycji"] = value; } }
+            public Guid IdPozycji { get { return Get<Guid>("IdPozycji"); } set { this["IdPozycji"] = value; } }
             public int IdUserAkwizytorGroup { get { return Get<int>("IdUserAkwizytorGroup"); } set { this["IdUserAkwizytorGroup"] = value; } }
             public bool IsLocked { get { return Get<bool>("IsLocked"); } set { this["IsLocked"] = value; } }
             public string UserAkwizytorGroupName { get { return Get<string>("UserAkwizytorGroupName"); } set { this["UserAkwizytorGroupName"] = value; } }
@@ -537,7 +431,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             public UserAkwizytorPosDataTable() : base("UserAkwizytorPos") {
                 Columns.Add("IdAkwizytor", typeof(string));
                 Columns.Add("IdParUserAkwizytorPos", typeof(int));
-                Columns.Add("IdPosition", typeof(global::System.Guid));
+                Columns.Add("IdPosition", typeof(Guid));
                 Columns.Add("IdUserLocal", typeof(string));
                 Columns.Add("IdUserLocalGroup", typeof(int));
                 Columns.Add("IsLocked", typeof(bool));
@@ -546,19 +440,8 @@ namespace Taltebex.Profile.Win.DataLayer {
                 Columns.Add("UserLocalGroupName", typeof(string));
             }
 
-            public DataColumn IdAkwizytorColumn { get { return Columns["IdAkwizytor"]; } }
-            public DataColumn IdParUserAkwizytorPosColumn { get { return Columns["IdParUserAkwizytorPos"]; } }
-            public DataColumn IdPositionColumn { get { return Columns["IdPosition"]; } }
-            public DataColumn IdUserLocalColumn { get { return Columns["IdUserLocal"]; } }
-            public DataColumn IdUserLocalGroupColumn { get { return Columns["IdUserLocalGroup"]; } }
-            public DataColumn IsLockedColumn { get { return Columns["IsLocked"]; } }
-            public DataColumn NameColumn { get { return Columns["Name"]; } }
-            public DataColumn SurnameColumn { get { return Columns["Surname"]; } }
-            public DataColumn UserLocalGroupNameColumn { get { return Columns["UserLocalGroupName"]; } }
-
             public UserAkwizytorPosRow NewUserAkwizytorPosRow() { return (UserAkwizytorPosRow)NewRow(); }
             public void AddUserAkwizytorPosRow(UserAkwizytorPosRow row) { Rows.Add(row); }
-            public void RemoveUserAkwizytorPosRow(UserAkwizytorPosRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new UserAkwizytorPosRow(builder); }
         }
 
@@ -566,7 +449,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             internal UserAkwizytorPosRow(DataRowBuilder builder) : base(builder) { }
             public string IdAkwizytor { get { return Get<string>("IdAkwizytor"); } set { this["IdAkwizytor"] = value; } }
             public int IdParUserAkwizytorPos { get { return Get<int>("IdParUserAkwizytorPos"); } set { this["IdParUserAkwizytorPos"] = value; } }
-            public global::System.Guid IdPosition { get { return Get<global::System.Guid>("IdPosition"); } set { this["IdPosition"] = value; } }
+            public Guid IdPosition { get { return Get<Guid>("IdPosition"); } set { this["IdPosition"] = value; } }
             public string IdUserLocal { get { return Get<string>("IdUserLocal"); } set { this["IdUserLocal"] = value; } }
             public int IdUserLocalGroup { get { return Get<int>("IdUserLocalGroup"); } set { this["IdUserLocalGroup"] = value; } }
             public bool IsLocked { get { return Get<bool>("IsLocked"); } set { this["IsLocked"] = value; } }
@@ -583,21 +466,13 @@ namespace Taltebex.Profile.Win.DataLayer {
                 Columns.Add("IdLimit", typeof(int));
                 Columns.Add("IdOd", typeof(string));
                 Columns.Add("IdParLimit", typeof(int));
-                Columns.Add("IdPosition", typeof(global::System.Guid));
+                Columns.Add("IdPosition", typeof(Guid));
                 Columns.Add("IsLocked", typeof(bool));
                 Columns.Add("LimitNazwa", typeof(string));
             }
 
-            public DataColumn IdLimitColumn { get { return Columns["IdLimit"]; } }
-            public DataColumn IdOdColumn { get { return Columns["IdOd"]; } }
-            public DataColumn IdParLimitColumn { get { return Columns["IdParLimit"]; } }
-            public DataColumn IdPositionColumn { get { return Columns["IdPosition"]; } }
-            public DataColumn IsLockedColumn { get { return Columns["IsLocked"]; } }
-            public DataColumn LimitNazwaColumn { get { return Columns["LimitNazwa"]; } }
-
             public parLimitRow NewparLimitRow() { return (parLimitRow)NewRow(); }
             public void AddparLimitRow(parLimitRow row) { Rows.Add(row); }
-            public void RemoveparLimitRow(parLimitRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new parLimitRow(builder); }
         }
 
@@ -606,7 +481,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             public int IdLimit { get { return Get<int>("IdLimit"); } set { this["IdLimit"] = value; } }
             public string IdOd { get { return Get<string>("IdOd"); } set { this["IdOd"] = value; } }
             public int IdParLimit { get { return Get<int>("IdParLimit"); } set { this["IdParLimit"] = value; } }
-            public global::System.Guid IdPosition { get { return Get<global::System.Guid>("IdPosition"); } set { this["IdPosition"] = value; } }
+            public Guid IdPosition { get { return Get<Guid>("IdPosition"); } set { this["IdPosition"] = value; } }
             public bool IsLocked { get { return Get<bool>("IsLocked"); } set { this["IsLocked"] = value; } }
             public string LimitNazwa { get { return Get<string>("LimitNazwa"); } set { this["LimitNazwa"] = value; } }
             public bool IsIdLimitNull() { return IsNull("IdLimit"); }
@@ -621,21 +496,13 @@ namespace Taltebex.Profile.Win.DataLayer {
                 Columns.Add("IdLimitProfile", typeof(int));
                 Columns.Add("IdOd", typeof(string));
                 Columns.Add("IdParLimtProfile", typeof(int));
-                Columns.Add("IdPosition", typeof(global::System.Guid));
+                Columns.Add("IdPosition", typeof(Guid));
                 Columns.Add("IsLocked", typeof(bool));
                 Columns.Add("LimitProfileNazwa", typeof(string));
             }
 
-            public DataColumn IdLimitProfileColumn { get { return Columns["IdLimitProfile"]; } }
-            public DataColumn IdOdColumn { get { return Columns["IdOd"]; } }
-            public DataColumn IdParLimtProfileColumn { get { return Columns["IdParLimtProfile"]; } }
-            public DataColumn IdPositionColumn { get { return Columns["IdPosition"]; } }
-            public DataColumn IsLockedColumn { get { return Columns["IsLocked"]; } }
-            public DataColumn LimitProfileNazwaColumn { get { return Columns["LimitProfileNazwa"]; } }
-
             public parLimitProfileRow NewparLimitProfileRow() { return (parLimitProfileRow)NewRow(); }
             public void AddparLimitProfileRow(parLimitProfileRow row) { Rows.Add(row); }
-            public void RemoveparLimitProfileRow(parLimitProfileRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new parLimitProfileRow(builder); }
         }
 
@@ -644,7 +511,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             public int IdLimitProfile { get { return Get<int>("IdLimitProfile"); } set { this["IdLimitProfile"] = value; } }
             public string IdOd { get { return Get<string>("IdOd"); } set { this["IdOd"] = value; } }
             public int IdParLimtProfile { get { return Get<int>("IdParLimtProfile"); } set { this["IdParLimtProfile"] = value; } }
-            public global::System.Guid IdPosition { get { return Get<global::System.Guid>("IdPosition"); } set { this["IdPosition"] = value; } }
+            public Guid IdPosition { get { return Get<Guid>("IdPosition"); } set { this["IdPosition"] = value; } }
             public bool IsLocked { get { return Get<bool>("IsLocked"); } set { this["IsLocked"] = value; } }
             public string LimitProfileNazwa { get { return Get<string>("LimitProfileNazwa"); } set { this["LimitProfileNazwa"] = value; } }
             public bool IsIdLimitProfileNull() { return IsNull("IdLimitProfile"); }

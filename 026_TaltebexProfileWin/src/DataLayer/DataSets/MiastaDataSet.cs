@@ -22,13 +22,8 @@ namespace Taltebex.Profile.Win.DataLayer {
                 Columns.Add("IdCountry", typeof(string));
             }
 
-            public DataColumn CityNameColumn { get { return Columns["CityName"]; } }
-            public DataColumn IdCityColumn { get { return Columns["IdCity"]; } }
-            public DataColumn IdCountryColumn { get { return Columns["IdCountry"]; } }
-
             public MiastaRow NewMiastaRow() { return (MiastaRow)NewRow(); }
             public void AddMiastaRow(MiastaRow row) { Rows.Add(row); }
-            public void RemoveMiastaRow(MiastaRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new MiastaRow(builder); }
         }
 
@@ -44,11 +39,8 @@ namespace Taltebex.Profile.Win.DataLayer {
                 Columns.Add("Data", typeof(byte[]));
             }
 
-            public DataColumn DataColumn { get { return Columns["Data"]; } }
-
             public DodatkoweDaneRow NewDodatkoweDaneRow() { return (DodatkoweDaneRow)NewRow(); }
             public void AddDodatkoweDaneRow(DodatkoweDaneRow row) { Rows.Add(row); }
-            public void RemoveDodatkoweDaneRow(DodatkoweDaneRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new DodatkoweDaneRow(builder); }
         }
 

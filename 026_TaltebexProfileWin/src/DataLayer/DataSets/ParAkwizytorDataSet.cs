@@ -20,19 +20,12 @@ namespace Taltebex.Profile.Win.DataLayer {
                 Columns.Add("AkwizytorName", typeof(string));
                 Columns.Add("IdAkwizytor", typeof(string));
                 Columns.Add("IdParAkwizytor", typeof(int));
-                Columns.Add("IdPosition", typeof(global::System.Guid));
+                Columns.Add("IdPosition", typeof(Guid));
                 Columns.Add("IsLocked", typeof(bool));
             }
 
-            public DataColumn AkwizytorNameColumn { get { return Columns["AkwizytorName"]; } }
-            public DataColumn IdAkwizytorColumn { get { return Columns["IdAkwizytor"]; } }
-            public DataColumn IdParAkwizytorColumn { get { return Columns["IdParAkwizytor"]; } }
-            public DataColumn IdPositionColumn { get { return Columns["IdPosition"]; } }
-            public DataColumn IsLockedColumn { get { return Columns["IsLocked"]; } }
-
             public ParAkwizytorRow NewParAkwizytorRow() { return (ParAkwizytorRow)NewRow(); }
             public void AddParAkwizytorRow(ParAkwizytorRow row) { Rows.Add(row); }
-            public void RemoveParAkwizytorRow(ParAkwizytorRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ParAkwizytorRow(builder); }
         }
 
@@ -41,7 +34,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             public string AkwizytorName { get { return Get<string>("AkwizytorName"); } set { this["AkwizytorName"] = value; } }
             public string IdAkwizytor { get { return Get<string>("IdAkwizytor"); } set { this["IdAkwizytor"] = value; } }
             public int IdParAkwizytor { get { return Get<int>("IdParAkwizytor"); } set { this["IdParAkwizytor"] = value; } }
-            public global::System.Guid IdPosition { get { return Get<global::System.Guid>("IdPosition"); } set { this["IdPosition"] = value; } }
+            public Guid IdPosition { get { return Get<Guid>("IdPosition"); } set { this["IdPosition"] = value; } }
             public bool IsLocked { get { return Get<bool>("IsLocked"); } set { this["IsLocked"] = value; } }
             public void SetIdParAkwizytorNull() { this["IdParAkwizytor"] = DBNull.Value; }
             public void SetIdPositionNull() { this["IdPosition"] = DBNull.Value; }
@@ -53,19 +46,12 @@ namespace Taltebex.Profile.Win.DataLayer {
                 Columns.Add("AkwizytorGroupName", typeof(string));
                 Columns.Add("IdAkwizytorGroup", typeof(int));
                 Columns.Add("IdParAkwizytor", typeof(int));
-                Columns.Add("IdPosition", typeof(global::System.Guid));
+                Columns.Add("IdPosition", typeof(Guid));
                 Columns.Add("IsLocked", typeof(bool));
             }
 
-            public DataColumn AkwizytorGroupNameColumn { get { return Columns["AkwizytorGroupName"]; } }
-            public DataColumn IdAkwizytorGroupColumn { get { return Columns["IdAkwizytorGroup"]; } }
-            public DataColumn IdParAkwizytorColumn { get { return Columns["IdParAkwizytor"]; } }
-            public DataColumn IdPositionColumn { get { return Columns["IdPosition"]; } }
-            public DataColumn IsLockedColumn { get { return Columns["IsLocked"]; } }
-
             public ParAkwizytorGroupRow NewParAkwizytorGroupRow() { return (ParAkwizytorGroupRow)NewRow(); }
             public void AddParAkwizytorGroupRow(ParAkwizytorGroupRow row) { Rows.Add(row); }
-            public void RemoveParAkwizytorGroupRow(ParAkwizytorGroupRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ParAkwizytorGroupRow(builder); }
         }
 
@@ -74,7 +60,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             public string AkwizytorGroupName { get { return Get<string>("AkwizytorGroupName"); } set { this["AkwizytorGroupName"] = value; } }
             public int IdAkwizytorGroup { get { return Get<int>("IdAkwizytorGroup"); } set { this["IdAkwizytorGroup"] = value; } }
             public int IdParAkwizytor { get { return Get<int>("IdParAkwizytor"); } set { this["IdParAkwizytor"] = value; } }
-            public global::System.Guid IdPosition { get { return Get<global::System.Guid>("IdPosition"); } set { this["IdPosition"] = value; } }
+            public Guid IdPosition { get { return Get<Guid>("IdPosition"); } set { this["IdPosition"] = value; } }
             public bool IsLocked { get { return Get<bool>("IsLocked"); } set { this["IsLocked"] = value; } }
             public void SetIdParAkwizytorNull() { this["IdParAkwizytor"] = DBNull.Value; }
             public void SetIdPositionNull() { this["IdPosition"] = DBNull.Value; }

@@ -18,23 +18,14 @@ namespace Taltebex.Profile.Win.DataLayer {
                 Columns.Add("BusMapName", typeof(string));
                 Columns.Add("IdBusMap", typeof(int));
                 Columns.Add("IdPerBusMap", typeof(int));
-                Columns.Add("IdPosition", typeof(global::System.Guid));
+                Columns.Add("IdPosition", typeof(Guid));
                 Columns.Add("IdPrzewoznik", typeof(string));
                 Columns.Add("IsLocked", typeof(bool));
                 Columns.Add("PrzewoznikName", typeof(string));
             }
 
-            public DataColumn BusMapNameColumn { get { return Columns["BusMapName"]; } }
-            public DataColumn IdBusMapColumn { get { return Columns["IdBusMap"]; } }
-            public DataColumn IdPerBusMapColumn { get { return Columns["IdPerBusMap"]; } }
-            public DataColumn IdPositionColumn { get { return Columns["IdPosition"]; } }
-            public DataColumn IdPrzewoznikColumn { get { return Columns["IdPrzewoznik"]; } }
-            public DataColumn IsLockedColumn { get { return Columns["IsLocked"]; } }
-            public DataColumn PrzewoznikNameColumn { get { return Columns["PrzewoznikName"]; } }
-
             public ParBusMapRow NewParBusMapRow() { return (ParBusMapRow)NewRow(); }
             public void AddParBusMapRow(ParBusMapRow row) { Rows.Add(row); }
-            public void RemoveParBusMapRow(ParBusMapRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ParBusMapRow(builder); }
         }
 
@@ -43,7 +34,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             public string BusMapName { get { return Get<string>("BusMapName"); } set { this["BusMapName"] = value; } }
             public int IdBusMap { get { return Get<int>("IdBusMap"); } set { this["IdBusMap"] = value; } }
             public int IdPerBusMap { get { return Get<int>("IdPerBusMap"); } set { this["IdPerBusMap"] = value; } }
-            public global::System.Guid IdPosition { get { return Get<global::System.Guid>("IdPosition"); } set { this["IdPosition"] = value; } }
+            public Guid IdPosition { get { return Get<Guid>("IdPosition"); } set { this["IdPosition"] = value; } }
             public string IdPrzewoznik { get { return Get<string>("IdPrzewoznik"); } set { this["IdPrzewoznik"] = value; } }
             public bool IsLocked { get { return Get<bool>("IsLocked"); } set { this["IsLocked"] = value; } }
             public string PrzewoznikName { get { return Get<string>("PrzewoznikName"); } set { this["PrzewoznikName"] = value; } }

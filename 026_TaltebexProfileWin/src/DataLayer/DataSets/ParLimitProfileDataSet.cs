@@ -20,21 +20,13 @@ namespace Taltebex.Profile.Win.DataLayer {
                 Columns.Add("IdLimit", typeof(int));
                 Columns.Add("IdOd", typeof(string));
                 Columns.Add("IdParLimit", typeof(int));
-                Columns.Add("IdPosition", typeof(global::System.Guid));
+                Columns.Add("IdPosition", typeof(Guid));
                 Columns.Add("IsLocked", typeof(bool));
                 Columns.Add("LimitNazwa", typeof(string));
             }
 
-            public DataColumn IdLimitColumn { get { return Columns["IdLimit"]; } }
-            public DataColumn IdOdColumn { get { return Columns["IdOd"]; } }
-            public DataColumn IdParLimitColumn { get { return Columns["IdParLimit"]; } }
-            public DataColumn IdPositionColumn { get { return Columns["IdPosition"]; } }
-            public DataColumn IsLockedColumn { get { return Columns["IsLocked"]; } }
-            public DataColumn LimitNazwaColumn { get { return Columns["LimitNazwa"]; } }
-
             public ParLimitRow NewParLimitRow() { return (ParLimitRow)NewRow(); }
             public void AddParLimitRow(ParLimitRow row) { Rows.Add(row); }
-            public void RemoveParLimitRow(ParLimitRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ParLimitRow(builder); }
         }
 
@@ -43,7 +35,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             public int IdLimit { get { return Get<int>("IdLimit"); } set { this["IdLimit"] = value; } }
             public string IdOd { get { return Get<string>("IdOd"); } set { this["IdOd"] = value; } }
             public int IdParLimit { get { return Get<int>("IdParLimit"); } set { this["IdParLimit"] = value; } }
-            public global::System.Guid IdPosition { get { return Get<global::System.Guid>("IdPosition"); } set { this["IdPosition"] = value; } }
+            public Guid IdPosition { get { return Get<Guid>("IdPosition"); } set { this["IdPosition"] = value; } }
             public bool IsLocked { get { return Get<bool>("IsLocked"); } set { this["IsLocked"] = value; } }
             public string LimitNazwa { get { return Get<string>("LimitNazwa"); } set { this["LimitNazwa"] = value; } }
             public bool IsIdLimitNull() { return IsNull("IdLimit"); }
@@ -58,21 +50,13 @@ namespace Taltebex.Profile.Win.DataLayer {
                 Columns.Add("IdLimitProfile", typeof(int));
                 Columns.Add("IdOd", typeof(string));
                 Columns.Add("IdParLimitProfile", typeof(int));
-                Columns.Add("IdPosition", typeof(global::System.Guid));
+                Columns.Add("IdPosition", typeof(Guid));
                 Columns.Add("IsLocked", typeof(bool));
                 Columns.Add("LimitProfileNazwa", typeof(string));
             }
 
-            public DataColumn IdLimitProfileColumn { get { return Columns["IdLimitProfile"]; } }
-            public DataColumn IdOdColumn { get { return Columns["IdOd"]; } }
-            public DataColumn IdParLimitProfileColumn { get { return Columns["IdParLimitProfile"]; } }
-            public DataColumn IdPositionColumn { get { return Columns["IdPosition"]; } }
-            public DataColumn IsLockedColumn { get { return Columns["IsLocked"]; } }
-            public DataColumn LimitProfileNazwaColumn { get { return Columns["LimitProfileNazwa"]; } }
-
             public ParLimitProfileRow NewParLimitProfileRow() { return (ParLimitProfileRow)NewRow(); }
             public void AddParLimitProfileRow(ParLimitProfileRow row) { Rows.Add(row); }
-            public void RemoveParLimitProfileRow(ParLimitProfileRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ParLimitProfileRow(builder); }
         }
 
@@ -81,7 +65,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             public int IdLimitProfile { get { return Get<int>("IdLimitProfile"); } set { this["IdLimitProfile"] = value; } }
             public string IdOd { get { return Get<string>("IdOd"); } set { this["IdOd"] = value; } }
             public int IdParLimitProfile { get { return Get<int>("IdParLimitProfile"); } set { this["IdParLimitProfile"] = value; } }
-            public global::System.Guid IdPosition { get { return Get<global::System.Guid>("IdPosition"); } set { this["IdPosition"] = value; } }
+            public Guid IdPosition { get { return Get<Guid>("IdPosition"); } set { this["IdPosition"] = value; } }
             public bool IsLocked { get { return Get<bool>("IsLocked"); } set { this["IsLocked"] = value; } }
             public string LimitProfileNazwa { get { return Get<string>("LimitProfileNazwa"); } set { this["LimitProfileNazwa"] = value; } }
             public bool IsIdLimitProfileNull() { return IsNull("IdLimitProfile"); }

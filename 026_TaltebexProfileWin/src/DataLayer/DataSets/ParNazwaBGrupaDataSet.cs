@@ -18,21 +18,13 @@ namespace Taltebex.Profile.Win.DataLayer {
                 Columns.Add("GrupaDescription", typeof(string));
                 Columns.Add("IdGrupa", typeof(string));
                 Columns.Add("IdParNazwaBGrupa", typeof(int));
-                Columns.Add("IdPosition", typeof(global::System.Guid));
+                Columns.Add("IdPosition", typeof(Guid));
                 Columns.Add("IsLocked", typeof(bool));
                 Columns.Add("NazwaBiletu", typeof(string));
             }
 
-            public DataColumn GrupaDescriptionColumn { get { return Columns["GrupaDescription"]; } }
-            public DataColumn IdGrupaColumn { get { return Columns["IdGrupa"]; } }
-            public DataColumn IdParNazwaBGrupaColumn { get { return Columns["IdParNazwaBGrupa"]; } }
-            public DataColumn IdPositionColumn { get { return Columns["IdPosition"]; } }
-            public DataColumn IsLockedColumn { get { return Columns["IsLocked"]; } }
-            public DataColumn NazwaBiletuColumn { get { return Columns["NazwaBiletu"]; } }
-
             public ParNazwaBGrupaRow NewParNazwaBGrupaRow() { return (ParNazwaBGrupaRow)NewRow(); }
             public void AddParNazwaBGrupaRow(ParNazwaBGrupaRow row) { Rows.Add(row); }
-            public void RemoveParNazwaBGrupaRow(ParNazwaBGrupaRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ParNazwaBGrupaRow(builder); }
         }
 
@@ -41,7 +33,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             public string GrupaDescription { get { return Get<string>("GrupaDescription"); } set { this["GrupaDescription"] = value; } }
             public string IdGrupa { get { return Get<string>("IdGrupa"); } set { this["IdGrupa"] = value; } }
             public int IdParNazwaBGrupa { get { return Get<int>("IdParNazwaBGrupa"); } set { this["IdParNazwaBGrupa"] = value; } }
-            public global::System.Guid IdPosition { get { return Get<global::System.Guid>("IdPosition"); } set { this["IdPosition"] = value; } }
+            public Guid IdPosition { get { return Get<Guid>("IdPosition"); } set { this["IdPosition"] = value; } }
             public bool IsLocked { get { return Get<bool>("IsLocked"); } set { this["IsLocked"] = value; } }
             public string NazwaBiletu { get { return Get<string>("NazwaBiletu"); } set { this["NazwaBiletu"] = value; } }
             public void SetIdParNazwaBGrupaNull() { this["IdParNazwaBGrupa"] = DBNull.Value; }

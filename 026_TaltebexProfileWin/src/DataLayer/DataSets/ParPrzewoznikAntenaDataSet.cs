@@ -22,7 +22,7 @@ namespace Taltebex.Profile.Win.DataLayer {
                 Columns.Add("IdAntena", typeof(string));
                 Columns.Add("IdKierunek", typeof(int));
                 Columns.Add("IdParPrzewoznikAntena", typeof(int));
-                Columns.Add("IdPosition", typeof(global::System.Guid));
+                Columns.Add("IdPosition", typeof(Guid));
                 Columns.Add("IdPrzewoznik", typeof(string));
                 Columns.Add("IsLocked", typeof(bool));
                 Columns.Add("Kierunek", typeof(string));
@@ -30,21 +30,8 @@ namespace Taltebex.Profile.Win.DataLayer {
                 Columns.Add("defKierunek", typeof(int));
             }
 
-            public DataColumn AntenaDescriptionColumn { get { return Columns["AntenaDescription"]; } }
-            public DataColumn AntenaNameColumn { get { return Columns["AntenaName"]; } }
-            public DataColumn IdAntenaColumn { get { return Columns["IdAntena"]; } }
-            public DataColumn IdKierunekColumn { get { return Columns["IdKierunek"]; } }
-            public DataColumn IdParPrzewoznikAntenaColumn { get { return Columns["IdParPrzewoznikAntena"]; } }
-            public DataColumn IdPositionColumn { get { return Columns["IdPosition"]; } }
-            public DataColumn IdPrzewoznikColumn { get { return Columns["IdPrzewoznik"]; } }
-            public DataColumn IsLockedColumn { get { return Columns["IsLocked"]; } }
-            public DataColumn KierunekColumn { get { return Columns["Kierunek"]; } }
-            public DataColumn PrzewoznikNameColumn { get { return Columns["PrzewoznikName"]; } }
-            public DataColumn defKierunekColumn { get { return Columns["defKierunek"]; } }
-
             public ParPrzewoznikAntenaRow NewParPrzewoznikAntenaRow() { return (ParPrzewoznikAntenaRow)NewRow(); }
             public void AddParPrzewoznikAntenaRow(ParPrzewoznikAntenaRow row) { Rows.Add(row); }
-            public void RemoveParPrzewoznikAntenaRow(ParPrzewoznikAntenaRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ParPrzewoznikAntenaRow(builder); }
         }
 
@@ -55,7 +42,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             public string IdAntena { get { return Get<string>("IdAntena"); } set { this["IdAntena"] = value; } }
             public int IdKierunek { get { return Get<int>("IdKierunek"); } set { this["IdKierunek"] = value; } }
             public int IdParPrzewoznikAntena { get { return Get<int>("IdParPrzewoznikAntena"); } set { this["IdParPrzewoznikAntena"] = value; } }
-            public global::System.Guid IdPosition { get { return Get<global::System.Guid>("IdPosition"); } set { this["IdPosition"] = value; } }
+            public Guid IdPosition { get { return Get<Guid>("IdPosition"); } set { this["IdPosition"] = value; } }
             public string IdPrzewoznik { get { return Get<string>("IdPrzewoznik"); } set { this["IdPrzewoznik"] = value; } }
             public bool IsLocked { get { return Get<bool>("IsLocked"); } set { this["IsLocked"] = value; } }
             public string Kierunek { get { return Get<string>("Kierunek"); } set { this["Kierunek"] = value; } }
@@ -71,22 +58,14 @@ namespace Taltebex.Profile.Win.DataLayer {
             public ParPrzewoznikAntenaGroupDataTable() : base("ParPrzewoznikAntenaGroup") {
                 Columns.Add("IdAkwizytor", typeof(string));
                 Columns.Add("IdParPrzewoznikAntena", typeof(int));
-                Columns.Add("IdPosition", typeof(global::System.Guid));
+                Columns.Add("IdPosition", typeof(Guid));
                 Columns.Add("IdPrzewoznikAntenaGroup", typeof(int));
                 Columns.Add("IsLocked", typeof(bool));
                 Columns.Add("PrzewoznikAntenaGroupName", typeof(string));
             }
 
-            public DataColumn IdAkwizytorColumn { get { return Columns["IdAkwizytor"]; } }
-            public DataColumn IdParPrzewoznikAntenaColumn { get { return Columns["IdParPrzewoznikAntena"]; } }
-            public DataColumn IdPositionColumn { get { return Columns["IdPosition"]; } }
-            public DataColumn IdPrzewoznikAntenaGroupColumn { get { return Columns["IdPrzewoznikAntenaGroup"]; } }
-            public DataColumn IsLockedColumn { get { return Columns["IsLocked"]; } }
-            public DataColumn PrzewoznikAntenaGroupNameColumn { get { return Columns["PrzewoznikAntenaGroupName"]; } }
-
             public ParPrzewoznikAntenaGroupRow NewParPrzewoznikAntenaGroupRow() { return (ParPrzewoznikAntenaGroupRow)NewRow(); }
             public void AddParPrzewoznikAntenaGroupRow(ParPrzewoznikAntenaGroupRow row) { Rows.Add(row); }
-            public void RemoveParPrzewoznikAntenaGroupRow(ParPrzewoznikAntenaGroupRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ParPrzewoznikAntenaGroupRow(builder); }
         }
 
@@ -94,7 +73,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             internal ParPrzewoznikAntenaGroupRow(DataRowBuilder builder) : base(builder) { }
             public string IdAkwizytor { get { return Get<string>("IdAkwizytor"); } set { this["IdAkwizytor"] = value; } }
             public int IdParPrzewoznikAntena { get { return Get<int>("IdParPrzewoznikAntena"); } set { this["IdParPrzewoznikAntena"] = value; } }
-            public global::System.Guid IdPosition { get { return Get<global::System.Guid>("IdPosition"); } set { this["IdPosition"] = value; } }
+            public Guid IdPosition { get { return Get<Guid>("IdPosition"); } set { this["IdPosition"] = value; } }
             public int IdPrzewoznikAntenaGroup { get { return Get<int>("IdPrzewoznikAntenaGroup"); } set { this["IdPrzewoznikAntenaGroup"] = value; } }
             public bool IsLocked { get { return Get<bool>("IsLocked"); } set { this["IsLocked"] = value; } }
             public string PrzewoznikAntenaGroupName { get { return Get<string>("PrzewoznikAntenaGroupName"); } set { this["PrzewoznikAntenaGroupName"] = value; } }

@@ -19,7 +19,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             public ParPrzewoznikTrasaDataTable() : base("ParPrzewoznikTrasa") {
                 Columns.Add("IdKierunek", typeof(int));
                 Columns.Add("IdParPrzewoznikTrasa", typeof(int));
-                Columns.Add("IdPosition", typeof(global::System.Guid));
+                Columns.Add("IdPosition", typeof(Guid));
                 Columns.Add("IdPrzewoznik", typeof(string));
                 Columns.Add("IdTrasa", typeof(string));
                 Columns.Add("IsLocked", typeof(bool));
@@ -30,21 +30,8 @@ namespace Taltebex.Profile.Win.DataLayer {
                 Columns.Add("defKierunek", typeof(int));
             }
 
-            public DataColumn IdKierunekColumn { get { return Columns["IdKierunek"]; } }
-            public DataColumn IdParPrzewoznikTrasaColumn { get { return Columns["IdParPrzewoznikTrasa"]; } }
-            public DataColumn IdPositionColumn { get { return Columns["IdPosition"]; } }
-            public DataColumn IdPrzewoznikColumn { get { return Columns["IdPrzewoznik"]; } }
-            public DataColumn IdTrasaColumn { get { return Columns["IdTrasa"]; } }
-            public DataColumn IsLockedColumn { get { return Columns["IsLocked"]; } }
-            public DataColumn KierunekColumn { get { return Columns["Kierunek"]; } }
-            public DataColumn MiastoDoColumn { get { return Columns["MiastoDo"]; } }
-            public DataColumn MiastoZColumn { get { return Columns["MiastoZ"]; } }
-            public DataColumn PrzewoznikNameColumn { get { return Columns["PrzewoznikName"]; } }
-            public DataColumn defKierunekColumn { get { return Columns["defKierunek"]; } }
-
             public ParPrzewoznikTrasaRow NewParPrzewoznikTrasaRow() { return (ParPrzewoznikTrasaRow)NewRow(); }
             public void AddParPrzewoznikTrasaRow(ParPrzewoznikTrasaRow row) { Rows.Add(row); }
-            public void RemoveParPrzewoznikTrasaRow(ParPrzewoznikTrasaRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ParPrzewoznikTrasaRow(builder); }
         }
 
@@ -52,7 +39,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             internal ParPrzewoznikTrasaRow(DataRowBuilder builder) : base(builder) { }
             public int IdKierunek { get { return Get<int>("IdKierunek"); } set { this["IdKierunek"] = value; } }
             public int IdParPrzewoznikTrasa { get { return Get<int>("IdParPrzewoznikTrasa"); } set { this["IdParPrzewoznikTrasa"] = value; } }
-            public global::System.Guid IdPosition { get { return Get<global::System.Guid>("IdPosition"); } set { this["IdPosition"] = value; } }
+            public Guid IdPosition { get { return Get<Guid>("IdPosition"); } set { this["IdPosition"] = value; } }
             public string IdPrzewoznik { get { return Get<string>("IdPrzewoznik"); } set { this["IdPrzewoznik"] = value; } }
             public string IdTrasa { get { return Get<string>("IdTrasa"); } set { this["IdTrasa"] = value; } }
             public bool IsLocked { get { return Get<bool>("IsLocked"); } set { this["IsLocked"] = value; } }
@@ -69,28 +56,21 @@ namespace Taltebex.Profile.Win.DataLayer {
         public partial class ParPrzewoznikTrasaGroupDataTable : TypedTable<ParPrzewoznikTrasaGroupRow> {
             public ParPrzewoznikTrasaGroupDataTable() : base("ParPrzewoznikTrasaGroup") {
                 Columns.Add("IdParPrzewoznikTrasa", typeof(int));
-                Columns.Add("IdPosition", typeof(global::System.Guid));
+                Columns.Add("IdPosition", typeof(Guid));
                 Columns.Add("IdPrzewoznikTrasaGroup", typeof(int));
                 Columns.Add("IsLocked", typeof(bool));
                 Columns.Add("PrzewoznikTrasaGroupName", typeof(string));
             }
 
-            public DataColumn IdParPrzewoznikTrasaColumn { get { return Columns["IdParPrzewoznikTrasa"]; } }
-            public DataColumn IdPositionColumn { get { return Columns["IdPosition"]; } }
-            public DataColumn IdPrzewoznikTrasaGroupColumn { get { return Columns["IdPrzewoznikTrasaGroup"]; } }
-            public DataColumn IsLockedColumn { get { return Columns["IsLocked"]; } }
-            public DataColumn PrzewoznikTrasaGroupNameColumn { get { return Columns["PrzewoznikTrasaGroupName"]; } }
-
             public ParPrzewoznikTrasaGroupRow NewParPrzewoznikTrasaGroupRow() { return (ParPrzewoznikTrasaGroupRow)NewRow(); }
             public void AddParPrzewoznikTrasaGroupRow(ParPrzewoznikTrasaGroupRow row) { Rows.Add(row); }
-            public void RemoveParPrzewoznikTrasaGroupRow(ParPrzewoznikTrasaGroupRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ParPrzewoznikTrasaGroupRow(builder); }
         }
 
         public partial class ParPrzewoznikTrasaGroupRow : TypedRow {
             internal ParPrzewoznikTrasaGroupRow(DataRowBuilder builder) : base(builder) { }
             public int IdParPrzewoznikTrasa { get { return Get<int>("IdParPrzewoznikTrasa"); } set { this["IdParPrzewoznikTrasa"] = value; } }
-            public global::System.Guid IdPosition { get { return Get<global::System.Guid>("IdPosition"); } set { this["IdPosition"] = value; } }
+            public Guid IdPosition { get { return Get<Guid>("IdPosition"); } set { this["IdPosition"] = value; } }
             public int IdPrzewoznikTrasaGroup { get { return Get<int>("IdPrzewoznikTrasaGroup"); } set { this["IdPrzewoznikTrasaGroup"] = value; } }
             public bool IsLocked { get { return Get<bool>("IsLocked"); } set { this["IsLocked"] = value; } }
             public string PrzewoznikTrasaGroupName { get { return Get<string>("PrzewoznikTrasaGroupName"); } set { this["PrzewoznikTrasaGroupName"] = value; } }

@@ -17,7 +17,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             public ParTaryfaDataTable() : base("ParTaryfa") {
                 Columns.Add("IdAkwizytor", typeof(string));
                 Columns.Add("IdParTaryfa", typeof(int));
-                Columns.Add("IdPosition", typeof(global::System.Guid));
+                Columns.Add("IdPosition", typeof(Guid));
                 Columns.Add("IdPrzewoznik", typeof(string));
                 Columns.Add("IdTaryfa", typeof(string));
                 Columns.Add("IdTaryfaGroup", typeof(int));
@@ -27,20 +27,8 @@ namespace Taltebex.Profile.Win.DataLayer {
                 Columns.Add("TaryfaGroupName", typeof(string));
             }
 
-            public DataColumn IdAkwizytorColumn { get { return Columns["IdAkwizytor"]; } }
-            public DataColumn IdParTaryfaColumn { get { return Columns["IdParTaryfa"]; } }
-            public DataColumn IdPositionColumn { get { return Columns["IdPosition"]; } }
-            public DataColumn IdPrzewoznikColumn { get { return Columns["IdPrzewoznik"]; } }
-            public DataColumn IdTaryfaColumn { get { return Columns["IdTaryfa"]; } }
-            public DataColumn IdTaryfaGroupColumn { get { return Columns["IdTaryfaGroup"]; } }
-            public DataColumn IsLockedColumn { get { return Columns["IsLocked"]; } }
-            public DataColumn OpisTaryfyColumn { get { return Columns["OpisTaryfy"]; } }
-            public DataColumn PrzewoznikNameColumn { get { return Columns["PrzewoznikName"]; } }
-            public DataColumn TaryfaGroupNameColumn { get { return Columns["TaryfaGroupName"]; } }
-
             public ParTaryfaRow NewParTaryfaRow() { return (ParTaryfaRow)NewRow(); }
             public void AddParTaryfaRow(ParTaryfaRow row) { Rows.Add(row); }
-            public void RemoveParTaryfaRow(ParTaryfaRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ParTaryfaRow(builder); }
         }
 
@@ -48,7 +36,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             internal ParTaryfaRow(DataRowBuilder builder) : base(builder) { }
             public string IdAkwizytor { get { return Get<string>("IdAkwizytor"); } set { this["IdAkwizytor"] = value; } }
             public int IdParTaryfa { get { return Get<int>("IdParTaryfa"); } set { this["IdParTaryfa"] = value; } }
-            public global::System.Guid IdPosition { get { return Get<global::System.Guid>("IdPosition"); } set { this["IdPosition"] = value; } }
+            public Guid IdPosition { get { return Get<Guid>("IdPosition"); } set { this["IdPosition"] = value; } }
             public string IdPrzewoznik { get { return Get<string>("IdPrzewoznik"); } set { this["IdPrzewoznik"] = value; } }
             public string IdTaryfa { get { return Get<string>("IdTaryfa"); } set { this["IdTaryfa"] = value; } }
             public int IdTaryfaGroup { get { return Get<int>("IdTaryfaGroup"); } set { this["IdTaryfaGroup"] = value; } }

@@ -21,22 +21,13 @@ namespace Taltebex.Profile.Win.DataLayer {
                 Columns.Add("CityName", typeof(string));
                 Columns.Add("IdAkwizytor", typeof(string));
                 Columns.Add("IdParUserAkwizytor", typeof(int));
-                Columns.Add("IdPosition", typeof(global::System.Guid));
+                Columns.Add("IdPosition", typeof(Guid));
                 Columns.Add("IsLocked", typeof(bool));
                 Columns.Add("Profiles", typeof(string));
             }
 
-            public DataColumn AkwizytorNameColumn { get { return Columns["AkwizytorName"]; } }
-            public DataColumn CityNameColumn { get { return Columns["CityName"]; } }
-            public DataColumn IdAkwizytorColumn { get { return Columns["IdAkwizytor"]; } }
-            public DataColumn IdParUserAkwizytorColumn { get { return Columns["IdParUserAkwizytor"]; } }
-            public DataColumn IdPositionColumn { get { return Columns["IdPosition"]; } }
-            public DataColumn IsLockedColumn { get { return Columns["IsLocked"]; } }
-            public DataColumn ProfilesColumn { get { return Columns["Profiles"]; } }
-
             public ParUserAkwizytorRow NewParUserAkwizytorRow() { return (ParUserAkwizytorRow)NewRow(); }
             public void AddParUserAkwizytorRow(ParUserAkwizytorRow row) { Rows.Add(row); }
-            public void RemoveParUserAkwizytorRow(ParUserAkwizytorRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ParUserAkwizytorRow(builder); }
         }
 
@@ -46,7 +37,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             public string CityName { get { return Get<string>("CityName"); } set { this["CityName"] = value; } }
             public string IdAkwizytor { get { return Get<string>("IdAkwizytor"); } set { this["IdAkwizytor"] = value; } }
             public int IdParUserAkwizytor { get { return Get<int>("IdParUserAkwizytor"); } set { this["IdParUserAkwizytor"] = value; } }
-            public global::System.Guid IdPosition { get { return Get<global::System.Guid>("IdPosition"); } set { this["IdPosition"] = value; } }
+            public Guid IdPosition { get { return Get<Guid>("IdPosition"); } set { this["IdPosition"] = value; } }
             public bool IsLocked { get { return Get<bool>("IsLocked"); } set { this["IsLocked"] = value; } }
             public string Profiles { get { return Get<string>("Profiles"); } set { this["Profiles"] = value; } }
             public void SetIdParUserAkwizytorNull() { this["IdParUserAkwizytor"] = DBNull.Value; }
@@ -58,10 +49,8 @@ namespace Taltebex.Profile.Win.DataLayer {
             public ParUserAkwizytorPosDataTable() : base("ParUserAkwizytorPos") {
             }
 
-
             public ParUserAkwizytorPosRow NewParUserAkwizytorPosRow() { return (ParUserAkwizytorPosRow)NewRow(); }
             public void AddParUserAkwizytorPosRow(ParUserAkwizytorPosRow row) { Rows.Add(row); }
-            public void RemoveParUserAkwizytorPosRow(ParUserAkwizytorPosRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ParUserAkwizytorPosRow(builder); }
         }
 

@@ -16,28 +16,21 @@ namespace Taltebex.Profile.Win.DataLayer {
         public partial class ParUserAkwizytorGroupDataTable : TypedTable<ParUserAkwizytorGroupRow> {
             public ParUserAkwizytorGroupDataTable() : base("ParUserAkwizytorGroup") {
                 Columns.Add("IdParUserAkwizytor", typeof(int));
-                Columns.Add("IdPosition", typeof(global::System.Guid));
+                Columns.Add("IdPosition", typeof(Guid));
                 Columns.Add("IdUserAkwizytorGroup", typeof(int));
                 Columns.Add("IsLocked", typeof(bool));
                 Columns.Add("UserAkwizytorGroupName", typeof(string));
             }
 
-            public DataColumn IdParUserAkwizytorColumn { get { return Columns["IdParUserAkwizytor"]; } }
-            public DataColumn IdPositionColumn { get { return Columns["IdPosition"]; } }
-            public DataColumn IdUserAkwizytorGroupColumn { get { return Columns["IdUserAkwizytorGroup"]; } }
-            public DataColumn IsLockedColumn { get { return Columns["IsLocked"]; } }
-            public DataColumn UserAkwizytorGroupNameColumn { get { return Columns["UserAkwizytorGroupName"]; } }
-
             public ParUserAkwizytorGroupRow NewParUserAkwizytorGroupRow() { return (ParUserAkwizytorGroupRow)NewRow(); }
             public void AddParUserAkwizytorGroupRow(ParUserAkwizytorGroupRow row) { Rows.Add(row); }
-            public void RemoveParUserAkwizytorGroupRow(ParUserAkwizytorGroupRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ParUserAkwizytorGroupRow(builder); }
         }
 
         public partial class ParUserAkwizytorGroupRow : TypedRow {
             internal ParUserAkwizytorGroupRow(DataRowBuilder builder) : base(builder) { }
             public int IdParUserAkwizytor { get { return Get<int>("IdParUserAkwizytor"); } set { this["IdParUserAkwizytor"] = value; } }
-            public global::System.Guid IdPosition { get { return Get<global::System.Guid>("IdPosition"); } set { this["IdPosition"] = value; } }
+            public Guid IdPosition { get { return Get<Guid>("IdPosition"); } set { this["IdPosition"] = value; } }
             public int IdUserAkwizytorGroup { get { return Get<int>("IdUserAkwizytorGroup"); } set { this["IdUserAkwizytorGroup"] = value; } }
             public bool IsLocked { get { return Get<bool>("IsLocked"); } set { this["IsLocked"] = value; } }
             public string UserAkwizytorGroupName { get { return Get<string>("UserAkwizytorGroupName"); } set { this["UserAkwizytorGroupName"] = value; } }

@@ -19,24 +19,15 @@ namespace Taltebex.Profile.Win.DataLayer {
             public ParUserAkwizytorPosDataTable() : base("ParUserAkwizytorPos") {
                 Columns.Add("IdAkwizytor", typeof(string));
                 Columns.Add("IdParUserAkwizytorPos", typeof(int));
-                Columns.Add("IdPosition", typeof(global::System.Guid));
+                Columns.Add("IdPosition", typeof(Guid));
                 Columns.Add("IdUserLocal", typeof(string));
                 Columns.Add("IsLocked", typeof(bool));
                 Columns.Add("Name", typeof(string));
                 Columns.Add("Surname", typeof(string));
             }
 
-            public DataColumn IdAkwizytorColumn { get { return Columns["IdAkwizytor"]; } }
-            public DataColumn IdParUserAkwizytorPosColumn { get { return Columns["IdParUserAkwizytorPos"]; } }
-            public DataColumn IdPositionColumn { get { return Columns["IdPosition"]; } }
-            public DataColumn IdUserLocalColumn { get { return Columns["IdUserLocal"]; } }
-            public DataColumn IsLockedColumn { get { return Columns["IsLocked"]; } }
-            public DataColumn NameColumn { get { return Columns["Name"]; } }
-            public DataColumn SurnameColumn { get { return Columns["Surname"]; } }
-
             public ParUserAkwizytorPosRow NewParUserAkwizytorPosRow() { return (ParUserAkwizytorPosRow)NewRow(); }
             public void AddParUserAkwizytorPosRow(ParUserAkwizytorPosRow row) { Rows.Add(row); }
-            public void RemoveParUserAkwizytorPosRow(ParUserAkwizytorPosRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ParUserAkwizytorPosRow(builder); }
         }
 
@@ -44,7 +35,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             internal ParUserAkwizytorPosRow(DataRowBuilder builder) : base(builder) { }
             public string IdAkwizytor { get { return Get<string>("IdAkwizytor"); } set { this["IdAkwizytor"] = value; } }
             public int IdParUserAkwizytorPos { get { return Get<int>("IdParUserAkwizytorPos"); } set { this["IdParUserAkwizytorPos"] = value; } }
-            public global::System.Guid IdPosition { get { return Get<global::System.Guid>("IdPosition"); } set { this["IdPosition"] = value; } }
+            public Guid IdPosition { get { return Get<Guid>("IdPosition"); } set { this["IdPosition"] = value; } }
             public string IdUserLocal { get { return Get<string>("IdUserLocal"); } set { this["IdUserLocal"] = value; } }
             public bool IsLocked { get { return Get<bool>("IsLocked"); } set { this["IsLocked"] = value; } }
             public string Name { get { return Get<string>("Name"); } set { this["Name"] = value; } }
@@ -58,22 +49,14 @@ namespace Taltebex.Profile.Win.DataLayer {
             public ParUserAkwizytorPosGroupDataTable() : base("ParUserAkwizytorPosGroup") {
                 Columns.Add("IdAkwizytor", typeof(string));
                 Columns.Add("IdParUserAkwizytorPos", typeof(int));
-                Columns.Add("IdPosition", typeof(global::System.Guid));
+                Columns.Add("IdPosition", typeof(Guid));
                 Columns.Add("IdUserLocalGroup", typeof(int));
                 Columns.Add("IsLocked", typeof(bool));
                 Columns.Add("UserLocalGroupName", typeof(string));
             }
 
-            public DataColumn IdAkwizytorColumn { get { return Columns["IdAkwizytor"]; } }
-            public DataColumn IdParUserAkwizytorPosColumn { get { return Columns["IdParUserAkwizytorPos"]; } }
-            public DataColumn IdPositionColumn { get { return Columns["IdPosition"]; } }
-            public DataColumn IdUserLocalGroupColumn { get { return Columns["IdUserLocalGroup"]; } }
-            public DataColumn IsLockedColumn { get { return Columns["IsLocked"]; } }
-            public DataColumn UserLocalGroupNameColumn { get { return Columns["UserLocalGroupName"]; } }
-
             public ParUserAkwizytorPosGroupRow NewParUserAkwizytorPosGroupRow() { return (ParUserAkwizytorPosGroupRow)NewRow(); }
             public void AddParUserAkwizytorPosGroupRow(ParUserAkwizytorPosGroupRow row) { Rows.Add(row); }
-            public void RemoveParUserAkwizytorPosGroupRow(ParUserAkwizytorPosGroupRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ParUserAkwizytorPosGroupRow(builder); }
         }
 
@@ -81,7 +64,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             internal ParUserAkwizytorPosGroupRow(DataRowBuilder builder) : base(builder) { }
             public string IdAkwizytor { get { return Get<string>("IdAkwizytor"); } set { this["IdAkwizytor"] = value; } }
             public int IdParUserAkwizytorPos { get { return Get<int>("IdParUserAkwizytorPos"); } set { this["IdParUserAkwizytorPos"] = value; } }
-            public global::System.Guid IdPosition { get { return Get<global::System.Guid>("IdPosition"); } set { this["IdPosition"] = value; } }
+            public Guid IdPosition { get { return Get<Guid>("IdPosition"); } set { this["IdPosition"] = value; } }
             public int IdUserLocalGroup { get { return Get<int>("IdUserLocalGroup"); } set { this["IdUserLocalGroup"] = value; } }
             public bool IsLocked { get { return Get<bool>("IsLocked"); } set { this["IsLocked"] = value; } }
             public string UserLocalGroupName { get { return Get<string>("UserLocalGroupName"); } set { this["UserLocalGroupName"] = value; } }

@@ -28,21 +28,8 @@ namespace Taltebex.Profile.Win.DataLayer {
                 Columns.Add("Trasy", typeof(string));
             }
 
-            public DataColumn AkwizytorzyColumn { get { return Columns["Akwizytorzy"]; } }
-            public DataColumn AntenyColumn { get { return Columns["Anteny"]; } }
-            public DataColumn IdOdColumn { get { return Columns["IdOd"]; } }
-            public DataColumn NazwaBGrupaBColumn { get { return Columns["NazwaBGrupaB"]; } }
-            public DataColumn Par1Column { get { return Columns["Par1"]; } }
-            public DataColumn Par2Column { get { return Columns["Par2"]; } }
-            public DataColumn Par3Column { get { return Columns["Par3"]; } }
-            public DataColumn PermissionsColumn { get { return Columns["Permissions"]; } }
-            public DataColumn SubGroupNameColumn { get { return Columns["SubGroupName"]; } }
-            public DataColumn TaryfyColumn { get { return Columns["Taryfy"]; } }
-            public DataColumn TrasyColumn { get { return Columns["Trasy"]; } }
-
             public PositionResultRow NewPositionResultRow() { return (PositionResultRow)NewRow(); }
             public void AddPositionResultRow(PositionResultRow row) { Rows.Add(row); }
-            public void RemovePositionResultRow(PositionResultRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new PositionResultRow(builder); }
         }
 

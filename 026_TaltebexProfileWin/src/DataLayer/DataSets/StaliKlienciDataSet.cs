@@ -20,7 +20,7 @@ namespace Taltebex.Profile.Win.DataLayer {
                 Columns.Add("Address", typeof(string));
                 Columns.Add("AddressProcess", typeof(bool));
                 Columns.Add("ApplicationReceived", typeof(bool));
-                Columns.Add("BirthDate", typeof(global::System.DateTime));
+                Columns.Add("BirthDate", typeof(DateTime));
                 Columns.Add("CardActive", typeof(bool));
                 Columns.Add("CardNo", typeof(int));
                 Columns.Add("CardSent", typeof(bool));
@@ -31,7 +31,7 @@ namespace Taltebex.Profile.Win.DataLayer {
                 Columns.Add("IdCardType", typeof(int));
                 Columns.Add("IdCountry", typeof(string));
                 Columns.Add("InsAgentName", typeof(string));
-                Columns.Add("InsertDate", typeof(global::System.DateTime));
+                Columns.Add("InsertDate", typeof(DateTime));
                 Columns.Add("InsertUser", typeof(string));
                 Columns.Add("MobilePhone", typeof(string));
                 Columns.Add("Name", typeof(string));
@@ -47,9 +47,9 @@ namespace Taltebex.Profile.Win.DataLayer {
                 Columns.Add("SecondName", typeof(string));
                 Columns.Add("Surname", typeof(string));
                 Columns.Add("TicketCount", typeof(int));
-                Columns.Add("UpdateDate", typeof(global::System.DateTime));
+                Columns.Add("UpdateDate", typeof(DateTime));
                 Columns.Add("UpdateUser", typeof(string));
-                Columns.Add("ValidTo", typeof(global::System.DateTime));
+                Columns.Add("ValidTo", typeof(DateTime));
                 Columns.Add("ZgodaMPO", typeof(bool));
                 Columns.Add("ZgodaMUW", typeof(bool));
                 Columns.Add("ZgodaWPO", typeof(bool));
@@ -62,53 +62,8 @@ namespace Taltebex.Profile.Win.DataLayer {
                 Columns.Add("_IdCardType", typeof(string));
             }
 
-            public DataColumn AddressColumn { get { return Columns["Address"]; } }
-            public DataColumn AddressProcessColumn { get { return Columns["AddressProcess"]; } }
-            public DataColumn ApplicationReceivedColumn { get { return Columns["ApplicationReceived"]; } }
-            public DataColumn BirthDateColumn { get { return Columns["BirthDate"]; } }
-            public DataColumn CardActiveColumn { get { return Columns["CardActive"]; } }
-            public DataColumn CardNoColumn { get { return Columns["CardNo"]; } }
-            public DataColumn CardSentColumn { get { return Columns["CardSent"]; } }
-            public DataColumn CityNameColumn { get { return Columns["CityName"]; } }
-            public DataColumn ContactRequestColumn { get { return Columns["ContactRequest"]; } }
-            public DataColumn CustomerSexColumn { get { return Columns["CustomerSex"]; } }
-            public DataColumn EmailColumn { get { return Columns["Email"]; } }
-            public DataColumn IdCardTypeColumn { get { return Columns["IdCardType"]; } }
-            public DataColumn IdCountryColumn { get { return Columns["IdCountry"]; } }
-            public DataColumn InsAgentNameColumn { get { return Columns["InsAgentName"]; } }
-            public DataColumn InsertDateColumn { get { return Columns["InsertDate"]; } }
-            public DataColumn InsertUserColumn { get { return Columns["InsertUser"]; } }
-            public DataColumn MobilePhoneColumn { get { return Columns["MobilePhone"]; } }
-            public DataColumn NameColumn { get { return Columns["Name"]; } }
-            public DataColumn NipColumn { get { return Columns["Nip"]; } }
-            public DataColumn NotesColumn { get { return Columns["Notes"]; } }
-            public DataColumn PAddressColumn { get { return Columns["PAddress"]; } }
-            public DataColumn PCityNameColumn { get { return Columns["PCityName"]; } }
-            public DataColumn PIdCountryColumn { get { return Columns["PIdCountry"]; } }
-            public DataColumn PPostCodeColumn { get { return Columns["PPostCode"]; } }
-            public DataColumn PhoneColumn { get { return Columns["Phone"]; } }
-            public DataColumn PostCodeColumn { get { return Columns["PostCode"]; } }
-            public DataColumn RowNumberColumn { get { return Columns["RowNumber"]; } }
-            public DataColumn SecondNameColumn { get { return Columns["SecondName"]; } }
-            public DataColumn SurnameColumn { get { return Columns["Surname"]; } }
-            public DataColumn TicketCountColumn { get { return Columns["TicketCount"]; } }
-            public DataColumn UpdateDateColumn { get { return Columns["UpdateDate"]; } }
-            public DataColumn UpdateUserColumn { get { return Columns["UpdateUser"]; } }
-            public DataColumn ValidToColumn { get { return Columns["ValidTo"]; } }
-            public DataColumn ZgodaMPOColumn { get { return Columns["ZgodaMPO"]; } }
-            public DataColumn ZgodaMUWColumn { get { return Columns["ZgodaMUW"]; } }
-            public DataColumn ZgodaWPOColumn { get { return Columns["ZgodaWPO"]; } }
-            public DataColumn ZgodaWUWColumn { get { return Columns["ZgodaWUW"]; } }
-            public DataColumn _AddressProcessColumn { get { return Columns["_AddressProcess"]; } }
-            public DataColumn _BirthDateColumn { get { return Columns["_BirthDate"]; } }
-            public DataColumn _CardActiveColumn { get { return Columns["_CardActive"]; } }
-            public DataColumn _CardSentColumn { get { return Columns["_CardSent"]; } }
-            public DataColumn _ContactRequestColumn { get { return Columns["_ContactRequest"]; } }
-            public DataColumn _IdCardTypeColumn { get { return Columns["_IdCardType"]; } }
-
             public CustomerRow NewCustomerRow() { return (CustomerRow)NewRow(); }
             public void AddCustomerRow(CustomerRow row) { Rows.Add(row); }
-            public void RemoveCustomerRow(CustomerRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new CustomerRow(builder); }
         }
 
@@ -117,7 +72,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             public string Address { get { return Get<string>("Address"); } set { this["Address"] = value; } }
             public bool AddressProcess { get { return Get<bool>("AddressProcess"); } set { this["AddressProcess"] = value; } }
             public bool ApplicationReceived { get { return Get<bool>("ApplicationReceived"); } set { this["ApplicationReceived"] = value; } }
-            public global::System.DateTime BirthDate { get { return Get<global::System.DateTime>("BirthDate"); } set { this["BirthDate"] = value; } }
+            public DateTime BirthDate { get { return Get<DateTime>("BirthDate"); } set { this["BirthDate"] = value; } }
             public bool CardActive { get { return Get<bool>("CardActive"); } set { this["CardActive"] = value; } }
             public int CardNo { get { return Get<int>("CardNo"); } set { this["CardNo"] = value; } }
             public bool CardSent { get { return Get<bool>("CardSent"); } set { this["CardSent"] = value; } }
@@ -128,7 +83,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             public int IdCardType { get { return Get<int>("IdCardType"); } set { this["IdCardType"] = value; } }
             public string IdCountry { get { return Get<string>("IdCountry"); } set { this["IdCountry"] = value; } }
             public string InsAgentName { get { return Get<string>("InsAgentName"); } set { this["InsAgentName"] = value; } }
-            public global::System.DateTime InsertDate { get { return Get<global::System.DateTime>("InsertDate"); } set { this["InsertDate"] = value; } }
+            public DateTime InsertDate { get { return Get<DateTime>("InsertDate"); } set { this["InsertDate"] = value; } }
             public string InsertUser { get { return Get<string>("InsertUser"); } set { this["InsertUser"] = value; } }
             public string MobilePhone { get { return Get<string>("MobilePhone"); } set { this["MobilePhone"] = value; } }
             public string Name { get { return Get<string>("Name"); } set { this["Name"] = value; } }
@@ -144,9 +99,9 @@ namespace Taltebex.Profile.Win.DataLayer {
             public string SecondName { get { return Get<string>("SecondName"); } set { this["SecondName"] = value; } }
             public string Surname { get { return Get<string>("Surname"); } set { this["Surname"] = value; } }
             public int TicketCount { get { return Get<int>("TicketCount"); } set { this["TicketCount"] = value; } }
-            public global::System.DateTime UpdateDate { get { return Get<global::System.DateTime>("UpdateDate"); } set { this["UpdateDate"] = value; } }
+            public DateTime UpdateDate { get { return Get<DateTime>("UpdateDate"); } set { this["UpdateDate"] = value; } }
             public string UpdateUser { get { return Get<string>("UpdateUser"); } set { this["UpdateUser"] = value; } }
-            public global::System.DateTime ValidTo { get { return Get<global::System.DateTime>("ValidTo"); } set { this["ValidTo"] = value; } }
+            public DateTime ValidTo { get { return Get<DateTime>("ValidTo"); } set { this["ValidTo"] = value; } }
             public bool ZgodaMPO { get { return Get<bool>("ZgodaMPO"); } set { this["ZgodaMPO"] = value; } }
             public bool ZgodaMUW { get { return Get<bool>("ZgodaMUW"); } set { this["ZgodaMUW"] = value; } }
             public bool ZgodaWPO { get { return Get<bool>("ZgodaWPO"); } set { this["ZgodaWPO"] = value; } }
@@ -165,10 +120,8 @@ namespace Taltebex.Profile.Win.DataLayer {
             public DodatkoweDaneDataTable() : base("DodatkoweDane") {
             }
 
-
             public DodatkoweDaneRow NewDodatkoweDaneRow() { return (DodatkoweDaneRow)NewRow(); }
             public void AddDodatkoweDaneRow(DodatkoweDaneRow row) { Rows.Add(row); }
-            public void RemoveDodatkoweDaneRow(DodatkoweDaneRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new DodatkoweDaneRow(builder); }
         }
 

@@ -25,14 +25,8 @@ namespace Taltebex.Profile.Win.DataLayer {
                 Columns.Add("NIP", typeof(string));
             }
 
-            public DataColumn AkwizytorNameColumn { get { return Columns["AkwizytorName"]; } }
-            public DataColumn CityNameColumn { get { return Columns["CityName"]; } }
-            public DataColumn IdAkwizytorColumn { get { return Columns["IdAkwizytor"]; } }
-            public DataColumn NIPColumn { get { return Columns["NIP"]; } }
-
             public AkwizytorCodeRow NewAkwizytorCodeRow() { return (AkwizytorCodeRow)NewRow(); }
             public void AddAkwizytorCodeRow(AkwizytorCodeRow row) { Rows.Add(row); }
-            public void RemoveAkwizytorCodeRow(AkwizytorCodeRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new AkwizytorCodeRow(builder); }
         }
 
@@ -46,25 +40,20 @@ namespace Taltebex.Profile.Win.DataLayer {
 
         public partial class DatesRelationDataTable : TypedTable<DatesRelationRow> {
             public DatesRelationDataTable() : base("DatesRelation") {
-                Columns.Add("DateFrom", typeof(global::System.DateTime));
-                Columns.Add("DateTo", typeof(global::System.DateTime));
+                Columns.Add("DateFrom", typeof(DateTime));
+                Columns.Add("DateTo", typeof(DateTime));
                 Columns.Add("IdDatesRelation", typeof(int));
             }
 
-            public DataColumn DateFromColumn { get { return Columns["DateFrom"]; } }
-            public DataColumn DateToColumn { get { return Columns["DateTo"]; } }
-            public DataColumn IdDatesRelationColumn { get { return Columns["IdDatesRelation"]; } }
-
             public DatesRelationRow NewDatesRelationRow() { return (DatesRelationRow)NewRow(); }
             public void AddDatesRelationRow(DatesRelationRow row) { Rows.Add(row); }
-            public void RemoveDatesRelationRow(DatesRelationRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new DatesRelationRow(builder); }
         }
 
         public partial class DatesRelationRow : TypedRow {
             internal DatesRelationRow(DataRowBuilder builder) : base(builder) { }
-            public global::System.DateTime DateFrom { get { return Get<global::System.DateTime>("DateFrom"); } set { this["DateFrom"] = value; } }
-            public global::System.DateTime DateTo { get { return Get<global::System.DateTime>("DateTo"); } set { this["DateTo"] = value; } }
+            public DateTime DateFrom { get { return Get<DateTime>("DateFrom"); } set { this["DateFrom"] = value; } }
+            public DateTime DateTo { get { return Get<DateTime>("DateTo"); } set { this["DateTo"] = value; } }
             public int IdDatesRelation { get { return Get<int>("IdDatesRelation"); } set { this["IdDatesRelation"] = value; } }
             public void SetDateToNull() { this["DateTo"] = DBNull.Value; }
         }
@@ -75,12 +64,8 @@ namespace Taltebex.Profile.Win.DataLayer {
                 Columns.Add("IdDatesRelation", typeof(int));
             }
 
-            public DataColumn IdAkwizytorColumn { get { return Columns["IdAkwizytor"]; } }
-            public DataColumn IdDatesRelationColumn { get { return Columns["IdDatesRelation"]; } }
-
             public RelationAkwizytorRow NewRelationAkwizytorRow() { return (RelationAkwizytorRow)NewRow(); }
             public void AddRelationAkwizytorRow(RelationAkwizytorRow row) { Rows.Add(row); }
-            public void RemoveRelationAkwizytorRow(RelationAkwizytorRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new RelationAkwizytorRow(builder); }
         }
 
