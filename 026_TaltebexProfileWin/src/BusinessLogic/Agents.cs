@@ -1,7 +1,5 @@
 using Taltebex.Profile.Win.BusinessLogic.Entities;
 using System.Collections.Generic;
-using Taltebex.Profile.Win.DataLayer.TVBus;
-using Taltebex.Profile.Win.RepositoryLayer;
 
 namespace Taltebex.Profile.Win.BusinessLogic
 {

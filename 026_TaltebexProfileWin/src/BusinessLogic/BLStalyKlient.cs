@@ -33,7 +33,8 @@ namespace Taltebex.Profile.Win.BusinessLogic
 
                 isoStore = IsolatedStorageFile.GetStore(IsolatedStorageScope.User | IsolatedStorageScope.Assembly, null, null);
                 
-                string fieldValue = isoStore.GetType().GetField("m_RootDir", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(isoStore).ToString();
+                // .NET Framework keeps the store folder in m_RootDir, Mono in directory.
+                string fieldValue = (isoStore.GetType().GetField("m_RootDir", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic) ?? isoStore.GetType().GetField("directory", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)).GetValue(isoStore).ToString();
 
                 if (jestPrawidlowaSciezka(fieldValue))
                 {

@@ -1,5 +1,3 @@
-using Taltebex.Profile.Win.DataLayer.GalridexJsonExternBus;
-using Taltebex.Profile.Win.RepositoryLayer;
 
 namespace Taltebex.Profile.Win.BusinessLogic
 {

@@ -49,7 +49,7 @@ namespace Taltebex.Profile.Win.Controls {
         public Akwizytor2Profile Akwizytor2ProfileDataSet { get { return _Akwizytor2ProfileDataSet; } }
 
         private AgenciDataSet _Agenci = new AgenciDataSet();
-        public AgenciDataSet Agenci { get { return _Agenci; } }
+        public AgenciDataSet Agenci { get { return _Agenci; } set { _Agenci = value; } }
 
         public Guid guid = Guid.Empty;
         public string Filter = "";

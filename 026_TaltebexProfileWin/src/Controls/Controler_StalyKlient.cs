@@ -5,10 +5,8 @@ using System.Threading;
 using System.Windows.Forms;
 
 using Taltebex.Profile.Win.BusinessLogic.Entities;
-using Taltebex.Profile.Win.BusinessLogic.Managers;
 using Taltebex.Profile.Win.DataLayer;
 using Taltebex.Profile.Win.Forms;
-using Taltebex.Translate;
 
 namespace Taltebex.Profile.Win.Controls {
     /// <summary>

@@ -10,7 +10,7 @@ namespace Taltebex.Profile.Win.DataLayer
     using Taltebex.Interface;
     using Taltebex.Interface.Entities;
     using Taltebex.Internal;
-    using Taltebex.Internal.ManagerServices;
+    using static Taltebex.Internal.ManagerServices;
     using Taltebex.Profile.Win.BusinessLogic.Entities;
     using Taltebex.Profile.Win.Controls;
     using Taltebex.Profile.Win.WebService;

@@ -3,14 +3,13 @@ using System.Collections.Generic;
 
 
 using Microsoft.Practices.Unity;
-using Taltebex.Interface; using Taltebex.Library; using Taltebex.Translate; 
+using Taltebex.Interface; using Taltebex.Library; 
  using Taltebex.Internal; 
 using Taltebex.Profile.Win.WebService;
 
 using Taltebex.Bus.PrismSupport;
 using Taltebex.Profile.Win.WebServiceGroup;
 using Taltebex.Interface.Entities;
-using Taltebex.Interface.ServiceContracts;
 
 
 namespace Taltebex.Profile.Win.DataLayer

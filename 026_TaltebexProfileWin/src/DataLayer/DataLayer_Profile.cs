@@ -6,11 +6,10 @@ using Taltebex.Interface;
 using Taltebex.Interface.Entities;
 
 using BusinessLogic_Entities = Taltebex.Profile.Win.BusinessLogic.Entities;
-using WebServiceErrorHandler = Taltebex.Internal.ManagerServices.Manager.WebServiceErrorHandler;
+using static Taltebex.Internal.ManagerServices;
 using System.ServiceModel;
 using Taltebex.Profile.Win.WebService;
 using Taltebex.Profile.Win.Controls;
-using Taltebex.Translate.Interface.Entities;
 using Taltebex.Profile.Win.BusinessLogic.Entities;
 using System.Linq.Expressions;
 
@@ -116,7 +115,7 @@ namespace Taltebex.Profile.Win.DataLayer
                 if (e.Error != null)
                 { 
                     IInvokeAsyncExProxy ieap = (IInvokeAsyncExProxy)sender;
-                    WebServiceErrorHandler.Handle(e.Error, e.UserState, ieap, out stopWait, StopReply());
+                    Manager.WebServiceErrorHandler.Handle(e.Error, e.UserState, ieap, out stopWait, StopReply());
 
                     if (stopWait)
                     {
@@ -459,7 +458,7 @@ namespace Taltebex.Profile.Win.DataLayer
                 if (e.Error != null)
                 {
                     IInvokeAsyncExProxy ieap = (IInvokeAsyncExProxy)sender;
-                    WebServiceErrorHandler.Handle(e.Error, e.UserState, ieap, out stopWait, StopReply());
+                    Manager.WebServiceErrorHandler.Handle(e.Error, e.UserState, ieap, out stopWait, StopReply());
 
                     if (stopWait)
                     {
@@ -544,7 +543,7 @@ namespace Taltebex.Profile.Win.DataLayer
                 if (e.Error != null)
                 {
                     IInvokeAsyncExProxy ieap = (IInvokeAsyncExProxy)sender;
-                    WebServiceErrorHandler.Handle(e.Error, e.UserState, ieap, out stopWait, StopReply());
+                    Manager.WebServiceErrorHandler.Handle(e.Error, e.UserState, ieap, out stopWait, StopReply());
 
                     if (stopWait)
                     {
@@ -640,7 +639,7 @@ namespace Taltebex.Profile.Win.DataLayer
                 if (e.Error != null)
                 {
                     IInvokeAsyncExProxy ieap = (IInvokeAsyncExProxy)sender;
-                    WebServiceErrorHandler.Handle(e.Error, e.UserState, ieap, out stopWait, StopReply());
+                    Manager.WebServiceErrorHandler.Handle(e.Error, e.UserState, ieap, out stopWait, StopReply());
 
                     if (stopWait)
                     {
@@ -800,7 +799,7 @@ namespace Taltebex.Profile.Win.DataLayer
                 if (e.Error != null)
                 {
                     IInvokeAsyncExProxy ieap = (IInvokeAsyncExProxy)sender;
-                    WebServiceErrorHandler.Handle(e.Error, e.UserState, ieap, out stopWait, StopReply());
+                    Manager.WebServiceErrorHandler.Handle(e.Error, e.UserState, ieap, out stopWait, StopReply());
 
                     if (stopWait)
                     {
@@ -911,7 +910,7 @@ namespace Taltebex.Profile.Win.DataLayer
                 if (e.Error != null)
                 {
                     IInvokeAsyncExProxy ieap = (IInvokeAsyncExProxy)sender;
-                    WebServiceErrorHandler.Handle(e.Error, e.UserState, ieap, out stopWait, StopReply());
+                    Manager.WebServiceErrorHandler.Handle(e.Error, e.UserState, ieap, out stopWait, StopReply());
 
                     if (stopWait)
                     {
@@ -999,7 +998,7 @@ namespace Taltebex.Profile.Win.DataLayer
                 if (e.Error != null)
                 {
                     IInvokeAsyncExProxy ieap = (IInvokeAsyncExProxy)sender;
-                    WebServiceErrorHandler.Handle(e.Error, e.UserState, ieap, out stopWait, StopReply());
+                    Manager.WebServiceErrorHandler.Handle(e.Error, e.UserState, ieap, out stopWait, StopReply());
 
                     if (stopWait)
                     {
@@ -1146,7 +1145,7 @@ namespace Taltebex.Profile.Win.DataLayer
                 if (e.Error != null)
                 {
                     IInvokeAsyncExProxy ieap = (IInvokeAsyncExProxy)sender;
-                    WebServiceErrorHandler.Handle(e.Error, e.UserState, ieap, out stopWait, StopReply());
+                    Manager.WebServiceErrorHandler.Handle(e.Error, e.UserState, ieap, out stopWait, StopReply());
 
                     if (stopWait)
                     {
@@ -1229,7 +1228,7 @@ namespace Taltebex.Profile.Win.DataLayer
                 if (e.Error != null)
                 {
                     IInvokeAsyncExProxy ieap = (IInvokeAsyncExProxy)sender;
-                    WebServiceErrorHandler.Handle(e.Error, e.UserState, ieap, out stopWait, StopReply());
+                    Manager.WebServiceErrorHandler.Handle(e.Error, e.UserState, ieap, out stopWait, StopReply());
 
                     if (stopWait)
                     {

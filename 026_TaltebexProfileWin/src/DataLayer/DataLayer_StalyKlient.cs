@@ -4,7 +4,6 @@ using System.Data;
 using System.ServiceModel;
 using Microsoft.Practices.Unity;
 using Taltebex.Bus.PrismSupport;
-using Taltebex.Bus5.CommonLibrary;
 using Taltebex.Interface;
 using Taltebex.Interface.Entities;
 using Taltebex.Internal;

@@ -1,7 +1,7 @@
 namespace Taltebex.Profile.Win.DataLayer
 {
     using Taltebex.Internal;
-    using Taltebex.Internal.ManagerServices;
+    using static Taltebex.Internal.ManagerServices;
     using Taltebex.Interface;
     using Taltebex.Interface.Entities;
     using System;

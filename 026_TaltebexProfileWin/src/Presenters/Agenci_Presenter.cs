@@ -1,5 +1,5 @@
 using Taltebex.Profile.Win.BusinessLogic.Entities;
-using Taltebex.Profile.Win.BusinessLogic.Entities.Tools;
+using static Taltebex.Profile.Win.BusinessLogic.Entities.Tools;
 using Taltebex.Profile.Win.DataLayer;
 
 namespace Taltebex.Profile.Win.Presenters

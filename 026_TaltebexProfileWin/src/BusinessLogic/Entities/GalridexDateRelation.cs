@@ -1,5 +1,4 @@
 using System;
-using Taltebex.Common.ErrorsHandling;
 using Taltebex.Common;
 using Taltebex.CommonLibrary;
 

@@ -1,6 +1,5 @@
 using System;
 using Taltebex.Common;
-using Taltebex.Common.ErrorsHandling;
 using Taltebex.CommonLibrary;
 
 
