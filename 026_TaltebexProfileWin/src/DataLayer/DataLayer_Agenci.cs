@@ -14,6 +14,7 @@ namespace Taltebex.Profile.Win.DataLayer
     using Taltebex.Profile.Win.BusinessLogic.Entities;
     using Taltebex.Profile.Win.Controls;
     using Taltebex.Profile.Win.WebService;
+    using Agent = Taltebex.Profile.Win.BusinessLogic.Entities.Agent;
 
     /// <summary>
     /// Static class. One service client and one retry counter are shared by every call below, so
@@ -1698,7 +1699,7 @@ namespace Taltebex.Profile.Win.DataLayer
                             lock2.LockStop = e.Result.AkwizytorBlokada.DateTo;
                             // lockKind is changed only for the two known types. Any other value
                             // keeps whatever lockKind the object already had.
-                            if (e.Result.AkwizytorBlokada.LockType == LockTypeEnum.immediately)
+                            if (e.Result.AkwizytorBlokada.LockType == LockTypeEnum.fromNow)
                             {
                                 lock2.lockKind = Lock.LockKinds.Immediately;
                             }
@@ -1706,7 +1707,7 @@ namespace Taltebex.Profile.Win.DataLayer
                             {
                                 lock2.lockKind = Lock.LockKinds.PlannedLock;
                             }
-                            if (e.Result.AkwizytorBlokada.LockScope == LockScopeEnum.all)
+                            if (e.Result.AkwizytorBlokada.LockScope == LockScopeEnum.full)
                             {
                                 lock2.LockAllLines = true;
                             }

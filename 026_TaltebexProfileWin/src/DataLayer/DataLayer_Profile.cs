@@ -251,12 +251,12 @@ namespace Taltebex.Profile.Win.DataLayer
                             // enum column never holds null.
                             if (row.CommissionType != null)
                             {
-                                newRow.RodzajProwizjiEnum = (CommissionTypes)row.CommissionType;
+                                newRow.RodzajProwizjiEnum = (int)row.CommissionType;
 
                             }
                             else
                             {
-                                newRow.RodzajProwizjiEnum = CommissionTypes.Unknown;//-1;
+                                newRow.RodzajProwizjiEnum = -1; // CommissionTypes.Unknown
                             }
 
                             pws.AgentName = row.AgentName;

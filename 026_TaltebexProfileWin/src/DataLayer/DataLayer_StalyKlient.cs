@@ -9,6 +9,7 @@ using Taltebex.Interface.Entities;
 using Taltebex.Internal;
 using Taltebex.Profile.Win.BusinessLogic.Entities;
 using Taltebex.Profile.Win.Customer;
+using Agent = Taltebex.Profile.Win.BusinessLogic.Entities.Agent;
 using Taltebex.Profile.Win.Controls;
 using System.Linq;
 

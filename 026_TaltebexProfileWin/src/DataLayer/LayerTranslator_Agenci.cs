@@ -243,7 +243,7 @@ namespace Taltebex.Profile.Win.DataLayer
             data.ForIdAkwizytor = transporter.ForIdAkwizytor;
             data.SubIdAkwizytor = transporter.SubIdAkwizytor;
             data.AkwizytorBlokada = new AkwizytorBlokada();
-            if (transporter.AgentLock.lockKind == BusinessLogic.Entities.Lock.LockKinds.UnLocked)
+            if (transporter.AgentLock.lockKind == BusinessLogic.Entities.Lock.LockKinds.NoLock)
             {
                 // A delete request carries no blockade body, so the object made above is dropped.
                 data.ToDelete = true;

@@ -208,6 +208,7 @@ namespace Taltebex.Profile.Win.DataLayer {
                 Columns.Add("IsLocked", typeof(bool));
                 Columns.Add("Kierunek", typeof(int));
                 Columns.Add("PrzewoznikName", typeof(string));
+                Columns.Add("_AntenaName", typeof(string));
             }
 
             public ParPrzewoznikAntenaRow NewParPrzewoznikAntenaRow() { return (ParPrzewoznikAntenaRow)NewRow(); }
@@ -228,6 +229,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             public bool IsLocked { get { return Get<bool>("IsLocked"); } set { this["IsLocked"] = value; } }
             public int Kierunek { get { return Get<int>("Kierunek"); } set { this["Kierunek"] = value; } }
             public string PrzewoznikName { get { return Get<string>("PrzewoznikName"); } set { this["PrzewoznikName"] = value; } }
+            public string _AntenaName { get { return Get<string>("_AntenaName"); } set { this["_AntenaName"] = value; } }
             public bool IsGIDGroupNull() { return IsNull("GIDGroup"); }
             public void SetGIDGroupNull() { this["GIDGroup"] = DBNull.Value; }
             public void SetIdAkwizytorNull() { this["IdAkwizytor"] = DBNull.Value; }
@@ -237,7 +239,6 @@ namespace Taltebex.Profile.Win.DataLayer {
             public bool IsIdPrzewoznikNull() { return IsNull("IdPrzewoznik"); }
             public bool IsKierunekNull() { return IsNull("Kierunek"); }
             public void SetKierunekNull() { this["Kierunek"] = DBNull.Value; }
-            public string _AntenaName { get { return IsNull("AntenaName") ? "" : this["AntenaName"].ToString(); } }
             public string _PrzewoznikName { get { return IsNull("PrzewoznikName") ? "" : this["PrzewoznikName"].ToString(); } }
         }
 
