@@ -26,7 +26,7 @@ namespace Taltebex.PresentationSupport.Common
         /// binding. The value returned by ShowDialog is stored in Result of the new data object.
         /// </summary>
         private static void GalridexMessageBoxTextChangeListener(DependencyObject obj, DependencyPropertyChangedEventArgs args) {
-            var hst = new HostWindow(null);
+            var hst = new HostWindow((System.Windows.Controls.UserControl)null);
             var dr = hst.ShowDialog(((obj as GalridexMessageBox).MessageBoxData.Kind), ((obj as GalridexMessageBox).MessageBoxData.MessageText),
                 "LABEL");
             (obj as GalridexMessageBox).MessageBoxData.Result = dr;
