@@ -50,6 +50,7 @@ namespace DataDynamics.ActiveReports
         public string DataField { get; set; }
         public string Style { get; set; }
         public string OutputFormat { get; set; }
+        public bool CanGrow { get; set; }
         public Font Font { get; set; }
         public SummaryFunc SummaryFunc { get; set; }
         public string SummaryGroup { get; set; }

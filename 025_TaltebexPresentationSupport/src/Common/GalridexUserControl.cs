@@ -22,9 +22,14 @@ namespace Taltebex.PresentationSupport.Common
         protected IControlLoaderEvents _containterEvent;
         protected string _formCaption;
 
+        /// <summary>
+        /// The translation service is taken when the shell has registered one; a screen built
+        /// before that (or in a designer) has none.
+        /// </summary>
         public GalridexUserControl()
         {
-            _translationControler = GetContainer().Resolve<ITranslationService>();
+            if (GetContainer().IsRegistered<ITranslationService>())
+                _translationControler = GetContainer().Resolve<ITranslationService>();
         }
 
         /// <summary>Caption the host shows for this screen.</summary>
