@@ -94,19 +94,8 @@ namespace DevExpress.Xpf.Editors
 
     public class ComboBoxEdit : ComboBox
     {
-        public static readonly DependencyProperty EditValueProperty = DependencyProperty.Register(
-            "EditValue", typeof(object), typeof(ComboBoxEdit), new FrameworkPropertyMetadata(null, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault, OnEditValueChanged));
-
         LookUpEditStrategy editStrategy;
         ListItemCollection items;
-
-        public event EditValueChangedEventHandler EditValueChanged;
-
-        public object EditValue
-        {
-            get { return GetValue(EditValueProperty); }
-            set { SetValue(EditValueProperty, value); }
-        }
 
         public string ValueMember
         {
@@ -177,18 +166,6 @@ namespace DevExpress.Xpf.Editors
                 return item.ToString();
             object value = item.GetType().GetProperty(DisplayMemberPath)?.GetValue(item, null);
             return value == null ? string.Empty : value.ToString();
-        }
-
-        protected override void OnSelectionChanged(SelectionChangedEventArgs e)
-        {
-            base.OnSelectionChanged(e);
-            EditValue = string.IsNullOrEmpty(SelectedValuePath) ? SelectedItem : SelectedValue;
-        }
-
-        static void OnEditValueChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
-        {
-            ComboBoxEdit edit = (ComboBoxEdit)d;
-            edit.EditValueChanged?.Invoke(edit, new EditValueChangedEventArgs(e.OldValue, e.NewValue));
         }
     }
 

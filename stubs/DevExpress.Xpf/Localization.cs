@@ -61,10 +61,6 @@ namespace DevExpress.Xpf.Grid
 
     public class GridControlLocalizer : DevExpress.Utils.Localization.DXLocalizer<GridControlStringId>
     {
-        public static string GetString(GridControlStringId id)
-        {
-            return GetActiveString(id, () => new GridControlLocalizer());
-        }
     }
 }
 
@@ -100,10 +96,6 @@ namespace DevExpress.Xpf.DocumentViewer
 
     public class DocumentViewerLocalizer : DevExpress.Utils.Localization.DXLocalizer<DocumentViewerStringId>
     {
-        public static string GetString(DocumentViewerStringId id)
-        {
-            return GetActiveString(id, () => new DocumentViewerLocalizer());
-        }
     }
 }
 

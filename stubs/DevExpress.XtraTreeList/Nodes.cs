@@ -108,12 +108,6 @@ namespace DevExpress.XtraTreeList.Nodes
                 treeList.NodeRemoved(node);
         }
 
-        public void Clear()
-        {
-            foreach (TreeListNode node in nodes.ToArray())
-                Remove(node);
-        }
-
         public IEnumerator<TreeListNode> GetEnumerator()
         {
             return nodes.GetEnumerator();
