@@ -21,6 +21,7 @@ namespace Taltebex.PresentationSupport.Common
         protected ITranslationService _translationControler;
         protected IControlLoaderEvents _containterEvent;
         protected string _formCaption;
+        private IProgressBarService _progressService;
 
         /// <summary>
         /// The translation service is taken when the shell has registered one; a screen built
@@ -60,14 +61,21 @@ namespace Taltebex.PresentationSupport.Common
         {
         }
 
+        /// <summary>Shows the progress bar over this screen, captioned with the screen's caption.</summary>
         public void ShowProgress()
         {
-            GetContainer().Resolve<IProgressBarService>().ShowProgressBar(_formCaption, this);
+            ProgressService.ShowProgressBar(_formCaption, this);
         }
 
         public void HideProgress()
         {
-            GetContainer().Resolve<IProgressBarService>().HideProgressBar();
+            ProgressService.HideProgressBar();
+        }
+
+        /// <summary>Taken once, so the bar is hidden by the same service that showed it.</summary>
+        private IProgressBarService ProgressService
+        {
+            get { return _progressService ?? (_progressService = GetContainer().Resolve<IProgressBarService>()); }
         }
 
         /// <summary>
