@@ -28,6 +28,7 @@ namespace Taltebex.Library.Login
             MinimizeBox = false;
             ClientSize = new System.Drawing.Size(260, 100);
 
+            cbLanguage.Name = "cbLanguage";
             cbLanguage.DropDownStyle = ComboBoxStyle.DropDownList;
             cbLanguage.SetBounds(10, 10, 240, 21);
             lblWarrning.SetBounds(10, 40, 240, 20);

@@ -34,6 +34,9 @@ namespace Taltebex.Library.Login
 
             Controls.Add(new Label { Text = "Użytkownik", Left = 10, Top = 14, Width = 80 });
             Controls.Add(new Label { Text = "Hasło", Left = 10, Top = 44, Width = 80 });
+            tbLogin.Name = "tbLogin";
+            tbPassword.Name = "tbPassword";
+            lblError.Name = "lblError";
             tbLogin.SetBounds(95, 10, 195, 20);
             tbPassword.SetBounds(95, 40, 195, 20);
             tbPassword.UseSystemPasswordChar = true;

@@ -14,7 +14,7 @@ namespace Taltebex.Library.Properties
         }
 
         [System.Configuration.ApplicationScopedSettingAttribute()]
-        [System.Configuration.DefaultSettingValueAttribute("")]
+        [System.Configuration.DefaultSettingValueAttribute("http://127.0.0.1/Authentication")]
         public string Taltebex_Library_Authentication_Session
         {
             get { return ((string)(this["Taltebex_Library_Authentication_Session"])); }
