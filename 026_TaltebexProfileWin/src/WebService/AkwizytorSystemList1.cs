@@ -11,10 +11,10 @@ namespace Taltebex.Profile.Win.WebService {
     public class AkwizytorSystemListRequest1 {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.taltebex.pl/2009/10/AppData")]
-        public Taltebex.Profile.Win.AppData AppData;
+        public AppData AppData;
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.taltebex.pl/2009/10/SessionHeader")]
-        public Taltebex.Profile.Win.Session Session;
+        public Session Session;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.taltebex.pl/Bus/Profile/2010/11", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.taltebex.pl/Bus/Profile/2010/11")]
@@ -23,7 +23,7 @@ namespace Taltebex.Profile.Win.WebService {
         public AkwizytorSystemListRequest1() {
         }
         
-        public AkwizytorSystemListRequest1(Taltebex.Profile.Win.AppData AppData, Taltebex.Profile.Win.Session Session, Taltebex.Profile.Win.WebService.AkwizytorSystemListRequest AkwizytorSystemListRequest) {
+        public AkwizytorSystemListRequest1(AppData AppData, Session Session, Taltebex.Profile.Win.WebService.AkwizytorSystemListRequest AkwizytorSystemListRequest) {
             this.AppData = AppData;
             this.Session = Session;
             this.AkwizytorSystemListRequest = AkwizytorSystemListRequest;
@@ -55,10 +55,10 @@ namespace Taltebex.Profile.Win.WebService {
     public class AkwizytorSystem2ListRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.taltebex.pl/2009/10/AppData")]
-        public Taltebex.Profile.Win.AppData AppData;
+        public AppData AppData;
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.taltebex.pl/2009/10/SessionHeader")]
-        public Taltebex.Profile.Win.Session Session;
+        public Session Session;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.taltebex.pl/Bus/Profile/2010/11", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.taltebex.pl/Bus/Profile/2010/11")]
@@ -67,7 +67,7 @@ namespace Taltebex.Profile.Win.WebService {
         public AkwizytorSystem2ListRequest() {
         }
         
-        public AkwizytorSystem2ListRequest(Taltebex.Profile.Win.AppData AppData, Taltebex.Profile.Win.Session Session, Taltebex.Profile.Win.WebService.AkwizytorSystemListRequest AkwizytorSystemListRequest) {
+        public AkwizytorSystem2ListRequest(AppData AppData, Session Session, Taltebex.Profile.Win.WebService.AkwizytorSystemListRequest AkwizytorSystemListRequest) {
             this.AppData = AppData;
             this.Session = Session;
             this.AkwizytorSystemListRequest = AkwizytorSystemListRequest;

@@ -21,14 +21,14 @@ namespace Taltebex.Profile.Win.WebService {
         }
         
         /// <remarks/>
-        public void ReportItemList_07Async(Taltebex.Bus.CommonLibrary.AppData AppData, Taltebex.Bus.CommonLibrary.Session Session, Taltebex.Profile.Win.WebService.ReportItemListRequest ReportItemListRequest) {
+        public void ReportItemList_07Async(AppData AppData, Session Session, Taltebex.Profile.Win.WebService.ReportItemListRequest ReportItemListRequest) {
             // Passes a null userState. Callers that start several ReportItemList_07 calls through
             // this overload cannot tell their completions apart by UserState.
             this.ReportItemList_07Async(AppData, Session, ReportItemListRequest, null);
         }
         
         /// <remarks/>
-        public void ReportItemList_07Async(Taltebex.Bus.CommonLibrary.AppData AppData, Taltebex.Bus.CommonLibrary.Session Session, Taltebex.Profile.Win.WebService.ReportItemListRequest ReportItemListRequest, object userState) {
+        public void ReportItemList_07Async(AppData AppData, Session Session, Taltebex.Profile.Win.WebService.ReportItemListRequest ReportItemListRequest, object userState) {
             // The three delegates are created on first use and then reused for every later call on
             // this client instance.
             if ((this.onBeginReportItemList_07Delegate == null)) {
@@ -61,7 +61,7 @@ namespace Taltebex.Profile.Win.WebService {
         }
         
         /// <remarks/>
-        public Taltebex.Profile.Win.WebService.ReportItemListResponse ReportItemList_08(Taltebex.Bus.CommonLibrary.AppData AppData, Taltebex.Bus.CommonLibrary.Session Session, Taltebex.Profile.Win.WebService.ReportItemListRequest ReportItemListRequest) {
+        public Taltebex.Profile.Win.WebService.ReportItemListResponse ReportItemList_08(AppData AppData, Session Session, Taltebex.Profile.Win.WebService.ReportItemListRequest ReportItemListRequest) {
             // Wraps the three loose arguments into the request object that the service contract
             // expects. The operation is declared to take this wrapper, not three parameters.
             Taltebex.Profile.Win.WebService.ReportItemList_08Request inValue = new Taltebex.Profile.Win.WebService.ReportItemList_08Request();
@@ -91,7 +91,7 @@ namespace Taltebex.Profile.Win.WebService {
         /// wraps them the same way. The callback and asyncState are passed straight to the channel.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginReportItemList_08(Taltebex.Bus.CommonLibrary.AppData AppData, Taltebex.Bus.CommonLibrary.Session Session, Taltebex.Profile.Win.WebService.ReportItemListRequest ReportItemListRequest, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginReportItemList_08(AppData AppData, Session Session, Taltebex.Profile.Win.WebService.ReportItemListRequest ReportItemListRequest, System.AsyncCallback callback, object asyncState) {
             Taltebex.Profile.Win.WebService.ReportItemList_08Request inValue = new Taltebex.Profile.Win.WebService.ReportItemList_08Request();
             inValue.AppData = AppData;
             inValue.Session = Session;
@@ -125,8 +125,8 @@ namespace Taltebex.Profile.Win.WebService {
         /// ReportItemList_08Async, so indexes 0, 1 and 2 are AppData, Session and the request.
         /// </summary>
         private System.IAsyncResult OnBeginReportItemList_08(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            Taltebex.Bus.CommonLibrary.AppData AppData = ((Taltebex.Bus.CommonLibrary.AppData)(inValues[0]));
-            Taltebex.Bus.CommonLibrary.Session Session = ((Taltebex.Bus.CommonLibrary.Session)(inValues[1]));
+            AppData AppData = ((AppData)(inValues[0]));
+            Session Session = ((Session)(inValues[1]));
             Taltebex.Profile.Win.WebService.ReportItemListRequest ReportItemListRequest = ((Taltebex.Profile.Win.WebService.ReportItemListRequest)(inValues[2]));
             return this.BeginReportItemList_08(AppData, Session, ReportItemListRequest, callback, asyncState);
         }
@@ -155,14 +155,14 @@ namespace Taltebex.Profile.Win.WebService {
         }
         
         /// <remarks/>
-        public void ReportItemList_08Async(Taltebex.Bus.CommonLibrary.AppData AppData, Taltebex.Bus.CommonLibrary.Session Session, Taltebex.Profile.Win.WebService.ReportItemListRequest ReportItemListRequest) {
+        public void ReportItemList_08Async(AppData AppData, Session Session, Taltebex.Profile.Win.WebService.ReportItemListRequest ReportItemListRequest) {
             // Convenience overload with no userState. Overlapping calls made through it cannot be
             // matched to their completions by state.
             this.ReportItemList_08Async(AppData, Session, ReportItemListRequest, null);
         }
         
         /// <remarks/>
-        public void ReportItemList_08Async(Taltebex.Bus.CommonLibrary.AppData AppData, Taltebex.Bus.CommonLibrary.Session Session, Taltebex.Profile.Win.WebService.ReportItemListRequest ReportItemListRequest, object userState) {
+        public void ReportItemList_08Async(AppData AppData, Session Session, Taltebex.Profile.Win.WebService.ReportItemListRequest ReportItemListRequest, object userState) {
             // The delegates are created once per client instance and reused by later
             // ReportItemList_08Async calls.
             if ((this.onBeginReportItemList_08Delegate == null)) {
@@ -191,7 +191,7 @@ namespace Taltebex.Profile.Win.WebService {
         }
         
         /// <remarks/>
-        public Taltebex.Profile.Win.WebService.ReportItemListResponse ReportItemList_09(Taltebex.Bus.CommonLibrary.AppData AppData, Taltebex.Bus.CommonLibrary.Session Session, Taltebex.Profile.Win.WebService.ReportItemListRequest ReportItemListRequest) {
+        public Taltebex.Profile.Win.WebService.ReportItemListResponse ReportItemList_09(AppData AppData, Session Session, Taltebex.Profile.Win.WebService.ReportItemListRequest ReportItemListRequest) {
             // Builds the ReportItemList_09 wrapper from the loose arguments. It uses the same
             // inner request type as versions _07 and _08, so one request object can be sent to any
             // of them.
@@ -213,7 +213,7 @@ namespace Taltebex.Profile.Win.WebService {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginReportItemList_09(Taltebex.Bus.CommonLibrary.AppData AppData, Taltebex.Bus.CommonLibrary.Session Session, Taltebex.Profile.Win.WebService.ReportItemListRequest ReportItemListRequest, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginReportItemList_09(AppData AppData, Session Session, Taltebex.Profile.Win.WebService.ReportItemListRequest ReportItemListRequest, System.AsyncCallback callback, object asyncState) {
             // Wraps the arguments before the asynchronous start, exactly as the synchronous
             // overload does.
             Taltebex.Profile.Win.WebService.ReportItemList_09Request inValue = new Taltebex.Profile.Win.WebService.ReportItemList_09Request();
@@ -240,8 +240,8 @@ namespace Taltebex.Profile.Win.WebService {
         /// ReportItemList_09Async.
         /// </summary>
         private System.IAsyncResult OnBeginReportItemList_09(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            Taltebex.Bus.CommonLibrary.AppData AppData = ((Taltebex.Bus.CommonLibrary.AppData)(inValues[0]));
-            Taltebex.Bus.CommonLibrary.Session Session = ((Taltebex.Bus.CommonLibrary.Session)(inValues[1]));
+            AppData AppData = ((AppData)(inValues[0]));
+            Session Session = ((Session)(inValues[1]));
             Taltebex.Profile.Win.WebService.ReportItemListRequest ReportItemListRequest = ((Taltebex.Profile.Win.WebService.ReportItemListRequest)(inValues[2]));
             return this.BeginReportItemList_09(AppData, Session, ReportItemListRequest, callback, asyncState);
         }
@@ -267,13 +267,13 @@ namespace Taltebex.Profile.Win.WebService {
         }
         
         /// <remarks/>
-        public void ReportItemList_09Async(Taltebex.Bus.CommonLibrary.AppData AppData, Taltebex.Bus.CommonLibrary.Session Session, Taltebex.Profile.Win.WebService.ReportItemListRequest ReportItemListRequest) {
+        public void ReportItemList_09Async(AppData AppData, Session Session, Taltebex.Profile.Win.WebService.ReportItemListRequest ReportItemListRequest) {
             // Starts ReportItemList_09 with a null userState.
             this.ReportItemList_09Async(AppData, Session, ReportItemListRequest, null);
         }
         
         /// <remarks/>
-        public void ReportItemList_09Async(Taltebex.Bus.CommonLibrary.AppData AppData, Taltebex.Bus.CommonLibrary.Session Session, Taltebex.Profile.Win.WebService.ReportItemListRequest ReportItemListRequest, object userState) {
+        public void ReportItemList_09Async(AppData AppData, Session Session, Taltebex.Profile.Win.WebService.ReportItemListRequest ReportItemListRequest, object userState) {
             // The delegates are created lazily, once per client instance.
             if ((this.onBeginReportItemList_09Delegate == null)) {
                 this.onBeginReportItemList_09Delegate = new BeginOperationDelegate(this.OnBeginReportItemList_09);
@@ -297,7 +297,7 @@ namespace Taltebex.Profile.Win.WebService {
         }
         
         /// <remarks/>
-        public Taltebex.Profile.Win.WebService.TariffLimitListResponse TariffLimitList(Taltebex.Bus.CommonLibrary.AppData AppData, Taltebex.Bus.CommonLibrary.Session Session, Taltebex.Profile.Win.WebService.TariffLimitListRequest TariffLimitListRequest) {
+        public Taltebex.Profile.Win.WebService.TariffLimitListResponse TariffLimitList(AppData AppData, Session Session, Taltebex.Profile.Win.WebService.TariffLimitListRequest TariffLimitListRequest) {
             // TariffLimitListRequest1 is the wrapper. Its TariffLimitListRequest member is the
             // caller's inner request.
             Taltebex.Profile.Win.WebService.TariffLimitListRequest1 inValue = new Taltebex.Profile.Win.WebService.TariffLimitListRequest1();
@@ -316,7 +316,7 @@ namespace Taltebex.Profile.Win.WebService {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginTariffLimitList(Taltebex.Bus.CommonLibrary.AppData AppData, Taltebex.Bus.CommonLibrary.Session Session, Taltebex.Profile.Win.WebService.TariffLimitListRequest TariffLimitListRequest, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginTariffLimitList(AppData AppData, Session Session, Taltebex.Profile.Win.WebService.TariffLimitListRequest TariffLimitListRequest, System.AsyncCallback callback, object asyncState) {
             // Wraps the loose arguments before starting the call.
             Taltebex.Profile.Win.WebService.TariffLimitListRequest1 inValue = new Taltebex.Profile.Win.WebService.TariffLimitListRequest1();
             inValue.AppData = AppData;
@@ -342,8 +342,8 @@ namespace Taltebex.Profile.Win.WebService {
         /// TariffLimitListAsync.
         /// </summary>
         private System.IAsyncResult OnBeginTariffLimitList(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            Taltebex.Bus.CommonLibrary.AppData AppData = ((Taltebex.Bus.CommonLibrary.AppData)(inValues[0]));
-            Taltebex.Bus.CommonLibrary.Session Session = ((Taltebex.Bus.CommonLibrary.Session)(inValues[1]));
+            AppData AppData = ((AppData)(inValues[0]));
+            Session Session = ((Session)(inValues[1]));
             Taltebex.Profile.Win.WebService.TariffLimitListRequest TariffLimitListRequest = ((Taltebex.Profile.Win.WebService.TariffLimitListRequest)(inValues[2]));
             return this.BeginTariffLimitList(AppData, Session, TariffLimitListRequest, callback, asyncState);
         }
@@ -369,13 +369,13 @@ namespace Taltebex.Profile.Win.WebService {
         }
         
         /// <remarks/>
-        public void TariffLimitListAsync(Taltebex.Bus.CommonLibrary.AppData AppData, Taltebex.Bus.CommonLibrary.Session Session, Taltebex.Profile.Win.WebService.TariffLimitListRequest TariffLimitListRequest) {
+        public void TariffLimitListAsync(AppData AppData, Session Session, Taltebex.Profile.Win.WebService.TariffLimitListRequest TariffLimitListRequest) {
             // Starts TariffLimitList with a null userState.
             this.TariffLimitListAsync(AppData, Session, TariffLimitListRequest, null);
         }
         
         /// <remarks/>
-        public void TariffLimitListAsync(Taltebex.Bus.CommonLibrary.AppData AppData, Taltebex.Bus.CommonLibrary.Session Session, Taltebex.Profile.Win.WebService.TariffLimitListRequest TariffLimitListRequest, object userState) {
+        public void TariffLimitListAsync(AppData AppData, Session Session, Taltebex.Profile.Win.WebService.TariffLimitListRequest TariffLimitListRequest, object userState) {
             // The delegates are built on first use and kept for later calls.
             if ((this.onBeginTariffLimitListDelegate == null)) {
                 this.onBeginTariffLimitListDelegate = new BeginOperationDelegate(this.OnBeginTariffLimitList);
@@ -399,7 +399,7 @@ namespace Taltebex.Profile.Win.WebService {
         }
         
         /// <remarks/>
-        public Taltebex.Profile.Win.WebService.TariffPrzewoznikListResponse TariffPrzewoznikList(Taltebex.Bus.CommonLibrary.AppData AppData, Taltebex.Bus.CommonLibrary.Session Session, Taltebex.Profile.Win.WebService.TariffPrzewoznikListRequest TariffPrzewoznikListRequest) {
+        public Taltebex.Profile.Win.WebService.TariffPrzewoznikListResponse TariffPrzewoznikList(AppData AppData, Session Session, Taltebex.Profile.Win.WebService.TariffPrzewoznikListRequest TariffPrzewoznikListRequest) {
             // Builds the TariffPrzewoznikListRequest1 wrapper around the caller's inner request.
             Taltebex.Profile.Win.WebService.TariffPrzewoznikListRequest1 inValue = new Taltebex.Profile.Win.WebService.TariffPrzewoznikListRequest1();
             inValue.AppData = AppData;
@@ -417,7 +417,7 @@ namespace Taltebex.Profile.Win.WebService {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginTariffPrzewoznikList(Taltebex.Bus.CommonLibrary.AppData AppData, Taltebex.Bus.CommonLibrary.Session Session, Taltebex.Profile.Win.WebService.TariffPrzewoznikListRequest TariffPrzewoznikListRequest, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginTariffPrzewoznikList(AppData AppData, Session Session, Taltebex.Profile.Win.WebService.TariffPrzewoznikListRequest TariffPrzewoznikListRequest, System.AsyncCallback callback, object asyncState) {
             // Wraps the arguments exactly as the synchronous overload does.
             Taltebex.Profile.Win.WebService.TariffPrzewoznikListRequest1 inValue = new Taltebex.Profile.Win.WebService.TariffPrzewoznikListRequest1();
             inValue.AppData = AppData;
@@ -442,8 +442,8 @@ namespace Taltebex.Profile.Win.WebService {
         /// Reads the argument array by position, in the order built by TariffPrzewoznikListAsync.
         /// </summary>
         private System.IAsyncResult OnBeginTariffPrzewoznikList(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            Taltebex.Bus.CommonLibrary.AppData AppData = ((Taltebex.Bus.CommonLibrary.AppData)(inValues[0]));
-            Taltebex.Bus.CommonLibrary.Session Session = ((Taltebex.Bus.CommonLibrary.Session)(inValues[1]));
+            AppData AppData = ((AppData)(inValues[0]));
+            Session Session = ((Session)(inValues[1]));
             Taltebex.Profile.Win.WebService.TariffPrzewoznikListRequest TariffPrzewoznikListRequest = ((Taltebex.Profile.Win.WebService.TariffPrzewoznikListRequest)(inValues[2]));
             return this.BeginTariffPrzewoznikList(AppData, Session, TariffPrzewoznikListRequest, callback, asyncState);
         }
@@ -469,13 +469,13 @@ namespace Taltebex.Profile.Win.WebService {
         }
         
         /// <remarks/>
-        public void TariffPrzewoznikListAsync(Taltebex.Bus.CommonLibrary.AppData AppData, Taltebex.Bus.CommonLibrary.Session Session, Taltebex.Profile.Win.WebService.TariffPrzewoznikListRequest TariffPrzewoznikListRequest) {
+        public void TariffPrzewoznikListAsync(AppData AppData, Session Session, Taltebex.Profile.Win.WebService.TariffPrzewoznikListRequest TariffPrzewoznikListRequest) {
             // Uses a null userState.
             this.TariffPrzewoznikListAsync(AppData, Session, TariffPrzewoznikListRequest, null);
         }
         
         /// <remarks/>
-        public void TariffPrzewoznikListAsync(Taltebex.Bus.CommonLibrary.AppData AppData, Taltebex.Bus.CommonLibrary.Session Session, Taltebex.Profile.Win.WebService.TariffPrzewoznikListRequest TariffPrzewoznikListRequest, object userState) {
+        public void TariffPrzewoznikListAsync(AppData AppData, Session Session, Taltebex.Profile.Win.WebService.TariffPrzewoznikListRequest TariffPrzewoznikListRequest, object userState) {
             // The delegates are created lazily and reused.
             if ((this.onBeginTariffPrzewoznikListDelegate == null)) {
                 this.onBeginTariffPrzewoznikListDelegate = new BeginOperationDelegate(this.OnBeginTariffPrzewoznikList);
@@ -499,7 +499,7 @@ namespace Taltebex.Profile.Win.WebService {
         }
         
         /// <remarks/>
-        public Taltebex.Profile.Win.WebService.TariffTrasaListResponse TariffTrasaList(Taltebex.Bus.CommonLibrary.AppData AppData, Taltebex.Bus.CommonLibrary.Session Session, Taltebex.Profile.Win.WebService.TariffTrasaListRequest TariffTrasaListRequest) {
+        public Taltebex.Profile.Win.WebService.TariffTrasaListResponse TariffTrasaList(AppData AppData, Session Session, Taltebex.Profile.Win.WebService.TariffTrasaListRequest TariffTrasaListRequest) {
             // Builds the TariffTrasaListRequest1 wrapper.
             Taltebex.Profile.Win.WebService.TariffTrasaListRequest1 inValue = new Taltebex.Profile.Win.WebService.TariffTrasaListRequest1();
             inValue.AppData = AppData;
@@ -517,7 +517,7 @@ namespace Taltebex.Profile.Win.WebService {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginTariffTrasaList(Taltebex.Bus.CommonLibrary.AppData AppData, Taltebex.Bus.CommonLibrary.Session Session, Taltebex.Profile.Win.WebService.TariffTrasaListRequest TariffTrasaListRequest, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginTariffTrasaList(AppData AppData, Session Session, Taltebex.Profile.Win.WebService.TariffTrasaListRequest TariffTrasaListRequest, System.AsyncCallback callback, object asyncState) {
             // Wraps the arguments before starting the call.
             Taltebex.Profile.Win.WebService.TariffTrasaListRequest1 inValue = new Taltebex.Profile.Win.WebService.TariffTrasaListRequest1();
             inValue.AppData = AppData;
@@ -542,8 +542,8 @@ namespace Taltebex.Profile.Win.WebService {
         /// Reads the arguments by position, matching TariffTrasaListAsync.
         /// </summary>
         private System.IAsyncResult OnBeginTariffTrasaList(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            Taltebex.Bus.CommonLibrary.AppData AppData = ((Taltebex.Bus.CommonLibrary.AppData)(inValues[0]));
-            Taltebex.Bus.CommonLibrary.Session Session = ((Taltebex.Bus.CommonLibrary.Session)(inValues[1]));
+            AppData AppData = ((AppData)(inValues[0]));
+            Session Session = ((Session)(inValues[1]));
             Taltebex.Profile.Win.WebService.TariffTrasaListRequest TariffTrasaListRequest = ((Taltebex.Profile.Win.WebService.TariffTrasaListRequest)(inValues[2]));
             return this.BeginTariffTrasaList(AppData, Session, TariffTrasaListRequest, callback, asyncState);
         }
@@ -568,13 +568,13 @@ namespace Taltebex.Profile.Win.WebService {
         }
         
         /// <remarks/>
-        public void TariffTrasaListAsync(Taltebex.Bus.CommonLibrary.AppData AppData, Taltebex.Bus.CommonLibrary.Session Session, Taltebex.Profile.Win.WebService.TariffTrasaListRequest TariffTrasaListRequest) {
+        public void TariffTrasaListAsync(AppData AppData, Session Session, Taltebex.Profile.Win.WebService.TariffTrasaListRequest TariffTrasaListRequest) {
             // Uses a null userState.
             this.TariffTrasaListAsync(AppData, Session, TariffTrasaListRequest, null);
         }
         
         /// <remarks/>
-        public void TariffTrasaListAsync(Taltebex.Bus.CommonLibrary.AppData AppData, Taltebex.Bus.CommonLibrary.Session Session, Taltebex.Profile.Win.WebService.TariffTrasaListRequest TariffTrasaListRequest, object userState) {
+        public void TariffTrasaListAsync(AppData AppData, Session Session, Taltebex.Profile.Win.WebService.TariffTrasaListRequest TariffTrasaListRequest, object userState) {
             // The delegates are created on first use.
             if ((this.onBeginTariffTrasaListDelegate == null)) {
                 this.onBeginTariffTrasaListDelegate = new BeginOperationDelegate(this.OnBeginTariffTrasaList);
@@ -598,7 +598,7 @@ namespace Taltebex.Profile.Win.WebService {
         }
         
         /// <remarks/>
-        public Taltebex.Profile.Win.WebService.TariffListResponse TariffList(Taltebex.Bus.CommonLibrary.AppData AppData, Taltebex.Bus.CommonLibrary.Session Session, Taltebex.Profile.Win.WebService.TariffListRequest TariffListRequest) {
+        public Taltebex.Profile.Win.WebService.TariffListResponse TariffList(AppData AppData, Session Session, Taltebex.Profile.Win.WebService.TariffListRequest TariffListRequest) {
             // Builds the TariffListRequest1 wrapper.
             Taltebex.Profile.Win.WebService.TariffListRequest1 inValue = new Taltebex.Profile.Win.WebService.TariffListRequest1();
             inValue.AppData = AppData;
@@ -616,7 +616,7 @@ namespace Taltebex.Profile.Win.WebService {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginTariffList(Taltebex.Bus.CommonLibrary.AppData AppData, Taltebex.Bus.CommonLibrary.Session Session, Taltebex.Profile.Win.WebService.TariffListRequest TariffListRequest, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginTariffList(AppData AppData, Session Session, Taltebex.Profile.Win.WebService.TariffListRequest TariffListRequest, System.AsyncCallback callback, object asyncState) {
             // Wraps the arguments before starting the call.
             Taltebex.Profile.Win.WebService.TariffListRequest1 inValue = new Taltebex.Profile.Win.WebService.TariffListRequest1();
             inValue.AppData = AppData;
@@ -641,8 +641,8 @@ namespace Taltebex.Profile.Win.WebService {
         /// Reads the arguments by position, matching TariffListAsync.
         /// </summary>
         private System.IAsyncResult OnBeginTariffList(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            Taltebex.Bus.CommonLibrary.AppData AppData = ((Taltebex.Bus.CommonLibrary.AppData)(inValues[0]));
-            Taltebex.Bus.CommonLibrary.Session Session = ((Taltebex.Bus.CommonLibrary.Session)(inValues[1]));
+            AppData AppData = ((AppData)(inValues[0]));
+            Session Session = ((Session)(inValues[1]));
             Taltebex.Profile.Win.WebService.TariffListRequest TariffListRequest = ((Taltebex.Profile.Win.WebService.TariffListRequest)(inValues[2]));
             return this.BeginTariffList(AppData, Session, TariffListRequest, callback, asyncState);
         }
@@ -667,13 +667,13 @@ namespace Taltebex.Profile.Win.WebService {
         }
         
         /// <remarks/>
-        public void TariffListAsync(Taltebex.Bus.CommonLibrary.AppData AppData, Taltebex.Bus.CommonLibrary.Session Session, Taltebex.Profile.Win.WebService.TariffListRequest TariffListRequest) {
+        public void TariffListAsync(AppData AppData, Session Session, Taltebex.Profile.Win.WebService.TariffListRequest TariffListRequest) {
             // Uses a null userState.
             this.TariffListAsync(AppData, Session, TariffListRequest, null);
         }
         
         /// <remarks/>
-        public void TariffListAsync(Taltebex.Bus.CommonLibrary.AppData AppData, Taltebex.Bus.CommonLibrary.Session Session, Taltebex.Profile.Win.WebService.TariffListRequest TariffListRequest, object userState) {
+        public void TariffListAsync(AppData AppData, Session Session, Taltebex.Profile.Win.WebService.TariffListRequest TariffListRequest, object userState) {
             // The delegates are created on first use.
             if ((this.onBeginTariffListDelegate == null)) {
                 this.onBeginTariffListDelegate = new BeginOperationDelegate(this.OnBeginTariffList);
@@ -697,7 +697,7 @@ namespace Taltebex.Profile.Win.WebService {
         }
         
         /// <remarks/>
-        public Taltebex.Profile.Win.WebService.TariffGrupaListResponse TariffGrupaList(Taltebex.Bus.CommonLibrary.AppData AppData, Taltebex.Bus.CommonLibrary.Session Session, Taltebex.Profile.Win.WebService.TariffGrupaListRequest TariffGrupaListRequest) {
+        public Taltebex.Profile.Win.WebService.TariffGrupaListResponse TariffGrupaList(AppData AppData, Session Session, Taltebex.Profile.Win.WebService.TariffGrupaListRequest TariffGrupaListRequest) {
             // Builds the TariffGrupaListRequest1 wrapper.
             Taltebex.Profile.Win.WebService.TariffGrupaListRequest1 inValue = new Taltebex.Profile.Win.WebService.TariffGrupaListRequest1();
             inValue.AppData = AppData;
@@ -715,7 +715,7 @@ namespace Taltebex.Profile.Win.WebService {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginTariffGrupaList(Taltebex.Bus.CommonLibrary.AppData AppData, Taltebex.Bus.CommonLibrary.Session Session, Taltebex.Profile.Win.WebService.TariffGrupaListRequest TariffGrupaListRequest, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginTariffGrupaList(AppData AppData, Session Session, Taltebex.Profile.Win.WebService.TariffGrupaListRequest TariffGrupaListRequest, System.AsyncCallback callback, object asyncState) {
             // Wraps the arguments before starting the call.
             Taltebex.Profile.Win.WebService.TariffGrupaListRequest1 inValue = new Taltebex.Profile.Win.WebService.TariffGrupaListRequest1();
             inValue.AppData = AppData;
@@ -740,8 +740,8 @@ namespace Taltebex.Profile.Win.WebService {
         /// Reads the arguments by position, matching the TariffGrupaListAsync argument array.
         /// </summary>
         private System.IAsyncResult OnBeginTariffGrupaList(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            Taltebex.Bus.CommonLibrary.AppData AppData = ((Taltebex.Bus.CommonLibrary.AppData)(inValues[0]));
-            Taltebex.Bus.CommonLibrary.Session Session = ((Taltebex.Bus.CommonLibrary.Session)(inValues[1]));
+            AppData AppData = ((AppData)(inValues[0]));
+            Session Session = ((Session)(inValues[1]));
             Taltebex.Profile.Win.WebService.TariffGrupaListRequest TariffGrupaListRequest = ((Taltebex.Profile.Win.WebService.TariffGrupaListRequest)(inValues[2]));
             return this.BeginTariffGrupaList(AppData, Session, TariffGrupaListRequest, callback, asyncState);
         }
@@ -766,7 +766,7 @@ namespace Taltebex.Profile.Win.WebService {
         }
         
         /// <remarks/>
-        public void TariffGrupaListAsync(Taltebex.Bus.CommonLibrary.AppData AppData, Taltebex.Bus.CommonLibrary.Session Session, Taltebex.Profile.Win.WebService.TariffGrupaListRequest TariffGrupaListRequest) {
+        public void TariffGrupaListAsync(AppData AppData, Session Session, Taltebex.Profile.Win.WebService.TariffGrupaListRequest TariffGrupaListRequest) {
             // Forwards with a null userState to the overload that takes one.
             this.TariffGrupaListAsync(AppData, Session, TariffGrupaListRequest, null);
         }

@@ -4,8 +4,6 @@ namespace Taltebex.Profile.Win.WebService {
     /// <summary>
     /// Klasa udostępniająca metody usługi sieciowej.
     /// </summary>
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class ProfileManagerClient : System.ServiceModel.ClientBase<ProfileManager>, Taltebex.Interface.IInvokeAsyncExProxy, ProfileManager {
         /// <summary>
         /// Rozpoczyna operację asynchroniczną z parametrami w postaci tablicy typu Object.

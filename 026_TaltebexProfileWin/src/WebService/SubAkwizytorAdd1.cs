@@ -11,10 +11,10 @@ namespace Taltebex.Profile.Win.WebService {
     public class SubAkwizytorAddRequest1 {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.taltebex.pl/2009/10/AppData")]
-        public Taltebex.Profile.Win.AppData AppData;
+        public AppData AppData;
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.taltebex.pl/2009/10/SessionHeader")]
-        public Taltebex.Profile.Win.Session Session;
+        public Session Session;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.taltebex.pl/Bus/Profile/2010/11", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.taltebex.pl/Bus/Profile/2010/11")]
@@ -23,7 +23,7 @@ namespace Taltebex.Profile.Win.WebService {
         public SubAkwizytorAddRequest1() {
         }
         
-        public SubAkwizytorAddRequest1(Taltebex.Profile.Win.AppData AppData, Taltebex.Profile.Win.Session Session, Taltebex.Profile.Win.WebService.SubAkwizytorAddRequest SubAkwizytorAddRequest) {
+        public SubAkwizytorAddRequest1(AppData AppData, Session Session, Taltebex.Profile.Win.WebService.SubAkwizytorAddRequest SubAkwizytorAddRequest) {
             this.AppData = AppData;
             this.Session = Session;
             this.SubAkwizytorAddRequest = SubAkwizytorAddRequest;

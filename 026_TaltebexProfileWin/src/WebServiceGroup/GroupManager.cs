@@ -1,4 +1,5 @@
 namespace Taltebex.Profile.Win.WebServiceGroup {
+    using Taltebex.Profile.Win.Customer;
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]

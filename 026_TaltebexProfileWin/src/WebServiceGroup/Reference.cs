@@ -6,10 +6,10 @@ namespace Taltebex.Profile.Win.WebServiceGroup {
     public class GlobalGroupDeleteRequest1 {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.taltebex.example/2009/10/AppData")]
-        public Taltebex.Profile.Win.WebServiceGroup.AppData AppData;
+        public Taltebex.Profile.Win.WebService.AppData AppData;
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.taltebex.example/2009/10/SessionHeader")]
-        public Taltebex.Profile.Win.WebServiceGroup.Session Session;
+        public Taltebex.Profile.Win.WebService.Session Session;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.taltebex.example/Bus/Group/2011/03", Order=0)]
         public Taltebex.Profile.Win.WebServiceGroup.GlobalGroupDeleteRequest GlobalGroupDeleteRequest;
@@ -17,7 +17,7 @@ namespace Taltebex.Profile.Win.WebServiceGroup {
         public GlobalGroupDeleteRequest1() {
         }
         
-        public GlobalGroupDeleteRequest1(Taltebex.Profile.Win.WebServiceGroup.AppData AppData, Taltebex.Profile.Win.WebServiceGroup.Session Session, Taltebex.Profile.Win.WebServiceGroup.GlobalGroupDeleteRequest GlobalGroupDeleteRequest) {
+        public GlobalGroupDeleteRequest1(Taltebex.Profile.Win.WebService.AppData AppData, Taltebex.Profile.Win.WebService.Session Session, Taltebex.Profile.Win.WebServiceGroup.GlobalGroupDeleteRequest GlobalGroupDeleteRequest) {
             this.AppData = AppData;
             this.Session = Session;
             this.GlobalGroupDeleteRequest = GlobalGroupDeleteRequest;
@@ -31,10 +31,10 @@ namespace Taltebex.Profile.Win.WebServiceGroup {
     public class IntervalGroupAddRequest1 {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.taltebex.example/2009/10/AppData")]
-        public Taltebex.Profile.Win.WebServiceGroup.AppData AppData;
+        public Taltebex.Profile.Win.WebService.AppData AppData;
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.taltebex.example/2009/10/SessionHeader")]
-        public Taltebex.Profile.Win.WebServiceGroup.Session Session;
+        public Taltebex.Profile.Win.WebService.Session Session;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.taltebex.example/Bus/Group/2011/03", Order=0)]
         public Taltebex.Profile.Win.WebServiceGroup.IntervalGroupAddRequest IntervalGroupAddRequest;
@@ -42,7 +42,7 @@ namespace Taltebex.Profile.Win.WebServiceGroup {
         public IntervalGroupAddRequest1() {
         }
         
-        public IntervalGroupAddRequest1(Taltebex.Profile.Win.WebServiceGroup.AppData AppData, Taltebex.Profile.Win.WebServiceGroup.Session Session, Taltebex.Profile.Win.WebServiceGroup.IntervalGroupAddRequest IntervalGroupAddRequest) {
+        public IntervalGroupAddRequest1(Taltebex.Profile.Win.WebService.AppData AppData, Taltebex.Profile.Win.WebService.Session Session, Taltebex.Profile.Win.WebServiceGroup.IntervalGroupAddRequest IntervalGroupAddRequest) {
             this.AppData = AppData;
             this.Session = Session;
             this.IntervalGroupAddRequest = IntervalGroupAddRequest;
@@ -56,10 +56,10 @@ namespace Taltebex.Profile.Win.WebServiceGroup {
     public class IntervalGroupUpdateRequest1 {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.taltebex.example/2009/10/AppData")]
-        public Taltebex.Profile.Win.WebServiceGroup.AppData AppData;
+        public Taltebex.Profile.Win.WebService.AppData AppData;
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.taltebex.example/2009/10/SessionHeader")]
-        public Taltebex.Profile.Win.WebServiceGroup.Session Session;
+        public Taltebex.Profile.Win.WebService.Session Session;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.taltebex.example/Bus/Group/2011/03", Order=0)]
         public Taltebex.Profile.Win.WebServiceGroup.IntervalGroupUpdateRequest IntervalGroupUpdateRequest;
@@ -67,7 +67,7 @@ namespace Taltebex.Profile.Win.WebServiceGroup {
         public IntervalGroupUpdateRequest1() {
         }
         
-        public IntervalGroupUpdateRequest1(Taltebex.Profile.Win.WebServiceGroup.AppData AppData, Taltebex.Profile.Win.WebServiceGroup.Session Session, Taltebex.Profile.Win.WebServiceGroup.IntervalGroupUpdateRequest IntervalGroupUpdateRequest) {
+        public IntervalGroupUpdateRequest1(Taltebex.Profile.Win.WebService.AppData AppData, Taltebex.Profile.Win.WebService.Session Session, Taltebex.Profile.Win.WebServiceGroup.IntervalGroupUpdateRequest IntervalGroupUpdateRequest) {
             this.AppData = AppData;
             this.Session = Session;
             this.IntervalGroupUpdateRequest = IntervalGroupUpdateRequest;
@@ -81,10 +81,10 @@ namespace Taltebex.Profile.Win.WebServiceGroup {
     public class IntervalGroupDeleteRequest1 {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.taltebex.example/2009/10/AppData")]
-        public Taltebex.Profile.Win.WebServiceGroup.AppData AppData;
+        public Taltebex.Profile.Win.WebService.AppData AppData;
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.taltebex.example/2009/10/SessionHeader")]
-        public Taltebex.Profile.Win.WebServiceGroup.Session Session;
+        public Taltebex.Profile.Win.WebService.Session Session;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.taltebex.example/Bus/Group/2011/03", Order=0)]
         public Taltebex.Profile.Win.WebServiceGroup.IntervalGroupDeleteRequest IntervalGroupDeleteRequest;
@@ -92,7 +92,7 @@ namespace Taltebex.Profile.Win.WebServiceGroup {
         public IntervalGroupDeleteRequest1() {
         }
         
-        public IntervalGroupDeleteRequest1(Taltebex.Profile.Win.WebServiceGroup.AppData AppData, Taltebex.Profile.Win.WebServiceGroup.Session Session, Taltebex.Profile.Win.WebServiceGroup.IntervalGroupDeleteRequest IntervalGroupDeleteRequest) {
+        public IntervalGroupDeleteRequest1(Taltebex.Profile.Win.WebService.AppData AppData, Taltebex.Profile.Win.WebService.Session Session, Taltebex.Profile.Win.WebServiceGroup.IntervalGroupDeleteRequest IntervalGroupDeleteRequest) {
             this.AppData = AppData;
             this.Session = Session;
             this.IntervalGroupDeleteRequest = IntervalGroupDeleteRequest;
@@ -106,10 +106,10 @@ namespace Taltebex.Profile.Win.WebServiceGroup {
     public class DefinitionAgentGroupUpdateRequest1 {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.taltebex.example/2009/10/AppData")]
-        public Taltebex.Profile.Win.WebServiceGroup.AppData AppData;
+        public Taltebex.Profile.Win.WebService.AppData AppData;
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.taltebex.example/2009/10/SessionHeader")]
-        public Taltebex.Profile.Win.WebServiceGroup.Session Session;
+        public Taltebex.Profile.Win.WebService.Session Session;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.taltebex.example/Bus/Group/2011/03", Order=0)]
         public Taltebex.Profile.Win.WebServiceGroup.DefinitionAgentGroupUpdateRequest DefinitionAgentGroupUpdateRequest;
@@ -117,7 +117,7 @@ namespace Taltebex.Profile.Win.WebServiceGroup {
         public DefinitionAgentGroupUpdateRequest1() {
         }
         
-        public DefinitionAgentGroupUpdateRequest1(Taltebex.Profile.Win.WebServiceGroup.AppData AppData, Taltebex.Profile.Win.WebServiceGroup.Session Session, Taltebex.Profile.Win.WebServiceGroup.DefinitionAgentGroupUpdateRequest DefinitionAgentGroupUpdateRequest) {
+        public DefinitionAgentGroupUpdateRequest1(Taltebex.Profile.Win.WebService.AppData AppData, Taltebex.Profile.Win.WebService.Session Session, Taltebex.Profile.Win.WebServiceGroup.DefinitionAgentGroupUpdateRequest DefinitionAgentGroupUpdateRequest) {
             this.AppData = AppData;
             this.Session = Session;
             this.DefinitionAgentGroupUpdateRequest = DefinitionAgentGroupUpdateRequest;
@@ -131,10 +131,10 @@ namespace Taltebex.Profile.Win.WebServiceGroup {
     public class AgentListRequest1 {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.taltebex.example/2009/10/AppData")]
-        public Taltebex.Profile.Win.WebServiceGroup.AppData AppData;
+        public Taltebex.Profile.Win.WebService.AppData AppData;
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.taltebex.example/2009/10/SessionHeader")]
-        public Taltebex.Profile.Win.WebServiceGroup.Session Session;
+        public Taltebex.Profile.Win.WebService.Session Session;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.taltebex.example/Bus/Group/2011/03", Order=0)]
         public Taltebex.Profile.Win.WebServiceGroup.AgentListRequest AgentListRequest;
@@ -142,7 +142,7 @@ namespace Taltebex.Profile.Win.WebServiceGroup {
         public AgentListRequest1() {
         }
         
-        public AgentListRequest1(Taltebex.Profile.Win.WebServiceGroup.AppData AppData, Taltebex.Profile.Win.WebServiceGroup.Session Session, Taltebex.Profile.Win.WebServiceGroup.AgentListRequest AgentListRequest) {
+        public AgentListRequest1(Taltebex.Profile.Win.WebService.AppData AppData, Taltebex.Profile.Win.WebService.Session Session, Taltebex.Profile.Win.WebServiceGroup.AgentListRequest AgentListRequest) {
             this.AppData = AppData;
             this.Session = Session;
             this.AgentListRequest = AgentListRequest;
@@ -156,10 +156,10 @@ namespace Taltebex.Profile.Win.WebServiceGroup {
     public class UserLocalListRequest1 {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.taltebex.example/2009/10/AppData")]
-        public Taltebex.Profile.Win.WebServiceGroup.AppData AppData;
+        public Taltebex.Profile.Win.WebService.AppData AppData;
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.taltebex.example/2009/10/SessionHeader")]
-        public Taltebex.Profile.Win.WebServiceGroup.Session Session;
+        public Taltebex.Profile.Win.WebService.Session Session;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.taltebex.example/Bus/Group/2011/03", Order=0)]
         public Taltebex.Profile.Win.WebServiceGroup.UserLocalListRequest UserLocalListRequest;
@@ -167,7 +167,7 @@ namespace Taltebex.Profile.Win.WebServiceGroup {
         public UserLocalListRequest1() {
         }
         
-        public UserLocalListRequest1(Taltebex.Profile.Win.WebServiceGroup.AppData AppData, Taltebex.Profile.Win.WebServiceGroup.Session Session, Taltebex.Profile.Win.WebServiceGroup.UserLocalListRequest UserLocalListRequest) {
+        public UserLocalListRequest1(Taltebex.Profile.Win.WebService.AppData AppData, Taltebex.Profile.Win.WebService.Session Session, Taltebex.Profile.Win.WebServiceGroup.UserLocalListRequest UserLocalListRequest) {
             this.AppData = AppData;
             this.Session = Session;
             this.UserLocalListRequest = UserLocalListRequest;
@@ -181,10 +181,10 @@ namespace Taltebex.Profile.Win.WebServiceGroup {
     public class CarrierListRequest1 {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.taltebex.example/2009/10/AppData")]
-        public Taltebex.Profile.Win.WebServiceGroup.AppData AppData;
+        public Taltebex.Profile.Win.WebService.AppData AppData;
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.taltebex.example/2009/10/SessionHeader")]
-        public Taltebex.Profile.Win.WebServiceGroup.Session Session;
+        public Taltebex.Profile.Win.WebService.Session Session;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.taltebex.example/Bus/Group/2011/03", Order=0)]
         public Taltebex.Profile.Win.WebServiceGroup.CarrierListRequest CarrierListRequest;
@@ -192,7 +192,7 @@ namespace Taltebex.Profile.Win.WebServiceGroup {
         public CarrierListRequest1() {
         }
         
-        public CarrierListRequest1(Taltebex.Profile.Win.WebServiceGroup.AppData AppData, Taltebex.Profile.Win.WebServiceGroup.Session Session, Taltebex.Profile.Win.WebServiceGroup.CarrierListRequest CarrierListRequest) {
+        public CarrierListRequest1(Taltebex.Profile.Win.WebService.AppData AppData, Taltebex.Profile.Win.WebService.Session Session, Taltebex.Profile.Win.WebServiceGroup.CarrierListRequest CarrierListRequest) {
             this.AppData = AppData;
             this.Session = Session;
             this.CarrierListRequest = CarrierListRequest;
@@ -206,10 +206,10 @@ namespace Taltebex.Profile.Win.WebServiceGroup {
     public class TariffListRequest1 {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.taltebex.example/2009/10/AppData")]
-        public Taltebex.Profile.Win.WebServiceGroup.AppData AppData;
+        public Taltebex.Profile.Win.WebService.AppData AppData;
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.taltebex.example/2009/10/SessionHeader")]
-        public Taltebex.Profile.Win.WebServiceGroup.Session Session;
+        public Taltebex.Profile.Win.WebService.Session Session;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.taltebex.example/Bus/Group/2011/03", Order=0)]
         public Taltebex.Profile.Win.WebServiceGroup.TariffListRequest TariffListRequest;
@@ -217,7 +217,7 @@ namespace Taltebex.Profile.Win.WebServiceGroup {
         public TariffListRequest1() {
         }
         
-        public TariffListRequest1(Taltebex.Profile.Win.WebServiceGroup.AppData AppData, Taltebex.Profile.Win.WebServiceGroup.Session Session, Taltebex.Profile.Win.WebServiceGroup.TariffListRequest TariffListRequest) {
+        public TariffListRequest1(Taltebex.Profile.Win.WebService.AppData AppData, Taltebex.Profile.Win.WebService.Session Session, Taltebex.Profile.Win.WebServiceGroup.TariffListRequest TariffListRequest) {
             this.AppData = AppData;
             this.Session = Session;
             this.TariffListRequest = TariffListRequest;
@@ -231,10 +231,10 @@ namespace Taltebex.Profile.Win.WebServiceGroup {
     public class LineListRequest1 {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.taltebex.example/2009/10/AppData")]
-        public Taltebex.Profile.Win.WebServiceGroup.AppData AppData;
+        public Taltebex.Profile.Win.WebService.AppData AppData;
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.taltebex.example/2009/10/SessionHeader")]
-        public Taltebex.Profile.Win.WebServiceGroup.Session Session;
+        public Taltebex.Profile.Win.WebService.Session Session;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.taltebex.example/Bus/Group/2011/03", Order=0)]
         public Taltebex.Profile.Win.WebServiceGroup.LineListRequest LineListRequest;
@@ -242,7 +242,7 @@ namespace Taltebex.Profile.Win.WebServiceGroup {
         public LineListRequest1() {
         }
         
-        public LineListRequest1(Taltebex.Profile.Win.WebServiceGroup.AppData AppData, Taltebex.Profile.Win.WebServiceGroup.Session Session, Taltebex.Profile.Win.WebServiceGroup.LineListRequest LineListRequest) {
+        public LineListRequest1(Taltebex.Profile.Win.WebService.AppData AppData, Taltebex.Profile.Win.WebService.Session Session, Taltebex.Profile.Win.WebServiceGroup.LineListRequest LineListRequest) {
             this.AppData = AppData;
             this.Session = Session;
             this.LineListRequest = LineListRequest;
@@ -256,10 +256,10 @@ namespace Taltebex.Profile.Win.WebServiceGroup {
     public class DefinitionCarrierGroupUpdateRequest1 {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.taltebex.example/2009/10/AppData")]
-        public Taltebex.Profile.Win.WebServiceGroup.AppData AppData;
+        public Taltebex.Profile.Win.WebService.AppData AppData;
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.taltebex.example/2009/10/SessionHeader")]
-        public Taltebex.Profile.Win.WebServiceGroup.Session Session;
+        public Taltebex.Profile.Win.WebService.Session Session;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.taltebex.example/Bus/Group/2011/03", Order=0)]
         public Taltebex.Profile.Win.WebServiceGroup.DefinitionCarrierGroupUpdateRequest DefinitionCarrierGroupUpdateRequest;
@@ -267,7 +267,7 @@ namespace Taltebex.Profile.Win.WebServiceGroup {
         public DefinitionCarrierGroupUpdateRequest1() {
         }
         
-        public DefinitionCarrierGroupUpdateRequest1(Taltebex.Profile.Win.WebServiceGroup.AppData AppData, Taltebex.Profile.Win.WebServiceGroup.Session Session, Taltebex.Profile.Win.WebServiceGroup.DefinitionCarrierGroupUpdateRequest DefinitionCarrierGroupUpdateRequest) {
+        public DefinitionCarrierGroupUpdateRequest1(Taltebex.Profile.Win.WebService.AppData AppData, Taltebex.Profile.Win.WebService.Session Session, Taltebex.Profile.Win.WebServiceGroup.DefinitionCarrierGroupUpdateRequest DefinitionCarrierGroupUpdateRequest) {
             this.AppData = AppData;
             this.Session = Session;
             this.DefinitionCarrierGroupUpdateRequest = DefinitionCarrierGroupUpdateRequest;
@@ -281,10 +281,10 @@ namespace Taltebex.Profile.Win.WebServiceGroup {
     public class DefinitionLineGroupUpdateRequest1 {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.taltebex.example/2009/10/AppData")]
-        public Taltebex.Profile.Win.WebServiceGroup.AppData AppData;
+        public Taltebex.Profile.Win.WebService.AppData AppData;
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.taltebex.example/2009/10/SessionHeader")]
-        public Taltebex.Profile.Win.WebServiceGroup.Session Session;
+        public Taltebex.Profile.Win.WebService.Session Session;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.taltebex.example/Bus/Group/2011/03", Order=0)]
         public Taltebex.Profile.Win.WebServiceGroup.DefinitionLineGroupUpdateRequest DefinitionLineGroupUpdateRequest;
@@ -292,7 +292,7 @@ namespace Taltebex.Profile.Win.WebServiceGroup {
         public DefinitionLineGroupUpdateRequest1() {
         }
         
-        public DefinitionLineGroupUpdateRequest1(Taltebex.Profile.Win.WebServiceGroup.AppData AppData, Taltebex.Profile.Win.WebServiceGroup.Session Session, Taltebex.Profile.Win.WebServiceGroup.DefinitionLineGroupUpdateRequest DefinitionLineGroupUpdateRequest) {
+        public DefinitionLineGroupUpdateRequest1(Taltebex.Profile.Win.WebService.AppData AppData, Taltebex.Profile.Win.WebService.Session Session, Taltebex.Profile.Win.WebServiceGroup.DefinitionLineGroupUpdateRequest DefinitionLineGroupUpdateRequest) {
             this.AppData = AppData;
             this.Session = Session;
             this.DefinitionLineGroupUpdateRequest = DefinitionLineGroupUpdateRequest;
@@ -306,10 +306,10 @@ namespace Taltebex.Profile.Win.WebServiceGroup {
     public class DefinitionTariffGroupUpdateRequest1 {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.taltebex.example/2009/10/AppData")]
-        public Taltebex.Profile.Win.WebServiceGroup.AppData AppData;
+        public Taltebex.Profile.Win.WebService.AppData AppData;
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.taltebex.example/2009/10/SessionHeader")]
-        public Taltebex.Profile.Win.WebServiceGroup.Session Session;
+        public Taltebex.Profile.Win.WebService.Session Session;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.taltebex.example/Bus/Group/2011/03", Order=0)]
         public Taltebex.Profile.Win.WebServiceGroup.DefinitionTariffGroupUpdateRequest DefinitionTariffGroupUpdateRequest;
@@ -317,7 +317,7 @@ namespace Taltebex.Profile.Win.WebServiceGroup {
         public DefinitionTariffGroupUpdateRequest1() {
         }
         
-        public DefinitionTariffGroupUpdateRequest1(Taltebex.Profile.Win.WebServiceGroup.AppData AppData, Taltebex.Profile.Win.WebServiceGroup.Session Session, Taltebex.Profile.Win.WebServiceGroup.DefinitionTariffGroupUpdateRequest DefinitionTariffGroupUpdateRequest) {
+        public DefinitionTariffGroupUpdateRequest1(Taltebex.Profile.Win.WebService.AppData AppData, Taltebex.Profile.Win.WebService.Session Session, Taltebex.Profile.Win.WebServiceGroup.DefinitionTariffGroupUpdateRequest DefinitionTariffGroupUpdateRequest) {
             this.AppData = AppData;
             this.Session = Session;
             this.DefinitionTariffGroupUpdateRequest = DefinitionTariffGroupUpdateRequest;
@@ -331,10 +331,10 @@ namespace Taltebex.Profile.Win.WebServiceGroup {
     public class DefinitionUserLocalGroupUpdateRequest1 {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.taltebex.example/2009/10/AppData")]
-        public Taltebex.Profile.Win.WebServiceGroup.AppData AppData;
+        public Taltebex.Profile.Win.WebService.AppData AppData;
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.taltebex.example/2009/10/SessionHeader")]
-        public Taltebex.Profile.Win.WebServiceGroup.Session Session;
+        public Taltebex.Profile.Win.WebService.Session Session;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.taltebex.example/Bus/Group/2011/03", Order=0)]
         public Taltebex.Profile.Win.WebServiceGroup.DefinitionUserLocalGroupUpdateRequest DefinitionUserLocalGroupUpdateRequest;
@@ -342,7 +342,7 @@ namespace Taltebex.Profile.Win.WebServiceGroup {
         public DefinitionUserLocalGroupUpdateRequest1() {
         }
         
-        public DefinitionUserLocalGroupUpdateRequest1(Taltebex.Profile.Win.WebServiceGroup.AppData AppData, Taltebex.Profile.Win.WebServiceGroup.Session Session, Taltebex.Profile.Win.WebServiceGroup.DefinitionUserLocalGroupUpdateRequest DefinitionUserLocalGroupUpdateRequest) {
+        public DefinitionUserLocalGroupUpdateRequest1(Taltebex.Profile.Win.WebService.AppData AppData, Taltebex.Profile.Win.WebService.Session Session, Taltebex.Profile.Win.WebServiceGroup.DefinitionUserLocalGroupUpdateRequest DefinitionUserLocalGroupUpdateRequest) {
             this.AppData = AppData;
             this.Session = Session;
             this.DefinitionUserLocalGroupUpdateRequest = DefinitionUserLocalGroupUpdateRequest;

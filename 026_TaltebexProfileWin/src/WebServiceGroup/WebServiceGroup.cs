@@ -3,6 +3,9 @@ namespace Taltebex.Profile.Win.WebServiceGroup {
     using System.Xml.Serialization;
     using System.Xml.Schema;
     using System.ServiceModel;
+    using Taltebex.Profile.Win.Customer;
+    using AppData = Taltebex.Profile.Win.WebService.AppData;
+    using Session = Taltebex.Profile.Win.WebService.Session;
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
