@@ -15,6 +15,7 @@ namespace Taltebex.Profile.Win.DataLayer
     using Taltebex.Profile.Win.Controls;
     using Taltebex.Profile.Win.WebService;
     using Agent = Taltebex.Profile.Win.BusinessLogic.Entities.Agent;
+    using Przewoznik = Taltebex.Profile.Win.WebService.Przewoznik;
 
     /// <summary>
     /// Static class. One service client and one retry counter are shared by every call below, so
