@@ -162,9 +162,9 @@ namespace Taltebex.Profile.Win.Controls {
             ParKomponenty.Add(1, typeof(Forms.Wizard_Uzytkownicy));
             ParKomponenty.Add(2, typeof(Forms.Wizard_Uzytkownicy));
             ParKomponenty.Add(3, typeof(Forms.Wizard_UzytkownicyPos));
-            ParKomponenty.Add(11, typeof(Forms.Wizard_Trasy));
-            ParKomponenty.Add(18, typeof(Forms.Wizard_Trasy));
-            ParKomponenty.Add(17, typeof(Forms.Wizard_Trasy));
+            ParKomponenty.Add(11, typeof(Forms.Wizard_Przewoznik));
+            ParKomponenty.Add(18, typeof(Forms.Wizard_Przewoznik));
+            ParKomponenty.Add(17, typeof(Forms.Wizard_Przewoznik));
             ParKomponenty.Add(12, typeof(Forms.Wizard_PrzewoznikAntena));
             ParKomponenty.Add(13, typeof(Forms.Wizard_NazwaBGrupaB));
             ParKomponenty.Add(14, typeof(Forms.Wizard_Akwizytor));
