@@ -5,7 +5,6 @@ using System.IO.Ports;
 using System.Runtime.Remoting.Messaging;
 using System.Timers;
 using System.Windows.Forms;
-using Taltebex.Translate;
 
 namespace Taltebex.FormSupport
 {

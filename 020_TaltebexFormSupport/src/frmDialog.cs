@@ -2,9 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Taltebex.Data;
-using Taltebex.Common.Log;
-using Taltebex.Translate;
 
 
 namespace Taltebex.FormSupport
