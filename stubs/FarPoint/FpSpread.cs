@@ -107,7 +107,6 @@ namespace FarPoint.Win.Spread
         public HorizontalScrollBar HorizontalScrollBar { get { return hScroll; } }
         public bool AllowDragFill { get; set; }
         public bool ShowHeaderSelection { get; set; } = true;
-        public bool SortReverseMarker { get; set; }
         public Color FilterBarBackColor { get; set; }
         public Color FilterBarActiveBackColor { get; set; }
         public Color FilterIndicatorColor { get; set; }

@@ -143,8 +143,62 @@ namespace Taltebex.ComponentsSupport.Control
         public enum TMode
         {
             SingleSelect,
-            MultiSelect
+            MultiSelect,
+            // Names the forms use for the two modes above.
+            Single = SingleSelect,
+            mSingle = SingleSelect,
+            SINGLERECT = SingleSelect,
+            OneRow = SingleSelect,
+            RowMode = SingleSelect,
+            Selection = SingleSelect,
+            Select = SingleSelect,
+            Multi = MultiSelect,
+            multiselect = MultiSelect,
+            MultipleSelection = MultiSelect,
+            MULTI_SELECT = MultiSelect,
+            asMultiSelect = MultiSelect,
+            MULTIRECT = MultiSelect,
+            MultiRow = MultiSelect,
+            mNormal = MultiSelect,
+            Normalny = MultiSelect,
+            galridexNrml = MultiSelect,
+            // Modes that leave the sheet's own selection settings as the designer set them.
+            Edition,
+            EDYCJA,
+            Edit,
+            EditMode,
+            Sort,
+            InternalSortMode,
+            NonSort,
+            VOLNO,
+            Tab,
+            LISTA,
+            ReadOnly,
+            Read,
+            TRYB_ZReadOnlyNoSelection,
+            ViewMode,
+            modeView,
+            DblClick,
+            PokazFpDane,
+            Ukryj_wierszfiltrowania
         }
+
+        /// <summary>Column widths: Manual leaves them to the designer and the user.</summary>
+        public enum TColumnResizeMode
+        {
+            Manual
+        }
+
+        [global::System.ComponentModel.Category("Taltebex")]
+        public TColumnResizeMode ColumnResizeMode { get; set; }
+
+        /// <summary>Order numbers the forms give their grids; the grid keeps them.</summary>
+        public int TaltebexKolejnosc1 { get; set; }
+        public int TaltebexKolejnosc2 { get; set; }
+
+        /// <summary>Styling switches set by the designer; kept as given.</summary>
+        public bool NoColumnStyle { get; set; }
+        public bool SortReverseMarker { get; set; }
         private TMode _Mode = TMode.MultiSelect;
 
         private static void setMode(TMode t, FpSpread f)
@@ -1133,7 +1187,7 @@ namespace Taltebex.ComponentsSupport.Control
                 foreach (int r in rowsSelect)
                 {
                     this.ActiveSheet.AddSelection(r, 0, 1, this.ActiveSheet.Columns.Count);
-                    System.Collections.Generic.List<FarPoint.Win.Spread.Model.CellRange> va = this.ActiveSheet.GetSelections();
+                    FarPoint.Win.Spread.Model.CellRange[] va = this.ActiveSheet.GetSelections();
                 }
                 rowsSelect = null;
                 this.ShowActiveCellEx();
@@ -1204,7 +1258,7 @@ namespace Taltebex.ComponentsSupport.Control
             foreach (int r in rowsSelect)
             {
                 this.ActiveSheet.AddSelection(r, 0, 1, this.ActiveSheet.Columns.Count);
-                System.Collections.Generic.List<FarPoint.Win.Spread.Model.CellRange> va = this.ActiveSheet.GetSelections();
+                FarPoint.Win.Spread.Model.CellRange[] va = this.ActiveSheet.GetSelections();
             }
             rowsSelect = null;
             this.SetViewportTopRow(0, _TopVisibleRow);
@@ -1738,7 +1792,7 @@ namespace Taltebex.ComponentsSupport.Control
             foreach (int r in rowsSelect)
             {
                 this.ActiveSheet.AddSelection(r, 0, 1, this.ActiveSheet.Columns.Count);
-                System.Collections.Generic.List<FarPoint.Win.Spread.Model.CellRange> va = this.ActiveSheet.GetSelections();
+                FarPoint.Win.Spread.Model.CellRange[] va = this.ActiveSheet.GetSelections();
             }
             rowsSelect = null;
             if (Show)
