@@ -4,12 +4,12 @@ using System.Data;
 using System.ServiceModel;
 using Microsoft.Practices.Unity;
 using Taltebex.Bus.PrismSupport;
-using Taltebex.Bus5.CommonLibrary;
 using Taltebex.Interface;
 using Taltebex.Interface.Entities;
 using Taltebex.Internal;
 using Taltebex.Profile.Win.BusinessLogic.Entities;
 using Taltebex.Profile.Win.Customer;
+using Agent = Taltebex.Profile.Win.BusinessLogic.Entities.Agent;
 using Taltebex.Profile.Win.Controls;
 using System.Linq;
 
