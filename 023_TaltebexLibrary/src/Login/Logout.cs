@@ -2,6 +2,7 @@ using System;
 using Taltebex.Library.Authentication;
 using Taltebex.Internal;
 using Taltebex.Interface.Entities;
+using Taltebex.Library.Entities;
 using Taltebex.FormSupport;
 namespace Taltebex.Library.Login
 {

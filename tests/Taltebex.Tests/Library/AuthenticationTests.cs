@@ -1,0 +1,97 @@
+using System;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using Taltebex.Internal;
+using Taltebex.Library;
+using Taltebex.Library.Entities;
+using Taltebex.Library.Login;
+using Xunit;
+
+namespace Taltebex.Tests.Library
+{
+    public class AuthenticationTests
+    {
+        private static IDisposable SignInSetUp()
+        {
+            ManagerServices.Manager.ServiceContextAuthentication = null;
+            ManagerServices.Manager.Config.Bus4Autentication = false;
+            ManagerServices.Manager.Config.WindowsIdenty = false;
+            Taltebex.Bus.CommonLibrary.ApplicationContext.Instance.AddValue("IdLanguage", "");
+            ((Configurations)ManagerServices.Manager.Config).EndpointFinder = new ConfigurationXML();
+            string localAppData = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
+            Directory.CreateDirectory(Path.Combine(localAppData, "Taltebex.com", "Taltebex.Bus.CrossRoad"));
+            LocalStorageMgr.Storage.Write(LocalStorageItems.Language, "PL");
+            return new AuthenticationHost();
+        }
+
+        /// <summary>
+        /// Types the user and password into the open FrmLogin and presses OK.
+        /// </summary>
+        private static void LogIn(FrmLogin form, string password)
+        {
+            form.Controls["tbLogin"].Text = "jan";
+            form.Controls["tbPassword"].Text = password;
+            form.AcceptButton.PerformClick();
+        }
+
+        [Fact]
+        public void WrongPasswordIsRefusedInFrmLoginAndTheRightOneSignsIn()
+        {
+            CultureInfo culture = Application.CurrentCulture;
+            string refusal = null;
+            using (var host = (AuthenticationHost)SignInSetUp())
+            using (var timer = new System.Windows.Forms.Timer { Interval = 50 })
+            {
+                timer.Tick += (sender, e) =>
+                {
+                    FrmLogin form = Application.OpenForms.OfType<FrmLogin>().FirstOrDefault();
+                    if (form == null || !form.Visible || !form.Controls["tbPassword"].Enabled)
+                        return;
+                    if (refusal == null && form.Controls["lblError"].Text == "")
+                        LogIn(form, "złe");
+                    else if (refusal == null)
+                    {
+                        refusal = form.Controls["lblError"].Text;
+                        LogIn(form, "tajne");
+                    }
+                };
+                timer.Start();
+                try
+                {
+                    new TaltebexAuthenticationService().Authenticate();
+                }
+                finally
+                {
+                    Application.CurrentCulture = culture;
+                }
+
+                Assert.Equal("Błędny użytkownik lub hasło", refusal);
+                Assert.Equal(host.Session, ManagerServices.Manager.ServiceContextAuthentication.IdSessionPublic);
+                Assert.Equal(7, ManagerServices.Manager.ServiceContextAuthentication.IdAgent);
+            }
+        }
+
+        [Fact]
+        public void LogoutIsSentOnlyWhenTheLastRequestEnds()
+        {
+            using (var host = (AuthenticationHost)SignInSetUp())
+            {
+                var service = new TaltebexAuthenticationService();
+                Guid session = Guid.NewGuid();
+                TaltebexAuthenticationService.SetAuthenticationCount(2);
+
+                service.LogoutRequest(session);
+                bool loggedOutEarly = host.LoggedOut.Contains(session);
+                service.LogoutRequest(session);
+                for (int i = 0; i < 100 && !host.LoggedOut.Contains(session); i++)
+                    Thread.Sleep(50);
+
+                Assert.False(loggedOutEarly);
+                Assert.Contains(session, host.LoggedOut);
+            }
+        }
+    }
+}
