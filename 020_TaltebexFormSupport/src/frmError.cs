@@ -45,6 +45,20 @@ namespace Taltebex.FormSupport
             return form.ShowMessage(text, owner);
         }
 
+        /// <summary>
+        /// Shows text under the title, aligned as given, in a box widened to hold lines of the
+        /// given number of characters.
+        /// </summary>
+        static public DialogResult Call(String text, String title, System.Drawing.ContentAlignment alignment, int lineLength)
+        {
+            frmError form = new frmError();
+            form.lError.TextAlign = alignment;
+            form.ClientSize = new System.Drawing.Size(Math.Max(form.ClientSize.Width, lineLength * 6), form.ClientSize.Height);
+            form.Text = title;
+            form.lError.Text = text;
+            return form.ShowDialog();
+        }
+
         private void InitializeComponent()
         {
             this.commonOkCancel1 = new Taltebex.FormSupport.CommonOkCancel();

@@ -6,15 +6,15 @@ using System.Windows.Forms;
 using Taltebex.FormSupport;
 using Taltebex.Profile.Win.WebService;
 using Taltebex.Profile.Win.Translation;
-using Taltebex.Profile.Win.Controls.Agenci;
+using static Taltebex.Profile.Win.Controls.Agenci;
 using System.ServiceModel;
 using Taltebex.Profile.Win.BusinessLogic.Entities;
-using Taltebex.Profile.Win.Helpers;
 using Taltebex.WPF.Controls.Controls;
-using Taltebex.Internal.ManagerServices;
+using static Taltebex.Internal.ManagerServices;
 using System.Windows.Forms.Integration;
 using System.Windows.Controls;
 using System.Windows;
+using Text2Translate = Taltebex.Profile.Win.Translation.Text2Translate;
 
 namespace Taltebex.Profile.Win
 {

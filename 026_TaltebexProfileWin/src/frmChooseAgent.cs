@@ -4,16 +4,17 @@ using System.Threading;
 using System.Windows.Forms;
 using Taltebex.Profile.Win.Presenters;
 using Taltebex.Profile.Win.BusinessLogic.Entities;
-using Taltebex.Profile.Win.ClientServerServices;
 using Taltebex.Profile.Win.WebService;
 using Taltebex.FormSupport;
 using Taltebex.Profile.Win.Controls;
 using Taltebex.Interface.Entities;
-using Taltebex.Profile.Win.Controls.Agenci;
+using static Taltebex.Profile.Win.Controls.Agenci;
 using Taltebex.Bus.CommonLibrary;
 using Taltebex.Internal;
 using Taltebex.Profile.Win.Properties;
 using Taltebex.Profile.Win.Translation;
+using Agent = Taltebex.Profile.Win.BusinessLogic.Entities.Agent;
+using Text2Translate = Taltebex.Profile.Win.Translation.Text2Translate;
 
 namespace Taltebex.Profile.Win
 {

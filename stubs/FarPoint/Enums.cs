@@ -8,18 +8,25 @@ namespace FarPoint.Win
     public enum ButtonTextAlign { TextBottomPictTop, TextTopPictBottom, TextLeftPictRight, TextRightPictLeft }
     public enum TextOrientation { TextHorizontal, TextVertical, TextTopDown, TextRotateCustom }
     public enum VisualStyles { Auto, On, Off }
+
+    public class IntPointPair
+    {
+        public IntPointPair(int row, int column) { Row = row; Column = column; }
+        public int Row { get; private set; }
+        public int Column { get; private set; }
+    }
     public enum AutoSearch { None, SingleCharacter, MultipleCharacter }
 
     /// <summary>Button drawing base of the header renderers; only the rotation angle is used.</summary>
-    public class FpButton
+    public class FpButton : System.Windows.Forms.Control
     {
+        public FpButton()
+        {
+            SetStyle(System.Windows.Forms.ControlStyles.SupportsTransparentBackColor, true);
+        }
+
         public double TextRotationAngle { get; set; }
         public bool WordWrap { get; set; }
-        public string Name { get; set; }
-        public Color BackColor { get; set; }
-        public Color ForeColor { get; set; }
-        public Font Font { get; set; }
-        public bool RightToLeft { get; set; }
         public float ZoomFactor { get; set; } = 1F;
         public object PictureZoomEffect { get; set; }
     }

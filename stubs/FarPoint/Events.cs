@@ -135,7 +135,7 @@ namespace FarPoint.Win.Spread
     public delegate void PaintTabStripTabEventHandler(object sender, PaintTabStripTabEventArgs e);
     public class PaintTabStripButtonEventArgs : EventArgs { public bool Handled { get; set; } }
     public delegate void PaintTabStripButtonEventHandler(object sender, PaintTabStripButtonEventArgs e);
-    public class PaintGroupBarBackgroundEventArgs : EventArgs { public bool Handled { get; set; } }
+    public class PaintGroupBarBackgroundEventArgs : EventArgs { public bool Handled { get; set; } public System.Drawing.Graphics Graphics { get; set; } public System.Drawing.Rectangle Bounds { get; set; } }
     public delegate void PaintGroupBarBackgroundEventHandler(object sender, PaintGroupBarBackgroundEventArgs e);
     public class PaintGrayAreaEventArgs : EventArgs { public bool Handled { get; set; } }
     public delegate void PaintGrayAreaEventHandler(object sender, PaintGrayAreaEventArgs e);

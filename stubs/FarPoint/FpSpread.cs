@@ -106,6 +106,7 @@ namespace FarPoint.Win.Spread
         public VerticalScrollBar VerticalScrollBar { get { return vScroll; } }
         public HorizontalScrollBar HorizontalScrollBar { get { return hScroll; } }
         public bool AllowDragFill { get; set; }
+        public bool AllowDragDrop { get; set; }
         public bool ShowHeaderSelection { get; set; } = true;
         public Color FilterBarBackColor { get; set; }
         public Color FilterBarActiveBackColor { get; set; }
@@ -227,6 +228,17 @@ namespace FarPoint.Win.Spread
         public void ShowActiveCell(VerticalPosition verticalPosition, HorizontalPosition horizontalPosition)
         {
             if (ActiveSheet != null) ShowRow(0, ActiveSheet.ActiveRowIndex, verticalPosition);
+        }
+
+        public int GetRowViewportIndexFromY(int y) { return 0; }
+        public int GetColumnViewportIndexFromX(int x) { return 0; }
+
+        /// <summary>The row and column under a point of the one viewport; -1 where there is none.</summary>
+        public IntPointPair GetCellFromPixel(int rowViewportIndex, int columnViewportIndex, int x, int y)
+        {
+            int row, column;
+            HitTest(new Point(x, y), out row, out column);
+            return new IntPointPair(row < 0 ? -1 : row, column < 0 ? -1 : column);
         }
 
         /// <summary>Finds what is under a point: header (row -1 / column -1), cell, or nothing.</summary>

@@ -14,6 +14,7 @@ namespace FarPoint.Win.Spread
 {
     public class SheetView : ISupportInitialize
     {
+        public object Tag { get; set; }
         internal readonly List<Row> rows = new List<Row>();
         internal readonly List<Column> columns = new List<Column>();
         private readonly List<CellRange> selections = new List<CellRange>();

@@ -16,6 +16,15 @@ namespace Taltebex.ComponentsSupport.Forms
 
         private System.ComponentModel.IContainer components;
 
+        /// <summary>Document windows the form opens from its hover hints; none by default.</summary>
+        public object DocumentsWindows { get; set; }
+
+        /// <summary>Turns off opening those windows when the mouse rests on a control.</summary>
+        public bool GloballyDisableShowWindowOnMouseHover { get; set; }
+
+        /// <summary>Help topic of the form.</summary>
+        public int WindowsHelpContext { get; set; }
+
         public frmCroassRoadFormEvo2()
         {
             InitializeComponent();

@@ -9,7 +9,7 @@ using System.Linq.Expressions;
 using System.Windows.Forms;
 using Taltebex.FormSupport;
 using Taltebex.Profile.Win.BusinessLogic;
-using Taltebex.Profile.Win.BusinessLogic.Entities.Tools;
+using static Taltebex.Profile.Win.BusinessLogic.Entities.Tools;
 using Taltebex.Profile.Win.Forms;
 using Taltebex.Profile.Win.Presenters;
 using Taltebex.Common.Loader;
@@ -18,8 +18,7 @@ using Taltebex.Interface.Entities;
 namespace Taltebex.Profile.Win.Controls
 {
   using BusinessLogic.Entities;
-  using BusinessLogic.Entities.Tools;
-  using BusinessLogic.BusinessEngine;
+  using static BusinessLogic.Entities.Tools;
   using Presenters;
 
   public partial class Agenci : Taltebex.ComponentsSupport.Control.galridexUserControl, IGalridexControl, Taltebex.FormSupport.Interface.ITaltebexStyleControl
@@ -292,7 +291,7 @@ namespace Taltebex.Profile.Win.Controls
       frmAgenci_Filtr filteredList = new frmAgenci_Filtr(this);
       if ((filteredList.ShowDialog() == DialogResult.OK) && (Controler_Agenci.Instance.selectedAgentSystem != null))
       {
-        int systemAgentId = Controler_Agenci.Instance.selectedAgentSystem.IdAgent;
+        string systemAgentId = Controler_Agenci.Instance.selectedAgentSystem.IdAgent;
         frmAgenci_DodajAgenta newAgent = new frmAgenci_DodajAgenta(Controler_Agenci.Instance.selectedAgentSystem);
         if (newAgent.ShowDialog() == DialogResult.OK)
         {
@@ -723,7 +722,7 @@ namespace Taltebex.Profile.Win.Controls
 
       // Only in local work mode does the row decide the buttons: editing and disconnecting are
       // allowed only for a sub-agent with no ParentIdOd, meaning one directly under this agent.
-      if ((object)Selected != null && TrybPracy == ObslugaAgentaMode.ObslugaAgentaPracaMode.PracaLokalnie)
+      if ((object)Selected != null && TrybPracy == TrybPracyEnum.Normalny)
       {
         // Aktywne wtedy gdy sam sobie agent zarządza swoim drzewkiem i mam subagenta to mogę zarządzać
         //jako drugi agent nie mogę przemieszczać (rozpina) ani edytować bo jestem podrzędny

@@ -4,23 +4,14 @@ namespace Taltebex.Profile.Win.Controls
     using System.ComponentModel;
     using System.Drawing;
     using System.Windows.Forms;
-    using Taltebex.CommonLibrary.Extension;
     using FarPoint.Win.Spread;
-    using Taltebex.Common.Base.License;
-    using Taltebex.CommonLibrary.Threading;
     using Taltebex.Common.Loader;
     using Taltebex.ComponentsSupport.Control;
     using Taltebex.FormSupport.Interface;
     using Taltebex.Bus.CommonLibrary;
-    using Taltebex.Profile.Common;
     using Taltebex.FormSupport;
-    using Taltebex.FormSupport.Controls.DxMessageDialog;
-    using DevExpress.XtraEditors;
 	using System.Collections.Generic;
-    using Taltebex.Common.LoggerControllibrary;
-    using Taltebex.Profile.Common.DataModel;
     using DevExpress.XtraTreeList;
-    using Taltebex.Internal.Loader;
 	public partial class Agenci : Taltebex.ComponentsSupport.Control.galridexUserControl, IGalridexControl, ITaltebexStyleControl
 	{
 		#region Component Designer generated code

@@ -1,6 +1,5 @@
 namespace Taltebex.Profile.Win.Controls
 {
-    using DevExpress.XtraTreeList.Localization;
     using FarPoint.Win.Spread.CellType;
     using System;
     using System.Collections.Generic;
@@ -11,27 +10,18 @@ namespace Taltebex.Profile.Win.Controls
     using System.Threading;
     using System.Windows.Forms;
     using System.Xml.Serialization;
-    using Taltebex.BIS.Win.Forms;
     using Taltebex.Bus.CommonLibrary;
-    using Taltebex.Bus.CommonLibrary.Bus;
     using Taltebex.Common.Loader;
     using Taltebex.ComponentsSupport.Control;
     using Taltebex.FormSupport;
     using Taltebex.FormSupport.Interface;
-    using Taltebex.Interface.Loader;
     using Taltebex.Internal;
     using Taltebex.Library;
-    using Taltebex.Library.Parser;
-    using Taltebex.NET.Serializer;
     using Taltebex.Profile.Win.BusinessLogic.Entities;
-    using Taltebex.Profile.Win.BusinessLogic.Utils;
-    using Taltebex.Profile.Win.Contracts.Common;
     using Taltebex.Profile.Win.DataLayer;
     using Taltebex.Profile.Win.Forms;
     using Taltebex.Profile.Win.Properties;
-    using Taltebex.Profile.Win.Utils;
     using Taltebex.Profile.Win.WebService;
-    using Taltebex.Translate.Shared;
 
     public partial class Agenci : galridexUserControl, IGalridexControl, ITaltebexStyleControl
     {
@@ -308,12 +298,12 @@ namespace Taltebex.Profile.Win.Controls
 
             if (ape.Id != null)
             {
-                Taltebex.Profile.Win.Progres.progressBar.Instance.Show(this);
+                Taltebex.Profile.Win.Controls.progressBar.Instance.Show(this);
 
                 ProfilWindo frm = new ProfilWindo(ape);
                 frm.ShowDialog();
 
-                Taltebex.Profile.Win.Progres.progressBar.Instance.Hide(this);
+                Taltebex.Profile.Win.Controls.progressBar.Instance.Hide(this);
 
                 btProfil.PerformClick();
             }

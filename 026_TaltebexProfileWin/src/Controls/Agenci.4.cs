@@ -12,7 +12,7 @@ using Taltebex.ComponentsSupport;
 using Taltebex.ComponentsSupport.Control;
 using Taltebex.FormSupport.Interface;
 using Taltebex.Profile.Win.BusinessLogic.Entities;
-using Taltebex.Profile.Win.BusinessLogic.Entities.TransporterAgents;
+using static Taltebex.Profile.Win.BusinessLogic.Entities.TransporterAgents;
 using Taltebex.Profile.Win.DataLayer;
 
 namespace Taltebex.Profile.Win.Controls

@@ -5,21 +5,9 @@ using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using Taltebex.Common.Loader;
 using Taltebex.ComponentsSupport.Control;
-using Taltebex.CustomControls.WPF.Properties;
 using Taltebex.FormSupport;
-using Taltebex.FormSupport.Filter;
 using Taltebex.FormSupport.Interface;
-using Taltebex.Interface.ClassLibrary.GetImportData.Profile.Agent;
-using Taltebex.Interface.ISP;
-using Taltebex.Interface.ISP.Admin;
-using Taltebex.Interface.ISP.Controls;
-using Taltebex.Interface.ISP.Dto;
-using Taltebex.Library.Alert;
-using Taltebex.Library.Classes;
-using Taltebex.Library.Extensions;
-using Taltebex.Profile.Support;
 using Taltebex.Profile.Win.Forms;
-using Taltebex.Translate;
 
 namespace Taltebex.Profile.Win.Controls
 {

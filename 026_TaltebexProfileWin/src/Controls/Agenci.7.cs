@@ -37,6 +37,7 @@ namespace Taltebex.Profile.Win.Controls
             All,
             Active,
             Unactive,
+            None,
         }
 
         public enum TrybPracyEnum

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using FarPoint.Win;
 using FarPoint.Win.Spread;
 using FarPoint.Win.Spread.CellType;
-using Taltebex.CommonLibrary.Extensions;
 using Taltebex.Profile.Win.Controls;
 using GradientCellType = Taltebex.ComponentsSupport.Control.galridexFpSpread.GradientCellType;
 

@@ -11,8 +11,6 @@ using Microsoft.Practices.Unity;
 using Taltebex.Bus.CommonLibrary;
 using Taltebex.Common.Loader;
 using Taltebex.ComponentsSupport.Control;
-using Taltebex.Controls;
-using Taltebex.Controls.TextBoxValue;
 using Taltebex.FormSupport;
 using Taltebex.FormSupport.Interface;
 using Taltebex.Interface;
@@ -22,15 +20,13 @@ using Taltebex.Library;
 using Taltebex.Library.Entities;
 using Taltebex.Library.Manager;
 using Taltebex.Profile.Win.BusinessLogic.Entities;
-using Taltebex.Profile.Win.BusinessLogic.Entities.Tools;
-using Taltebex.Profile.Win.BusinessLogic.Entities.TransporterAgents;
+using static Taltebex.Profile.Win.BusinessLogic.Entities.Tools;
+using static Taltebex.Profile.Win.BusinessLogic.Entities.TransporterAgents;
 using Taltebex.Profile.Win.DataLayer;
 using Taltebex.Profile.Win.Forms;
-using Taltebex.Profile.Win.Frame.Global;
-using Taltebex.Profile.Win.Profile;
 using Taltebex.Profile.Win.Translation;
-using Taltebex.Profile.Win.Utilities;
 using Taltebex.Profile.Win.WebService;
+using GroupItem = Taltebex.Profile.Win.BusinessLogic.Entities.TransporterAgents.GroupItem;
 
 namespace Taltebex.Profile.Win.Controls
 {
@@ -173,7 +169,7 @@ namespace Taltebex.Profile.Win.Controls
 			fpSpread1.SearchOption = true;
 			// Each new screen starts with an empty filter structure on the shared controller
 			// instance, replacing whatever an earlier screen left there.
-			Controler_Agenci.Instance.FilterData = new Controler_Agenci.FiterDataStruct();
+			Controler_Agenci.Instance.FilterData = new Controler_StalyKlient.FiterDataStruct();
 			fpSpread1.Sheets[0].SelectionUnit = SelectionUnit.Row;
 			try
 			{
@@ -500,7 +496,7 @@ namespace Taltebex.Profile.Win.Controls
 		#endregion SQLGeneration parameters
 
 		bool NormalCursor = true;
-		bool _FilterActive = true;
+		// _FilterActive: declared in Agenci.3.cs next to FilterActive.
 		private bool _finalize;
 		private frmProgress frm;
 

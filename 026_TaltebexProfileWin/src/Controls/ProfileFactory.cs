@@ -2,7 +2,6 @@ namespace Taltebex.Profile.Win.Controls
 {
     using System.Windows.Forms;
     using Taltebex.Common.Loader;
-    using Taltebex.FormSupport.Loader;
 
     /// <summary>
     /// Factory the loader uses for the "Profile" screen; it creates an Agenci control.

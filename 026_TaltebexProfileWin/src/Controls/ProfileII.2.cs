@@ -5,11 +5,8 @@ using Taltebex.FormSupport;
 using Taltebex.FormSupport.Interface;
 using Taltebex.Internal;
 using Taltebex.Interface.Entities;
-using Taltebex.Profile.Win.Enums;
-using Taltebex.Profile.Win.DataLayer.Profile;
-using Taltebex.Profile.Win.Events;
+using static Taltebex.Profile.Win.DataLayer.Profile;
 using Taltebex.Profile.Win.Forms;
-using Taltebex.Profile.Win.Helpers;
 using Taltebex.Profile.Win.Translation;
 using System;
 using System.Data;
@@ -20,6 +17,7 @@ using Taltebex.Profile.Win.BusinessLogic.Entities;
 using Taltebex.Profile.Win.Presenters;
 using Taltebex.Profile.Win.WebService;
 using FarPoint.Win.Spread;
+using Text2Translate = Taltebex.Profile.Win.Translation.Text2Translate;
 
 namespace Taltebex.Profile.Win.Controls
 {

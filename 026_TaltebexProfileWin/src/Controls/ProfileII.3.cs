@@ -1,7 +1,7 @@
 namespace Taltebex.Profile.Win.Controls {
-    using Agenci;
+    using static Agenci;
     using DataLayer;
-    using DataLayer.Profile;
+    using static DataLayer.Profile;
     using FarPoint.Win.Spread;
     using FarPoint.Win.Spread.CellType;
     using Forms;

@@ -1,20 +1,15 @@
 namespace Taltebex.Profile.Win.Controls
 {
-    using FarPoint.Interop;
     using FarPoint.Win.Spread;
     using FarPoint.Win.Spread.CellType;
     using System.Windows.Forms;
     using System.Xml.Serialization;
-    using Taltebex.CommonLibrary.Kontrolki;
-    using Taltebex.Common.MessageBoxSupport;
     using Taltebex.ComponentsSupport.Control;
     using Taltebex.FormSupport.Interface;
-    using Taltebex.FormSupport.Loader;
     using Taltebex.Library;
     using Taltebex.Profile.Win;
-    using Taltebex.Profile.Win.DataLayer.Profile;
+    using static Taltebex.Profile.Win.DataLayer.Profile;
     using Taltebex.Profile.Win.Properties;
-    using Taltebex.Translate;
 
     public partial class ProfileII : galridexUserControl, Common.Loader.IGalridexControl, ITaltebexStyleControl
     {

@@ -12,7 +12,7 @@ using Taltebex.FormSupport;
 using Taltebex.FormSupport.Interface;
 using Taltebex.Interface.Entities;
 using Taltebex.Internal;
-using Taltebex.Internal.ManagerServices;
+using static Taltebex.Internal.ManagerServices;
 using Taltebex.Interface;
 using Taltebex.Library;
 using Taltebex.Library.Entities;
@@ -142,7 +142,7 @@ namespace Taltebex.Profile.Win.Controls
 								{
 										_AkwizytorCodeListTypeEnum = WebService.AkwizytorCodeListTypeEnum.GroupCarrier;
 								}
-								else if ( IdGroupType == WebServiceGroup.IdGroupTypeEnum.Lines )
+								else if ( IdGroupType == WebServiceGroup.IdGroupTypeEnum.Line )
 								{
 										_AkwizytorCodeListTypeEnum = WebService.AkwizytorCodeListTypeEnum.GroupLine;
 								}

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using Taltebex.Bus.PrismSupport;
 using Taltebex.ComponentsSupport.Control;
 using Taltebex.Library;
-using Taltebex.Translate;
 
 namespace Taltebex.Profile.Win.Controls
 {

@@ -6,27 +6,20 @@ using System.Threading;
 
 using Taltebex.FormSupport;
 using Taltebex.FormSupport.Interface;
-using Taltebex.Main.ButtonCommands;
 using Taltebex.Common;
 using Taltebex.Common.Loader;
-using Taltebex.Common.ToolBox;
-using Taltebex.CommonLibrary.ValuesConv;
 using Taltebex.Internal;
-using Taltebex.Internal.ExceptionPolicyRules;
+using static Taltebex.Internal.ExceptionPolicyRules;
 using Taltebex.Interface.Entities;
 using Taltebex.Profile.Win.BusinessLogic;
-using Taltebex.Profile.Win.BusinessLogic.CodeList;
 using Taltebex.Profile.Win.BusinessLogic.Entities;
 using Taltebex.Profile.Win.DataLayer;
 using Taltebex.Profile.Win.Forms;
 using Taltebex.Profile.Win.Presenters;
-using Taltebex.Profile.Win.Shortcut.Handle;
 using Taltebex.Profile.Win.Translation;
 using Taltebex.Profile.Win.WebService;
-using Taltebex.FormSupport.Data;
 using Taltebex.ComponentsSupport.Control;
-using Taltebex.PresentationSupport.Interface;
-using Taltebex.PresentationSupport.ToolBox;
+using Text2Translate = Taltebex.Profile.Win.Translation.Text2Translate;
 
 namespace Taltebex.Profile.Win.Controls
 {

@@ -7,7 +7,6 @@ using Taltebex.Profile.Win.Forms;
 using Taltebex.FormSupport;
 using Taltebex.FormSupport.Interface;
 using Taltebex.ComponentsSupport.Control;
-using Taltebex.Profile.Win.DataLayer.StaliKlienciDataSetTableAdapters;
 using Taltebex.Profile.Win.DataLayer;
 
 namespace Taltebex.Profile.Win.Controls

@@ -9,16 +9,12 @@ using FarPoint.Win.Spread.Model;
 using Microsoft.Practices.Unity;
 
 using Taltebex.Profile.Win.WebServiceGroup;
-using Taltebex.Profile.Win.WebServiceBookings;
 using Taltebex.Profile.Win.DataLayer;
 using Taltebex.Common.Loader;
 using Taltebex.ComponentsSupport.Control;
 using Taltebex.FormSupport;
 using Taltebex.FormSupport.Interface;
-using Taltebex.Translate.Language;
-using Taltebex.Bus.PrismIntegration;
-using Taltebex.Internal.ManagerServices;
-using Taltebex.Internal.Misc;
+using static Taltebex.Internal.ManagerServices;
 
 
 namespace Taltebex.Profile.Win.Controls

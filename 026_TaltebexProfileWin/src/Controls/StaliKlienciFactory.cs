@@ -1,6 +1,5 @@
 using Taltebex.Common.Loader;
 using Taltebex.Profile.Win.BusinessLogic.Entities;
-using Taltebex.Profile.Win.BusinessLogic.Managers;
 using Taltebex.Profile.Win.Controls;
 using Taltebex.Profile.Win.DataLayer;
 

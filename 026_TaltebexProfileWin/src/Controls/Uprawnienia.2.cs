@@ -6,18 +6,13 @@ using System.Drawing;
 using System.Windows.Forms.Integration;
 using Taltebex.ComponentsSupport.Control;
 using Taltebex.Common.Loader;
-using Taltebex.Common.Configuration.Interface;
-using Taltebex.Profile.Win.DataLayer.Grupy;
-using Taltebex.Common.Profile.Interface;
+using static Taltebex.Profile.Win.DataLayer.Grupy;
 using Taltebex.Profile.Win.BusinessLogic.Entities;
-using Profile.UprawnieniaPozycja;
-using Taltebex.Profile.Win.BusinessLogic.Providers;
 using Taltebex.Profile.Win.DataLayer;
 using System.Linq;
 using Taltebex.Profile.Win.Translation;
 using static Taltebex.Profile.Win.DataLayer.ParUserAkwizytorPosDataSetII;
 using static Taltebex.Profile.Win.Controls.Uprawnienia;
-using Taltebex.Profile.Win.Enums;
 namespace Taltebex.Profile.Win.Controls
 {
     public partial class Uprawnienia : galridexUserControl, IGalridexControl, Taltebex.FormSupport.Interface.ITaltebexStyleControl

@@ -1,35 +1,12 @@
 using FarPoint.Win.Spread.CellType;
-using FarPoint.Win.Spread.UpDown;
 using System;
 using Taltebex.CommonLibrary;
-using Taltebex.Common.Enums;
-using Taltebex.Common.Errors;
 using Taltebex.Common.Loader;
 using Taltebex.ComponentsSupport.Control;
-using Taltebex.ComponentsSupport.Handlers.Forms;
 using Taltebex.FormSupport.Interface;
 using Taltebex.Interface.Common;
 using Taltebex.Library;
-using Taltebex.Library.Enum;
-using Taltebex.Library.Containers;
-using Taltebex.Library.Globalization;
-using Taltebex.Library.Handlers;
-using Taltebex.Library.Resources;
-using Taltebex.Library.Security;
-using Taltebex.Translate;
-using Taltebex.Translate.Enums;
-using Taltebex.Library.Messages;
-using Taltebex.Profile.Win.Class;
-using Taltebex.FormSupport.Constants;
-using Taltebex.Library.Data;
-using Taltebex.Internal.Io.BusContract;
-using Taltebex.CommonLibrary.ExtensionMethods;
-using Taltebex.Profile.Common.Cartridges;
-using Taltebex.Profile.Common.Profile;
-using Taltebex.Common.Controllers.Uprawnienia;
 using Taltebex.Profile.Win.Properties;
-using Taltebex.Interface.Library.Service;
-using Taltebex.Profile.Common.DTO;
 
 namespace Taltebex.Profile.Win.Controls
 {

@@ -8,23 +8,14 @@ using FarPoint.Win;
 using FarPoint.Win.Spread;
 using FarPoint.Win.Spread.CellType;
 using Taltebex.FormSupport;
-using Taltebex.FormSupport.Control;
 using Taltebex.Interface;
 using Taltebex.Interface.Entities;
-using Taltebex.Interface.FormTypes.Loader;
-using Taltebex.Presenter;
 using Taltebex.Profile.Win.BusinessLogic.Entities;
-using Taltebex.Profile.Win.Controls.Interface;
 using Taltebex.Profile.Win.Presenters;
-using Taltebex.Util.Tester;
-using Taltebex.WPF.Controls.Interface;
-using Taltebex.Event;
-using Taltebex.TaltebexApplication;
 using Taltebex.ComponentsSupport.Control;
 using Taltebex.FormSupport.Interface;
 using Taltebex.Internal;
-using Taltebex.ComponentsSupport.Spread;
-using Taltebex.Profile.Win.DataLayer.Grupy;
+using static Taltebex.Profile.Win.DataLayer.Grupy;
 using Taltebex.CommonLibrary;
 
 namespace Taltebex.Profile.Win.Controls

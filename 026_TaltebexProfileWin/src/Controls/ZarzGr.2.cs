@@ -9,16 +9,13 @@ using Taltebex.Internal;
 using Taltebex.FormSupport.Interface;
 
 using Taltebex.Profile.Win.Forms;
-using Taltebex.Profile.Win.DataLayer.GroupsDataSetTableAdapters;
 using Taltebex.Profile.Win.DataLayer;
-using Taltebex.Profile.Win.ControlSupport;
 using System.Linq;
 using Taltebex.Profile.Win.Presenters;
 using Taltebex.Interface.Entities;
 using Taltebex.Profile.Win.BusinessLogic.Entities;
 using Taltebex.Common.Loader;
 using Taltebex.ComponentsSupport.Control;
-using Taltebex.Profile.Win.Commons;
 using Taltebex.FormSupport;
 
 namespace Taltebex.Profile.Win.Controls
@@ -525,8 +522,8 @@ namespace Taltebex.Profile.Win.Controls
             DataLayer.GroupsDataSet.IntervalGroupRow intervalGroupRow = null;
             DataLayer.GroupsDataSet.GlobalGroupRow globalGroupRow = null;
 
-            int[] selectedIds = fpGrupy.getSelection();
-            int[] selectedIds2 = fpCzas.getSelection();
+            fpGrupy.getSelection();
+            fpCzas.getSelection();
 
             // The current period's date is passed to the dialog, which can use it as a starting
             // point.

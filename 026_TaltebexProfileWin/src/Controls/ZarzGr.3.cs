@@ -10,7 +10,6 @@ using Taltebex.FormSupport.Interface;
 using Taltebex.ComponentsSupport.Control;
 
 using Taltebex.Profile.Win.BusinessLogic.Entities;
-using Taltebex.Profile.Win.DataLayer.GroupsDataSetTableAdapters;
 using Taltebex.Profile.Win.Translation;
 using Taltebex.Profile.Win;
 using Taltebex.Profile.Win.DataLayer;
@@ -18,6 +17,8 @@ using Taltebex.Profile.Win.Forms;
 using Taltebex.Profile.Win.Presenters;
 using Taltebex.Profile.Win.WebServiceGroup;
 using Taltebex.Profile.Win.WebService;
+using Text2Translate = Taltebex.Profile.Win.Translation.Text2Translate;
+using IdGroupTypeEnum = Taltebex.Profile.Win.WebServiceGroup.IdGroupTypeEnum;
 
 namespace Taltebex.Profile.Win.Controls
 {

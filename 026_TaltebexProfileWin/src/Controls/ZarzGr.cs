@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using Taltebex.Common.Loader;
 using Taltebex.Internal;
-using Taltebex.Internal.ManagerServices;
+using static Taltebex.Internal.ManagerServices;
 using Taltebex.ComponentsSupport.Control;
 using WebService = Taltebex.Profile.Win.WebService;
 using WebServiceGroup = Taltebex.Profile.Win.WebServiceGroup;

@@ -1,22 +1,18 @@
 namespace Taltebex.Profile.Win.Controls
 {
-    using FarPoint.Interop;
     using FarPoint.Win.Spread;
     using FarPoint.Win.Spread.CellType;
     using System;
     using System.Drawing;
     using System.Windows.Forms;
     using System.Xml.Serialization;
-    using Taltebex.CommonLibrary.Kontrolki;
-    using Taltebex.Common.MessageBoxSupport;
     using Taltebex.ComponentsSupport.Control;
     using Taltebex.FormSupport.Interface;
-    using Taltebex.FormSupport.Loader;
     using Taltebex.Library;
     using Taltebex.Profile.Win;
-    using Taltebex.Profile.Win.DataLayer.Profile;
+    using static Taltebex.Profile.Win.DataLayer.Profile;
     using Taltebex.Profile.Win.Properties;
-    using Taltebex.Translate;
+    using Appearance = FarPoint.Win.Spread.Appearance;
 
 
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using Taltebex.Profile.Win.BusinessLogic.Entities;
-using Taltebex.Translate;
 
 namespace Taltebex.Profile.Win.Controls {
     /// <summary>

@@ -11,7 +11,6 @@ namespace Taltebex.Profile.Win.Controls
     
     using FarPoint.Win.Spread;
     
-    using Taltebex.Profile.Win.Classes;
     using Taltebex.Profile.Win.Forms;
 
     public class miUserControl : UserControl
@@ -31,7 +30,14 @@ namespace Taltebex.Profile.Win.Controls
         {
             DODAWANIE,
             MODYFIKACJA,
-            KOPIOWANIE
+            KOPIOWANIE,
+            // Other names of DODAWANIE that the pages and forms test for.
+            NOWY = DODAWANIE,
+            FORINIC = DODAWANIE,
+            TRYB_OGOLNY = DODAWANIE,
+            DANE = DODAWANIE,
+            DODANIE_OGOLNE = DODAWANIE,
+            DOPISANIE = DODAWANIE
         };
 
         #region *** fileds ***

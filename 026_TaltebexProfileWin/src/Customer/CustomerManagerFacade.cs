@@ -1,7 +1,5 @@
 namespace Taltebex.Profile.Win.Customer
 {
-    using Library.BusinessLogic.Exceptions;
-    using Library.Print;
     using Library.Services;
     using System;
     using System.CodeDom.Compiler;
@@ -10,9 +8,12 @@ namespace Taltebex.Profile.Win.Customer
     using System.ServiceModel;
     using Taltebex.Interface;
     using Taltebex.Interface.Entities;
-    using Taltebex.Interface.Enums;
+    using AppData = Taltebex.Profile.Win.WebService.AppData;
+    using Session = Taltebex.Profile.Win.WebService.Session;
+    using AkwizytorCodeListRequest = Taltebex.Profile.Win.WebService.AkwizytorCodeListRequest;
+    using AkwizytorCodeListResponse = Taltebex.Profile.Win.WebService.AkwizytorCodeListResponse;
 
-    [ServiceContract(ConfigurationName = "CustomerManager", Namespace = "http://Taltebex/ServiceModel"), System.Runtime.Serialization.KnownType(typeof(Taltebex.Interface.Entities.ShowMode)), System.Runtime.Serialization.KnownType(typeof(Taltebex.Interface.Entities.UpdateEntityInfo)), System.Runtime.Serialization.KnownType(typeof(Taltebex.Interface.Enums.RefreshMode))]
+    [ServiceContract(ConfigurationName = "CustomerManager", Namespace = "http://Taltebex/ServiceModel")]
     public interface CustomerManager
     {
         [OperationContract(Action = "http://Taltebex/ServiceModel/CustomerManager/CardTypeList", ReplyAction = "http://Taltebex/ServiceModel/CustomerManager/CardTypeListResponse")]
@@ -221,14 +222,14 @@ namespace Taltebex.Profile.Win.Customer
             {
                 switch ((MethodNameEnum)System.Enum.Parse(typeof(MethodNameEnum), methodName))
                 {
-                    case MethodNameEnum.CardTypeListAsync: this.CardTypeListAsync((Taltebex.Interface.Entities.AppData)parameters[0], this.GetSessionCustomer(), (Taltebex.Interface.Entities.CardTypeListRequest)parameters[2], userState); break;
-                    case MethodNameEnum.CustomerAddAsync: this.CustomerAddAsync((Taltebex.Interface.Entities.AppData)parameters[0], this.GetSessionCustomer(), (Taltebex.Interface.Entities.CustomerAddRequest)parameters[2], userState); break;
-                    case MethodNameEnum.CustomerUpdateAsync: this.CustomerUpdateAsync((Taltebex.Interface.Entities.AppData)parameters[0], this.GetSessionCustomer(), (Taltebex.Interface.Entities.CustomerUpdateRequest)parameters[2], userState); break;
-                    case MethodNameEnum.CustomerDeleteAsync: this.CustomerDeleteAsync((Taltebex.Interface.Entities.AppData)parameters[0], this.GetSessionCustomer(), (Taltebex.Interface.Entities.CustomerDeleteRequest)parameters[2], userState); break;
-                    case MethodNameEnum.CountryList: this.CountryListAsync((Taltebex.Interface.Entities.AppData)parameters[0], this.GetSessionCustomer(), (Taltebex.Interface.Entities.CountryListRequest)parameters[2], userState); break;
-                    case MethodNameEnum.CustomerParamListAsync: this.CustomerParamListAsync((Taltebex.Interface.Entities.AppData)parameters[0], this.GetSessionCustomer(), (Taltebex.Interface.Entities.CustomerParamListRequest)parameters[2], userState); break;
-                    case MethodNameEnum.CustomerImportAsync: this.CustomerImportAsync((Taltebex.Interface.Entities.AppData)parameters[0], this.GetSessionCustomer(), (Taltebex.Interface.Entities.CustomerImportRequest)parameters[2], userState); break;
-                    case MethodNameEnum.AkwizytorCodeList: this.AkwizytorCodeListAsync((Taltebex.Interface.Entities.AppData)parameters[0], this.GetSessionCustomer(), (Taltebex.Interface.Entities.AkwizytorCodeListRequest)parameters[2], userState); break;
+                    case MethodNameEnum.CardTypeListAsync: this.CardTypeListAsync((AppData)parameters[0], this.GetSessionCustomer(), (CardTypeListRequest)parameters[2], userState); break;
+                    case MethodNameEnum.CustomerAddAsync: this.CustomerAddAsync((AppData)parameters[0], this.GetSessionCustomer(), (CustomerAddRequest)parameters[2], userState); break;
+                    case MethodNameEnum.CustomerUpdateAsync: this.CustomerUpdateAsync((AppData)parameters[0], this.GetSessionCustomer(), (CustomerUpdateRequest)parameters[2], userState); break;
+                    case MethodNameEnum.CustomerDeleteAsync: this.CustomerDeleteAsync((AppData)parameters[0], this.GetSessionCustomer(), (CustomerDeleteRequest)parameters[2], userState); break;
+                    case MethodNameEnum.CountryList: this.CountryListAsync((AppData)parameters[0], this.GetSessionCustomer(), (CountryListRequest)parameters[2], userState); break;
+                    case MethodNameEnum.CustomerParamListAsync: this.CustomerParamListAsync((AppData)parameters[0], this.GetSessionCustomer(), (CustomerParamListRequest)parameters[2], userState); break;
+                    case MethodNameEnum.CustomerImportAsync: this.CustomerImportAsync((AppData)parameters[0], this.GetSessionCustomer(), (CustomerImportRequest)parameters[2], userState); break;
+                    case MethodNameEnum.AkwizytorCodeList: this.AkwizytorCodeListAsync((AppData)parameters[0], this.GetSessionCustomer(), (AkwizytorCodeListRequest)parameters[2], userState); break;
                     default: throw new System.Exception("Nieznana metoda");
                 }
             }
@@ -243,14 +244,14 @@ namespace Taltebex.Profile.Win.Customer
         {
             switch ((MethodNameEnum)System.Enum.Parse(typeof(MethodNameEnum), webServiceInvoke.MethodName))
             {
-                case MethodNameEnum.CardTypeListAsync: this.CardTypeListAsync((Taltebex.Interface.Entities.AppData)((object[])webServiceInvoke.Parameters)[0], this.GetSessionCustomer(), (Taltebex.Interface.Entities.CardTypeListRequest)((object[])webServiceInvoke.Parameters)[2], userState); return;
-                case MethodNameEnum.CustomerAddAsync: this.CustomerAddAsync((Taltebex.Interface.Entities.AppData)((object[])webServiceInvoke.Parameters)[0], this.GetSessionCustomer(), (Taltebex.Interface.Entities.CustomerAddRequest)((object[])webServiceInvoke.Parameters)[2], userState); return;
-                case MethodNameEnum.CustomerUpdateAsync: this.CustomerUpdateAsync((Taltebex.Interface.Entities.AppData)((object[])webServiceInvoke.Parameters)[0], this.GetSessionCustomer(), (Taltebex.Interface.Entities.CustomerUpdateRequest)((object[])webServiceInvoke.Parameters)[2], userState); return;
-                case MethodNameEnum.CustomerDeleteAsync: this.CustomerDeleteAsync((Taltebex.Interface.Entities.AppData)((object[])webServiceInvoke.Parameters)[0], this.GetSessionCustomer(), (Taltebex.Interface.Entities.CustomerDeleteRequest)((object[])webServiceInvoke.Parameters)[2], userState); return;
-                case MethodNameEnum.CountryList: this.CountryListAsync((Taltebex.Interface.Entities.AppData)((object[])webServiceInvoke.Parameters)[0], this.GetSessionCustomer(), (Taltebex.Interface.Entities.CountryListRequest)((object[])webServiceInvoke.Parameters)[2], userState); return;
-                case MethodNameEnum.CustomerParamListAsync: this.CustomerParamListAsync((Taltebex.Interface.Entities.AppData)((object[])webServiceInvoke.Parameters)[0], this.GetSessionCustomer(), (Taltebex.Interface.Entities.CustomerParamListRequest)((object[])webServiceInvoke.Parameters)[2], userState); return;
-                case MethodNameEnum.CustomerImportAsync: this.CustomerImportAsync((Taltebex.Interface.Entities.AppData)((object[])webServiceInvoke.Parameters)[0], this.GetSessionCustomer(), (Taltebex.Interface.Entities.CustomerImportRequest)((object[])webServiceInvoke.Parameters)[2], userState); return;
-                case MethodNameEnum.AkwizytorCodeList: this.AkwizytorCodeListAsync((Taltebex.Interface.Entities.AppData)((object[])webServiceInvoke.Parameters)[0], this.GetSessionCustomer(), (Taltebex.Interface.Entities.AkwizytorCodeListRequest)((object[])webServiceInvoke.Parameters)[2], userState); return;
+                case MethodNameEnum.CardTypeListAsync: this.CardTypeListAsync((AppData)((object[])webServiceInvoke.Parameters)[0], this.GetSessionCustomer(), (CardTypeListRequest)((object[])webServiceInvoke.Parameters)[2], userState); return;
+                case MethodNameEnum.CustomerAddAsync: this.CustomerAddAsync((AppData)((object[])webServiceInvoke.Parameters)[0], this.GetSessionCustomer(), (CustomerAddRequest)((object[])webServiceInvoke.Parameters)[2], userState); return;
+                case MethodNameEnum.CustomerUpdateAsync: this.CustomerUpdateAsync((AppData)((object[])webServiceInvoke.Parameters)[0], this.GetSessionCustomer(), (CustomerUpdateRequest)((object[])webServiceInvoke.Parameters)[2], userState); return;
+                case MethodNameEnum.CustomerDeleteAsync: this.CustomerDeleteAsync((AppData)((object[])webServiceInvoke.Parameters)[0], this.GetSessionCustomer(), (CustomerDeleteRequest)((object[])webServiceInvoke.Parameters)[2], userState); return;
+                case MethodNameEnum.CountryList: this.CountryListAsync((AppData)((object[])webServiceInvoke.Parameters)[0], this.GetSessionCustomer(), (CountryListRequest)((object[])webServiceInvoke.Parameters)[2], userState); return;
+                case MethodNameEnum.CustomerParamListAsync: this.CustomerParamListAsync((AppData)((object[])webServiceInvoke.Parameters)[0], this.GetSessionCustomer(), (CustomerParamListRequest)((object[])webServiceInvoke.Parameters)[2], userState); return;
+                case MethodNameEnum.CustomerImportAsync: this.CustomerImportAsync((AppData)((object[])webServiceInvoke.Parameters)[0], this.GetSessionCustomer(), (CustomerImportRequest)((object[])webServiceInvoke.Parameters)[2], userState); return;
+                case MethodNameEnum.AkwizytorCodeList: this.AkwizytorCodeListAsync((AppData)((object[])webServiceInvoke.Parameters)[0], this.GetSessionCustomer(), (AkwizytorCodeListRequest)((object[])webServiceInvoke.Parameters)[2], userState); return;
                 default: throw new System.Exception("Nieznana metoda");
             }
         }
@@ -262,8 +263,8 @@ namespace Taltebex.Profile.Win.Customer
             {
                 switch ((MethodNameEnum)System.Enum.Parse(typeof(MethodNameEnum), methodName))
                 {
-                    case MethodNameEnum.CityList: var cityListResponse = this.CityList((Taltebex.Interface.Entities.AppData)parameters[0], this.GetSessionCustomer(), (Taltebex.Interface.Entities.CityListRequest)parameters[2]); if (userState is Taltebex.Profile.Win.BusinessLogic.Entities.TransporterStalyKlient) (userState as Taltebex.Profile.Win.BusinessLogic.Entities.TransporterStalyKlient).CityList = cityListResponse; break;
-                    case MethodNameEnum.CustomerList: var customerListResponse = this.CustomerList((Taltebex.Interface.Entities.AppData)parameters[0], this.GetSessionCustomer(), (Taltebex.Interface.Entities.CustomerListRequest)parameters[2]); if (userState is Taltebex.Profile.Win.BusinessLogic.Entities.TransporterStalyKlient) (userState as Taltebex.Profile.Win.BusinessLogic.Entities.TransporterStalyKlient).CustomerList = customerListResponse; break;
+                    case MethodNameEnum.CityList: var cityListResponse = this.CityList((AppData)parameters[0], this.GetSessionCustomer(), (CityListRequest)parameters[2]); if (userState is Taltebex.Profile.Win.BusinessLogic.Entities.TransporterStalyKlient) (userState as Taltebex.Profile.Win.BusinessLogic.Entities.TransporterStalyKlient).CityList = cityListResponse; break;
+                    case MethodNameEnum.CustomerList: var customerListResponse = this.CustomerList((AppData)parameters[0], this.GetSessionCustomer(), (CustomerListRequest)parameters[2]); if (userState is Taltebex.Profile.Win.BusinessLogic.Entities.TransporterStalyKlient) (userState as Taltebex.Profile.Win.BusinessLogic.Entities.TransporterStalyKlient).CustomerList = customerListResponse; break;
                     default: throw new System.Exception("Nieznana metoda");
                 }
             }
@@ -272,14 +273,14 @@ namespace Taltebex.Profile.Win.Customer
                 throw;
             }
         }
-        internal Taltebex.Interface.Entities.AppData GetAppData()
+        internal AppData GetAppData()
         {
-            return new Taltebex.Interface.Entities.AppData() {  };
+            return new AppData() {  };
 
         }
-        internal Taltebex.Interface.Entities.Session GetSessionCustomer()
+        internal Session GetSessionCustomer()
         {
-            return new Taltebex.Interface.Entities.Session() { IdSessionPublic = Taltebex.Internal.ManagerServices.Manager.ServiceContextAuthentication.IdSessionPublic };
+            return new Session() { IdSessionPublic = Taltebex.Internal.ManagerServices.Manager.ServiceContextAuthentication.IdSessionPublic };
         }
         public void RefreshSessionPublic()
         {
@@ -702,7 +703,7 @@ namespace Taltebex.Profile.Win.Customer
             CustomerUpdateRequest1 inValue = new CustomerUpdateRequest1();
             inValue.AppData = AppData;
             inValue.Session = Session;
-            inValue.CustomerUpdatetRequest = CustomerUpdatetRequest;
+            inValue.CustomerUpdateRequest = CustomerUpdatetRequest;
             CustomerUpdateResponse1 retVal = ((CustomerManager)(this)).CustomerUpdate(inValue);
             return retVal.CustomerUpdateResponse;
         }
@@ -719,7 +720,7 @@ namespace Taltebex.Profile.Win.Customer
             CustomerUpdateRequest1 inValue = new CustomerUpdateRequest1();
             inValue.AppData = AppData;
             inValue.Session = Session;
-            inValue.CustomerUpdatetRequest = CustomerUpdatetRequest;
+            inValue.CustomerUpdateRequest = CustomerUpdatetRequest;
             return ((CustomerManager)(this)).BeginCustomerUpdate(inValue, callback, asyncState);
         }
 
@@ -793,7 +794,7 @@ namespace Taltebex.Profile.Win.Customer
             CustomerDeleteRequest1 inValue = new CustomerDeleteRequest1();
             inValue.AppData = AppData;
             inValue.Session = Session;
-            inValue.CustomerDeletetRequest = CustomerDeletetRequest;
+            inValue.CustomerDeleteRequest = CustomerDeletetRequest;
             CustomerDeleteResponse1 retVal = ((CustomerManager)(this)).CustomerDelete(inValue);
             return retVal.CustomerDeleteResponse;
         }
@@ -810,7 +811,7 @@ namespace Taltebex.Profile.Win.Customer
             CustomerDeleteRequest1 inValue = new CustomerDeleteRequest1();
             inValue.AppData = AppData;
             inValue.Session = Session;
-            inValue.CustomerDeletetRequest = CustomerDeletetRequest;
+            inValue.CustomerDeleteRequest = CustomerDeletetRequest;
             return ((CustomerManager)(this)).BeginCustomerDelete(inValue, callback, asyncState);
         }
 

@@ -10,6 +10,9 @@ using Taltebex.Internal;
 using Taltebex.Profile.Win.BusinessLogic.Entities;
 using Taltebex.Profile.Win.Customer;
 using Agent = Taltebex.Profile.Win.BusinessLogic.Entities.Agent;
+using AkwizytorCodeListRequest = Taltebex.Profile.Win.WebService.AkwizytorCodeListRequest;
+using AkwizytorCode = Taltebex.Profile.Win.WebService.AkwizytorCode;
+using AkwizytorCodeListCompletedEventArgs = Taltebex.Profile.Win.Customer.AkwizytorCodeListCompletedEventArgs;
 using Taltebex.Profile.Win.Controls;
 using System.Linq;
 

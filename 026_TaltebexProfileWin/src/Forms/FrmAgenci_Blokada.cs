@@ -8,12 +8,12 @@ using Taltebex.Profile.Win.Controls;
 using Taltebex.Interface.Entities;
 using Taltebex.FormSupport;
 using Taltebex.ComponentsSupport.Control;
-using Taltebex.ComponentsSupport.Translation;
 using Taltebex.Profile.Win.Presenters;
 using Taltebex.Profile.Win.Properties;
 using Taltebex.Profile.Win.Translation;
 using FarPoint.Win.Spread;
 using FarPoint.Win.Spread.Model;
+using Text2Translate = Taltebex.Profile.Win.Translation.Text2Translate;
 
 namespace Taltebex.Profile.Win.Forms
 {

@@ -5,8 +5,8 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Taltebex.Profile.Win;
-using Taltebex.Profile.Win.DataLayer.Profile;
-using Taltebex.Profile.Win.DataLayer.Akwizytor2Profile;
+using static Taltebex.Profile.Win.DataLayer.Profile;
+using static Taltebex.Profile.Win.DataLayer.Akwizytor2Profile;
 
 namespace Taltebex.Profile.Win.Forms
 {

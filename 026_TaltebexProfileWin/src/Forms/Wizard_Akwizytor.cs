@@ -11,7 +11,6 @@ using Taltebex.FormSupport;
 using Taltebex.FormSupport.Interface;
 using Taltebex.Profile.Win.Controls;
 using Taltebex.Profile.Win.DataLayer;
-using Taltebex.Profile.Win.Logic;
 using Taltebex.Profile.Win.Translation;
 using Taltebex.Profile.Win.BusinessLogic.Entities;
 
@@ -19,6 +18,7 @@ using Taltebex.Profile.Win.Presenters;
 
 using Taltebex.Interface.Entities;
 using System.Reflection;
+using Text2Translate = Taltebex.Profile.Win.Translation.Text2Translate;
 
 namespace Taltebex.Profile.Win.Forms
 {

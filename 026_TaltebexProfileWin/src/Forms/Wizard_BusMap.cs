@@ -587,7 +587,7 @@ namespace Taltebex.Profile.Win.Forms
                     zrodlo.ActiveSheet.AddSelection(zrodlo.ActiveSheet.ActiveRow.Index, 0, 1, zrodlo.ActiveSheet.Rows.Count);
                 }
             }
-            Taltebex.Profile.Win.Controls.Utils.ustawAcceptButtonEx(this, fpDodane);
+            Utils.ustawAcceptButtonEx(this, fpDodane);
         }
         public override void bPrzenies_Plus_Click(object sender, EventArgs e)
         {

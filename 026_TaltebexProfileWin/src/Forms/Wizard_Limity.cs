@@ -7,18 +7,17 @@ using System.Windows.Forms;
 using FarPoint.Win.Spread;
 using FarPoint.Win.Spread.CellType;
 using System.Reflection;
-using Taltebex.Profile.Win.DataLayer.Grupy;
+using static Taltebex.Profile.Win.DataLayer.Grupy;
 using Taltebex.Profile.Win.Properties;
 using Taltebex.Profile.Win.Presenters;
 using Taltebex.FormSupport;
 using Taltebex.FormSupport.Interface;
 using Taltebex.Profile.Win.Controls;
 using Taltebex.Interface.Entities;
-using Taltebex.Profile.Win.BusinessLogic.Enums;
 using Taltebex.Profile.Win.BusinessLogic.Entities;
-using Taltebex.Profile.Win.Reports;
 using Taltebex.Profile.Win.Translation;
 using Taltebex.ComponentsSupport.Control;
+using Text2Translate = Taltebex.Profile.Win.Translation.Text2Translate;
 
 namespace Taltebex.Profile.Win.Forms
 {
@@ -88,7 +87,7 @@ namespace Taltebex.Profile.Win.Forms
             msg=    x.Message;
             }
             // Sets the accept button behaviour for the assigned grid once both lists are filled.
-            miUserControl.Utils.ustawAcceptButtonEx(this, this.fpDodane);
+            Utils.ustawAcceptButtonEx(this, this.fpDodane);
             return blok;
         }
 
@@ -462,11 +461,11 @@ namespace Taltebex.Profile.Win.Forms
 
         private void fpDostepne_AutoSortingColumn(object sender, AutoSortingColumnEventArgs e)
         {
-            miUserControl.Utils.fp_AutoSortingColumn(sender, e);
+            Utils.fp_AutoSortingColumn(sender, e);
         }
         private void fpDodane_AutoSortingColumn(object sender, AutoSortingColumnEventArgs e)
         {
-            miUserControl.Utils.fp_AutoSortingColumn(sender, e);
+            Utils.fp_AutoSortingColumn(sender, e);
         }
         #endregion
 
@@ -691,7 +690,7 @@ namespace Taltebex.Profile.Win.Forms
                     zrodlo.ActiveSheet.AddSelection(zrodlo.ActiveSheet.ActiveRowIndex, 0, 1, zrodlo.ActiveSheet.Rows.Count);
                 }
             }
-            miUserControl.Utils.ustawAcceptButtonEx(this, fpDodane);
+            Utils.ustawAcceptButtonEx(this, fpDodane);
         }
 
         #endregion
@@ -742,7 +741,7 @@ namespace Taltebex.Profile.Win.Forms
             }
 
             CellClickEventArgs e1 = new CellClickEventArgs(null, 0, kolumna, 0, 0, MouseButtons.Left, true, false);
-            miUserControl.Utils.KlikniecieKomorki(fp, e1);
+            Utils.KlikniecieKomorki(fp, e1);
         }
         #endregion
 

@@ -12,6 +12,7 @@ using Taltebex.FormSupport.Interface;
 using Taltebex.Profile.Win.DataLayer;
 using Taltebex.Profile.Win.Translation;
 using Taltebex.Profile.Win.Controls;
+using Text2Translate = Taltebex.Profile.Win.Translation.Text2Translate;
 
 namespace Taltebex.Profile.Win.Forms
 {

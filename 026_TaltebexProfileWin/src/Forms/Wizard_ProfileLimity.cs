@@ -15,7 +15,7 @@ using Taltebex.Interface.Entities;
 using Taltebex.Profile.Win.BusinessLogic.Entities;
 using Taltebex.Profile.Win.Controls;
 using Taltebex.Profile.Win.DataLayer;
-using Taltebex.Profile.Win.DataLayer.Grupy;
+using static Taltebex.Profile.Win.DataLayer.Grupy;
 using Taltebex.Profile.Win.Translation;
 
 namespace Taltebex.Profile.Win.Forms

@@ -1,28 +1,24 @@
 using Taltebex.Profile.Win.BusinessLogic.Entities;
-using Taltebex.Profile.Win.BusinessLogic.Results;
 using Taltebex.Profile.Win.Controls;
 using Taltebex.Profile.Win.DataLayer;
-using Taltebex.Profile.Win.DataLayer.Grupy;
-using Taltebex.Profile.Win.DataLayer.TransporterUprawnieniaDataSetTableAdapters;
+using static Taltebex.Profile.Win.DataLayer.Grupy;
 using Taltebex.Profile.Win.Presenters;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Reflection;
 using System.Windows.Forms;
-using Taltebex.Translate;
 using Taltebex.FormSupport;
 using FarPoint.Win.Spread;
 using System.Linq;
 using FarPoint.Win.Spread.Model;
 using FarPoint.Win.Spread.CellType;
 using Taltebex.Interface.Entities;
-using Taltebex.Profile.Win.Controls.Grid;
 using Taltebex.ComponentsSupport.Control;
 using FarPoint.Win;
 using Taltebex.Profile.Win.Translation;
 using System.Linq.Expressions;
-using Taltebex.Profile.Win.BusinessLogic.ProfileReportAdapterTableAdapters;
+using Text2Translate = Taltebex.Profile.Win.Translation.Text2Translate;
 
 namespace Taltebex.Profile.Win.Forms
 {

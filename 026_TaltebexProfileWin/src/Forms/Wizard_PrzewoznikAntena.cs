@@ -16,6 +16,7 @@ using Taltebex.Profile.Win.DataLayer;
 using Taltebex.Profile.Win.Presenters;
 using Taltebex.Profile.Win.Properties;
 using Taltebex.Profile.Win.Translation;
+using Text2Translate = Taltebex.Profile.Win.Translation.Text2Translate;
 
 namespace Taltebex.Profile.Win.Forms
 {

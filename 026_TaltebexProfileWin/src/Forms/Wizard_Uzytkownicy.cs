@@ -17,6 +17,7 @@ using FarPoint.Win.Spread;
 using System.Reflection;
 using Taltebex.Profile.Win.Translation;
 using Taltebex.FormSupport.Interface;
+using Text2Translate = Taltebex.Profile.Win.Translation.Text2Translate;
 
 namespace Taltebex.Profile.Win.Forms
 {

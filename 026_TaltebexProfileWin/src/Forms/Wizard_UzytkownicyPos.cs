@@ -370,12 +370,12 @@ namespace Taltebex.Profile.Win.Forms
 
         private void fpDostepne_AutoSortingColumn(object sender, FarPoint.Win.Spread.AutoSortingColumnEventArgs e)
         {
-            Taltebex.Profile.Win.Controls.Utils.fp_AutoSortingColumn(sender, e);
+            Utils.fp_AutoSortingColumn(sender, e);
         }
 
         private void fpDodane_AutoSortingColumn(object sender, FarPoint.Win.Spread.AutoSortingColumnEventArgs e)
         {
-            Taltebex.Profile.Win.Controls.Utils.fp_AutoSortingColumn(sender, e);
+            Utils.fp_AutoSortingColumn(sender, e);
 
         }
 
@@ -564,7 +564,7 @@ namespace Taltebex.Profile.Win.Forms
                 }
                 ((galridexFpSpread)zrodlo).SelectActiveCell();
             }
-            Taltebex.Profile.Win.Controls.Utils.ustawAcceptButtonEx(this, this.fpDodane);
+            Utils.ustawAcceptButtonEx(this, this.fpDodane);
         }
         /// <summary>
         /// Adds the selection as allowed and then moves focus to the assigned sheet. The mark

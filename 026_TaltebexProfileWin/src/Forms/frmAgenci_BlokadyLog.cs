@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Drawing;
-using Taltebex.Profile.Win.Interface;
 using Taltebex.Profile.Win.Controls;
 using FarPoint.Win.Spread.CellType;
 using FarPoint.Win.Spread;
@@ -66,7 +65,7 @@ namespace Taltebex.Profile.Win.Forms
         private void Localize()
         {
             this.Text = Taltebex.Profile.Win.Translation.Text2Translate.HistoriaBlokad;
-            this.dialogDescr1.SetValues(Taltebex.Profile.Win.Translation.Text2Translate.HistoriaBlokadOpisFormatki);
+            this.dialogDescr1.SetValues(Taltebex.Profile.Win.Translation.Text2Translate.HistoriaBlokadOpisFormatki, "");
 
             fpSpread1.ActiveSheet.Columns[0].Label = Taltebex.Profile.Win.Translation.Text2Translate.HistoriaBlokadRodzaj;
             fpSpread1.ActiveSheet.Columns[1].Label = Taltebex.Profile.Win.Translation.Text2Translate.HistoriaBlokadData;

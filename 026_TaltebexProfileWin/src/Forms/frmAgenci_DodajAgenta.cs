@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using Microsoft.Practices.Unity;
 using Taltebex.Profile.Win.BusinessLogic.Entities;
-using Taltebex.Profile.Win.BusinessLogic.Entities.Tools;
+using static Taltebex.Profile.Win.BusinessLogic.Entities.Tools;
 using Taltebex.Profile.Win.Presenters;
 using Taltebex.Profile.Win.Translation;
 using Taltebex.Interface.Entities;

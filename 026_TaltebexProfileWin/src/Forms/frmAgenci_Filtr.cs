@@ -9,12 +9,12 @@ using Taltebex.CommonLibrary;
 using Taltebex.ComponentsSupport.Forms;
 using Taltebex.FormSupport;
 using Taltebex.Profile.Win.Presenters;
-using Taltebex.Interface.TaltebexCommon;
 using Taltebex.Interface.Entities;
 using Taltebex.Profile.Win.Controls;
 using Taltebex.Profile.Win.BusinessLogic.Entities;
 using Taltebex.Profile.Win.Translation;
 using Taltebex.Profile.Win.BusinessLogic;
+using Text2Translate = Taltebex.Profile.Win.Translation.Text2Translate;
 
 #endregion using
 

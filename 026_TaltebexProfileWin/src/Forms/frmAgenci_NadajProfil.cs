@@ -4,29 +4,21 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using Taltebex.Profile.Win.Windows.Controls;
 using Taltebex.Profile.Win.BusinessLogic.Entities;
-using Taltebex.Profile.Win.Common;
 using Taltebex.Profile.Win.Forms;
-using Common;
-using Taltebex.Profile.Win.Windows.Forms;
 using Taltebex.Profile.Win.Controls;
-using Taltebex.Profile.Win.BusinessLogic.KeyStoreToDB;
 using Taltebex.Profile.Win.BusinessLogic;
-using Taltebex.Profile.Win.Common.Log;
 using Taltebex.Profile.Win.Interfaces;
 using Taltebex.Profile.Win.Presenters;
-using Taltebex.Profile.Win.CustomException;
-using Taltebex.Profile.Win.DataLayer.Profile;
+using static Taltebex.Profile.Win.DataLayer.Profile;
 using Taltebex.Profile.Win.DataLayer;
-using Taltebex.Profile.Win.DataLayer.Akwizytor2Profile;
+using static Taltebex.Profile.Win.DataLayer.Akwizytor2Profile;
 using static Taltebex.Profile.Win.Translation.Text2Translate;
 using FarPoint.Win.Spread;
 using FarPoint.Win.Spread.CellType;
 using Taltebex.FormSupport;
 using FarPoint.Win;
 using System.Linq.Expressions;
-using Common.Log;
 
 namespace Taltebex.Profile.Win.Forms
 {

@@ -2,8 +2,8 @@ using Taltebex.FormSupport;
 using Taltebex.Profile.Win.BusinessLogic;
 using Taltebex.Profile.Win.BusinessLogic.Entities;
 using Taltebex.Profile.Win.Controls;
-using Taltebex.Profile.Win.DataLayer.Akwizytor2Profile;
-using Taltebex.Profile.Win.DataLayer.Profile;
+using static Taltebex.Profile.Win.DataLayer.Akwizytor2Profile;
+using static Taltebex.Profile.Win.DataLayer.Profile;
 using Taltebex.Profile.Win.Presenters;
 
 using Taltebex.Profile.Win.Translation;
@@ -13,6 +13,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using Text2Translate = Taltebex.Profile.Win.Translation.Text2Translate;
 
 namespace Taltebex.Profile.Win.Forms
 {

@@ -1,7 +1,7 @@
 using System;
 using Taltebex.FormSupport;
 using Taltebex.Profile.Win.Controls;
-using Taltebex.Profile.Win.DataLayer.Akwizytor2Profile;
+using static Taltebex.Profile.Win.DataLayer.Akwizytor2Profile;
 using Taltebex.Profile.Win.BusinessLogic;
 using Taltebex.Profile.Win.BusinessLogic.Entities;
 using Taltebex.Profile.Win.Presenters;
@@ -10,6 +10,7 @@ using Taltebex.ComponentsSupport.Forms;
 using Taltebex.Interface.Entities;
 using System.Windows.Forms;
 using System.ComponentModel;
+using Text2Translate = Taltebex.Profile.Win.Translation.Text2Translate;
 
 namespace Taltebex.Profile.Win.Forms
 {

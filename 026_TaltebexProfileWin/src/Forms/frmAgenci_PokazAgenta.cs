@@ -17,6 +17,7 @@ using Taltebex.Profile.Win.Presenters;
 using Taltebex.Profile.Win.Properties;
 using Taltebex.Profile.Win.Translation;
 using static Taltebex.Profile.Win.BusinessLogic.Entities.SubAgent;
+using Text2Translate = Taltebex.Profile.Win.Translation.Text2Translate;
 
 namespace Taltebex.Profile.Win.Forms
 {
@@ -260,7 +261,7 @@ namespace Taltebex.Profile.Win.Forms
                     newNode.SelectImageIndex = 1;
                 }
                 else
-              if (item.LockCode == LockEnum.Unlock)
+              if (item.LockCode == LockEnum.UnLock)
                 {
                     newNode.ImageIndex = 0;
                     newNode.SelectImageIndex = 0;

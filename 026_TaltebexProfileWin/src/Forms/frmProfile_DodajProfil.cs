@@ -3,21 +3,21 @@ using System.Windows.Forms;
 using Taltebex.Profile.Win.BusinessLogic.Entities;
 
 using Taltebex.Profile.Win.Controls;
-using Taltebex.Profile.Win.DataLayer.Profile;
-using Taltebex.Translate;
+using static Taltebex.Profile.Win.DataLayer.Profile;
 
 using Taltebex.Profile.Win.Presenters;
 
 using Taltebex.FormSupport;
 using Taltebex.ComponentsSupport.Forms;
 using Taltebex.Profile.Win.Translation;
+using Text2Translate = Taltebex.Profile.Win.Translation.Text2Translate;
 
 namespace Taltebex.Profile.Win.Forms
 {
     /// <summary>
     ///  Okno umoliwiajce edycj zoonego profilu
     /// </summary>
-    public class frmProfile_DodajProfil : frmCroassRoadFormEvo2
+    public partial class frmProfile_DodajProfil : frmCroassRoadFormEvo2
     {
 #region Zmienne prywatne
         /// <summary>

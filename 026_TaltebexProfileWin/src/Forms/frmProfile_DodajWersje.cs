@@ -9,13 +9,12 @@ using FarPoint.Win.Spread.CellType;
 using FarPoint.Win.Spread;
 using Taltebex.Profile.Win.Controls;
 using Taltebex.Profile.Win.Translation;
-using Taltebex.Profile.Win.DataLayer.Profile;
+using static Taltebex.Profile.Win.DataLayer.Profile;
 using Taltebex.Profile.Win.Presenters;
 using Taltebex.Interface.Entities;
 using Taltebex.Profile.Win.BusinessLogic;
 using Taltebex.Profile.Win.BusinessLogic.Entities;
 using Taltebex.Profile.Win.DataLayer;
-using Taltebex.Profile.Win.ViewLogic.RelationshipClasses;
 
 
 

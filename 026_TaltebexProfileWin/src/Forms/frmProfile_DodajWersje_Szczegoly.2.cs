@@ -4,10 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Taltebex.Bus.PrismSupport;
 using Taltebex.Profile.Win.BusinessLogic.Entities;
-using Taltebex.General.Common;
-using Taltebex.Profile.Win.Forms.Support;
-using Taltebex.ComponentsSupport.Combos;
-using Taltebex.Profile.Win.BusinessLogic.Services;
 using Taltebex.Profile.Win.Controls;
 
 namespace Taltebex.Profile.Win.Forms
@@ -469,22 +465,7 @@ namespace Taltebex.Profile.Win.Forms
         }
 
 
-        /// <summary>
-        /// Keeps a group's row index in the source and in the target together with its GIDGroup, so
-        /// source rows can be removed by index once copying is done.
-        /// </summary>
-        private struct toDelStructGroup
-        {
-            public int IndexZrodlo;
-            public int IndexCel;
-            public long GidGroup;
-        }
-
-        private struct toMoveStruct
-        {
-            public int IndexZrodlo;
-            public int IndexCel;
-        }
+        // toDelStructGroup and toMoveStruct: the built ones are in frmProfile_DodajWersje_Szczegoly.4.cs (with the constructors used).
 
         private void PrzeniesElementGrupy(FarPoint.Win.Spread.FpSpread zrodlo, FarPoint.Win.Spread.FpSpread cel, string znak)
         {

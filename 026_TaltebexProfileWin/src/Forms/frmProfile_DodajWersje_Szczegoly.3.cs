@@ -11,7 +11,6 @@ using Taltebex.Profile.Win.BusinessLogic;
 using Taltebex.Profile.Win.BusinessLogic.Entities;
 using Taltebex.Profile.Win.Controls;
 using Taltebex.Profile.Win.Properties;
-using Taltebex.Translate;
 
 namespace Taltebex.Profile.Win.Forms
 {

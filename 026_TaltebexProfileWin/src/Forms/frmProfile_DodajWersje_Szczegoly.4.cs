@@ -4,9 +4,6 @@ using System.Windows.Forms;
 using FarPoint.Win.Spread;
 using FarPoint.Win.Spread.CellType;
 using Taltebex.ComponentsSupport.Forms;
-using Taltebex.Interface.TaltebexCommon;
-using Taltebex.Interface.SearchSupport;
-using Taltebex.Interface.KodemtSupport;
 using Taltebex.CommonLibrary;
 using Taltebex.Profile.Win.BusinessLogic.Entities;
 using Taltebex.Profile.Win.Controls;
@@ -14,21 +11,9 @@ using Taltebex.Profile.Win.Presenters;
 using Taltebex.Profile.Win.Translation;
 using Taltebex.FormSupport;
 using Taltebex.Profile.Win.BusinessLogic;
-using Taltebex.Bus.CommonLibrary.SearchingSignalR;
-using Taltebex.PresentationSupport.BaseMasterData;
 using Taltebex.Interface.Entities;
 using Microsoft.Practices.Prism.Events;
-using Taltebex.Loader.Core;
-using Taltebex.Profile.Win.Helpers;
-using Taltebex.Profile.Win.Controls.DockingMenager;
-using Taltebex.FormSupport.VCMS;
-using Taltebex.Library.VMS2.Portal;
 using Microsoft.Practices.Prism.Regions;
-using Taltebex.Profile.Win.Presenters.Host;
-using Taltebex.Profile.Win.Localization;
-using Taltebex.Profile.Win.ListForms.DockingMenager;
-using Taltebex.Profile.Win.Forms.Solutions.BusinessLogic.DataModel;
-using Taltebex.Profile.Win.Services.Raporty;
 #endregion using
 
 namespace Taltebex.Profile.Win.Forms

@@ -115,7 +115,7 @@ namespace Taltebex.Profile.Win.Forms
             this.fpDostepne_Sheet1});
             this.fpDostepne.Size = new System.Drawing.Size(457, 181);
             this.fpDostepne.TabIndex = 1;
-            this.fpDostepne.CellClick += new FarPoint.Win.Spread.CellClickEventHandler(this.fpDostepne_CellClick);
+            this.fpDostepne.CellClick += new FarPoint.Win.Spread.CellClickEventHandler(this.fpDostepneTrasy_CellClick);
             // 
             // fpDostepne_Sheet1
             // 
@@ -230,7 +230,7 @@ namespace Taltebex.Profile.Win.Forms
             this.fpDodane_Sheet1});
             this.fpDodane.Size = new System.Drawing.Size(461, 181);
             this.fpDodane.TabIndex = 24;
-            this.fpDodane.CellClick += new FarPoint.Win.Spread.CellClickEventHandler(this.fpDodane_CellClick);
+            this.fpDodane.CellClick += new FarPoint.Win.Spread.CellClickEventHandler(this.fpDodaneTrasy_CellClick);
             // 
             // fpDodane_Sheet1
             // 
@@ -360,14 +360,14 @@ namespace Taltebex.Profile.Win.Forms
             resources.ApplyResources(this.bDodajGrupe, "bDodajGrupe");
             this.bDodajGrupe.Name = "bDodajGrupe";
             this.bDodajGrupe.UseVisualStyleBackColor = true;
-            this.bDodajGrupe.Click += new System.EventHandler(this.bDodajGrupe_Click);
+            this.bDodajGrupe.Click += new System.EventHandler(this.button2_Click);
             // 
             // bUsunGrupe
             // 
             resources.ApplyResources(this.bUsunGrupe, "bUsunGrupe");
             this.bUsunGrupe.Name = "bUsunGrupe";
             this.bUsunGrupe.UseVisualStyleBackColor = true;
-            this.bUsunGrupe.Click += new System.EventHandler(this.bUsunGrupe_Click);
+            this.bUsunGrupe.Click += new System.EventHandler(this.button1_Click);
             // 
             // fpGrupyDost
             // 

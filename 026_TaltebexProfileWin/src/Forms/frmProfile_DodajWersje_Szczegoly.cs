@@ -9,6 +9,7 @@ using Taltebex.Profile.Win.Translation;
 using Taltebex.FormSupport;
 
 using Taltebex.Internal;
+using Text2Translate = Taltebex.Profile.Win.Translation.Text2Translate;
 
 namespace Taltebex.Profile.Win.Forms
 {

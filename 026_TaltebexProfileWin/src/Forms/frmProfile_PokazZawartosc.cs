@@ -5,11 +5,12 @@ using Taltebex.ComponentsSupport.Forms;
 using Taltebex.FormSupport;
 using Taltebex.Profile.Win.Controls;
 using Taltebex.Profile.Win.Presenters;
-using Taltebex.Profile.Win.DataLayer.ZawartoscProfilu;
+using static Taltebex.Profile.Win.DataLayer.ZawartoscProfilu;
 using Taltebex.Profile.Win.BusinessLogic.Entities;
 using Taltebex.Interface.Entities;
-using Taltebex.Profile.Win.DataLayer.Profile;
+using static Taltebex.Profile.Win.DataLayer.Profile;
 using Taltebex.Profile.Win.Translation;
+using Text2Translate = Taltebex.Profile.Win.Translation.Text2Translate;
 
 namespace Taltebex.Profile.Win.Forms
 {

@@ -2,7 +2,7 @@ using System;
 using Taltebex.ComponentsSupport.Forms;
 using Taltebex.Profile.Win.BusinessLogic.Entities;
 using Taltebex.Profile.Win.Controls;
-using Taltebex.Profile.Win.DataLayer.Profile;
+using static Taltebex.Profile.Win.DataLayer.Profile;
 using Taltebex.Profile.Win.Presenters;
 using Taltebex.Profile.Win.Translation;
 

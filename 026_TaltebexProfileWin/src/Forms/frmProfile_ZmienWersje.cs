@@ -10,7 +10,7 @@ using Taltebex.ComponentsSupport.Control;
 using Taltebex.Profile.Win.BusinessLogic;
 using Taltebex.Profile.Win.BusinessLogic.Entities;
 using Taltebex.Profile.Win.Controls;
-using Taltebex.Profile.Win.DataLayer.Profile;
+using static Taltebex.Profile.Win.DataLayer.Profile;
 using Taltebex.Profile.Win.Presenters;
 using Taltebex.Profile.Win.Translation;
 

@@ -8,6 +8,7 @@ using Taltebex.Profile.Win.BusinessLogic.Entities;
 using System.Text.RegularExpressions;
 using System.Globalization;
 using Taltebex.Profile.Win.DataLayer;
+using Group = Taltebex.Profile.Win.BusinessLogic.Entities.Group;
 
 
 namespace Taltebex.Profile.Win.Forms

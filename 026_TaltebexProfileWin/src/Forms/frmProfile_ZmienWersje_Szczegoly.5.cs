@@ -1,21 +1,11 @@
-using Taltebex.ComponentsSupport.Contracts;
 using Taltebex.ComponentsSupport.Forms;
-using Taltebex.ComponentsSupport.ViewConstructors;
-using Taltebex.ComponentsSupport.EventMan;
-using Taltebex.FarPointSupport.FarPointSupport.Helpers;
-using Taltebex.FarPointSupport.FarPointSupport.Models;
 using FarPoint.Win.Spread;
 using System.ServiceModel;
-using Taltebex.ComponentsSupport.Common.Forms;
-using Taltebex.ComponentsSupport.Models;
-using Taltebex.ComponentsSupport.Dialogs;
-using Taltebex.FarPointSupport.FarPointSupport.Common.Models.EnumeratorsDefinition.Common;
 using Taltebex.CommonLibrary;
 using System.Windows.Controls;
 using System.Windows;
 using System.Windows.Forms;
 using Taltebex.Profile.Win.BusinessLogic.Entities;
-using Taltebex.Profile.Win.WebService.BindingSource;
 
 namespace Taltebex.Profile.Win.Forms
 {

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using FarPoint.Win.Spread;
 using FarPoint.Win;
 
-using Taltebex.Profile.Win.DataLayer.Profile;
+using static Taltebex.Profile.Win.DataLayer.Profile;
 using Taltebex.Profile.Win.Controls;
 using Taltebex.Profile.Win.Presenters;
 using Taltebex.FormSupport;

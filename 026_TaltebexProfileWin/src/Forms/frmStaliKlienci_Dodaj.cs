@@ -4,15 +4,12 @@ namespace Taltebex.Profile.Win.Forms
   using System.Windows.Forms;
 
   using Taltebex.FormSupport;
-  using Taltebex.DAC.Forms;
 
   using Taltebex.Interface.Entities;
 
 
   using Taltebex.Profile.Win.DataLayer;
-  using Taltebex.Profile.Win.CommonLibrary;
   using Taltebex.Profile.Win.BusinessLogic.Entities;
-  using Taltebex.Profile.Win.DataLayer.MiastaDataSetTableAdapters;
   using Taltebex.Profile.Win.Controls;
   using Taltebex.Profile.Win.Presenters;
 

@@ -10,6 +10,7 @@ using Taltebex.Profile.Win.BusinessLogic.Entities;
 using Taltebex.Profile.Win.Controls;
 using Taltebex.Profile.Win.Presenters;
 using Taltebex.Profile.Win.Translation;
+using Text2Translate = Taltebex.Profile.Win.Translation.Text2Translate;
 
 namespace Taltebex.Profile.Win.Forms
 {

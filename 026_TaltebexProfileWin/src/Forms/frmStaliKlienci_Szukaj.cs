@@ -10,13 +10,13 @@ using Taltebex.ComponentsSupport.Forms;
 using Taltebex.Profile.Win.Translation;
 using Taltebex.Profile.Win.Controls;
 using System.ServiceModel;
-using Taltebex.CommonLibrary.BusinessLogic;
 using Taltebex.Profile.Win.DataLayer;
 using Taltebex.Profile.Win.BusinessLogic;
 using Taltebex.Library;
 using FarPoint.Win.Spread;
 using Taltebex.Profile.Win.BusinessLogic.Entities;
 using Taltebex.Bus.CommonLibrary;
+using Text2Translate = Taltebex.Profile.Win.Translation.Text2Translate;
 
 namespace Taltebex.Profile.Win.Forms
 {

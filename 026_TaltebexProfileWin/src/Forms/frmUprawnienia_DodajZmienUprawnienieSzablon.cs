@@ -5,7 +5,6 @@ using Taltebex.FormSupport;
 using Taltebex.Profile.Win.Controls;
 using Taltebex.Profile.Win.Translation;
 using Taltebex.Profile.Win.BusinessLogic.Entities;
-using Taltebex.Profile.Win.Forms.Dialogs;
 using Taltebex.Loader;
 using Taltebex.Profile.Win.Presenters;
 using System.Data;
@@ -14,8 +13,7 @@ using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
 using Taltebex.CommonLibrary;
 using Taltebex.ComponentsSupport.Forms;
-using Taltebex.Profile.Win.Stale;
-using DevExpress.XtraTreeList.Nodes.Operations;
+using Text2Translate = Taltebex.Profile.Win.Translation.Text2Translate;
 
 namespace Taltebex.Profile.Win.Forms
 {

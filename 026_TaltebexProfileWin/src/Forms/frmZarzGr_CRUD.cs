@@ -6,16 +6,14 @@ using System.Linq;
 using System.Windows.Forms;
 using Taltebex.FormSupport;
 using Taltebex.Profile.Win.Controls;
-using Taltebex.Translate.Static;
 using Taltebex.Profile.Win.DataLayer;
 using Taltebex.Profile.Win.Translation;
-using Taltebex.Profile.Win.Base;
 using Taltebex.Profile.Win.BusinessLogic.Entities;
-using Taltebex.Profile.Win.Repository;
 using Taltebex.Profile.Win.Presenters;
-using Taltebex.Profile.Win.Controls.ZarzGr;
+using static Taltebex.Profile.Win.Controls.ZarzGr;
 using Taltebex.Profile.Win.WebServiceGroup;
 using Taltebex.Interface.Entities;
+using Text2Translate = Taltebex.Profile.Win.Translation.Text2Translate;
 
 namespace Taltebex.Profile.Win.Forms
 {

@@ -5,11 +5,9 @@ using System.Collections.Generic;
 using System.Drawing;
 using Taltebex.ComponentsSupport.Control;
 using Taltebex.ComponentsSupport.Forms;
-using Taltebex.ComponentsSupport.Util;
 using Taltebex.Library;
 using Taltebex.Profile.Win.BusinessLogic.Entities;
-using Taltebex.Profile.Win.BusinessLogic.Miscellneous;
-using Taltebex.Profile.Win.Controls.miUserControl;
+using static Taltebex.Profile.Win.Controls.miUserControl;
 using Taltebex.Profile.Win.DataLayer;
 #endregion
 

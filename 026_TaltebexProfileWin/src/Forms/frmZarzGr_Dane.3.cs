@@ -11,15 +11,15 @@ using FarPoint.Win.Spread;
 using Taltebex.Profile.Win.Controls;
 using Taltebex.Profile.Win.DataLayer;
 using Taltebex.Profile.Win.Translation;
-using Taltebex.Profile.Win.DataLayer.ParPrzewoznikTrasaDataSetTableAdapters;
 using Taltebex.Profile.Win.BusinessLogic.Entities;
 using TrybEnum = Taltebex.Profile.Win.Controls.miUserControl.TrybEnum;
+using Text2Translate = Taltebex.Profile.Win.Translation.Text2Translate;
 
 namespace Taltebex.Profile.Win.Forms
 {
     public partial class frmZarzGr_Dane : frmCroassRoadFormEvo2
     {
-        private TrybEnum Tryb;
+        // Tryb: declared in frmZarzGr_Dane.cs.
 
         /// <summary>
         /// Sets every caption for the current mode and group type, so it must run after Tryb,

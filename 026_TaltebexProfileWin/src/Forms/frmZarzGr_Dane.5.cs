@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using FarPoint.Win.Spread;
 
 using Taltebex.Profile.Win.Controls;
-using Taltebex.Profile.Win.UnityResolver;
 using Taltebex.Profile.Win.WebService;
 using SlnCommon = Taltebex.Profile.Win.WebServiceGroup;
 // ---------------------------------------------------------------------------

@@ -9,13 +9,12 @@ using Taltebex.ComponentsSupport.Control;
 using Taltebex.FormSupport;
 using Taltebex.Profile.Win.BusinessLogic.Entities;
 using Taltebex.Profile.Win.Controls;
-using Taltebex.Profile.Win.Controls.miUserControl;
+using static Taltebex.Profile.Win.Controls.miUserControl;
 using Taltebex.Profile.Win.DataLayer;
 using Taltebex.Profile.Win.Forms;
 using Taltebex.Profile.Win.Presenters;
 using Taltebex.Profile.Win.WebService;
 using Taltebex.Profile.Win.WebServiceGroup;
-using Taltebex.Translate;
 
 namespace Taltebex.Profile.Win.Forms
 {
@@ -213,7 +212,7 @@ namespace Taltebex.Profile.Win.Forms
                                     Tagi.Add(cel.ActiveSheet.Rows[0].Tag);
                                 }
                                 //dodatkowe specyficzne dla trasy i antenn
-                                if (IdGroupType == WebServiceGroup.IdGroupTypeEnum.Routes)
+                                if (IdGroupType == WebServiceGroup.IdGroupTypeEnum.Line)
                                 {
                                     if (cel.Name == "fpDodane" && zrodlo.ActiveSheet.Rows[wiersz.Index].Tag is ParPrzewoznikTrasaDataSet.ParPrzewoznikTrasaRow)
                                     {
@@ -588,14 +587,7 @@ namespace Taltebex.Profile.Win.Forms
 
         }
 
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
+        // Dispose: the one built is in frmZarzGr_Dane.Designer.cs.
 
     }
 }

@@ -3,19 +3,11 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using Taltebex.ComponentsSupport.Forms;
 using Taltebex.FormSupport;
-using Taltebex.CommonLibrary.DataBase;
 using System.Data.SqlClient;
 
 using FarPoint.Win.Spread;
-using Taltebex.Profile.Win.PL;
-using Taltebex.Profile.Win.Lang;
 using Taltebex.ComponentsSupport;
-using Taltebex.CommonLibrary.Const;
-using Taltebex.CommonLibrary.Script;
-using Taltebex.Library.DataBase;
 using FarPoint.Win.Spread.CellType;
-using Taltebex.CommonLibrary.XMLSupport;
-using Taltebex.Library.Translate;
 using Taltebex.PresentationSupport;
 
 namespace Taltebex.Profile.Win.Forms

@@ -104,7 +104,7 @@ namespace Taltebex.Profile.Win.Forms {
             this.cltFMiasto.Opis = "";
             this.cltFMiasto.Size = new System.Drawing.Size(490, 31);
             this.cltFMiasto.TabIndex = 0;
-            this.cltFMiasto.LabelZmieniony += new System.EventHandler(this.cltFNazwaAgenta_LabelZmieniony);
+            this.cltFMiasto.LabelZmieniony += new System.EventHandler(this._TextChanged);
             // 
             // cltFGID
             // 
@@ -113,7 +113,7 @@ namespace Taltebex.Profile.Win.Forms {
             this.cltFGID.Opis = "";
             this.cltFGID.Size = new System.Drawing.Size(336, 31);
             this.cltFGID.TabIndex = 0;
-            this.cltFGID.LabelZmieniony += new System.EventHandler(this.cltFNazwaAgenta_LabelZmieniony);
+            this.cltFGID.LabelZmieniony += new System.EventHandler(this._TextChanged);
             // 
             // cltFNazwaAgenta
             // 
@@ -122,7 +122,7 @@ namespace Taltebex.Profile.Win.Forms {
             this.cltFNazwaAgenta.Opis = "";
             this.cltFNazwaAgenta.Size = new System.Drawing.Size(271, 31);
             this.cltFNazwaAgenta.TabIndex = 0;
-            this.cltFNazwaAgenta.LabelZmieniony += new System.EventHandler(this.cltFNazwaAgenta_LabelZmieniony);
+            this.cltFNazwaAgenta.LabelZmieniony += new System.EventHandler(this._TextChanged);
             // 
             // gbFilter
             // 
@@ -472,7 +472,7 @@ namespace Taltebex.Profile.Win.Forms {
             this.bFilterActive.Size = new System.Drawing.Size(30, 30);
             this.bFilterActive.TabIndex = 4;
             this.bFilterActive.UseVisualStyleBackColor = true;
-            this.bFilterActive.Click += new System.EventHandler(this.button1_Click);
+            this.bFilterActive.Click += new System.EventHandler(this.bFilterActive_Click);
             // 
             // frmZarzGr_Dane
             // 

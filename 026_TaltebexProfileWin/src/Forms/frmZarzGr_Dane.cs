@@ -12,11 +12,10 @@ using Taltebex.Profile.Win.BusinessLogic;
 using Taltebex.Profile.Win.BusinessLogic.Entities;
 using Taltebex.Profile.Win.Controls;
 using Taltebex.Profile.Win.DataLayer;
-using Taltebex.Profile.Win.Helpers;
 using Taltebex.Profile.Win.WebServiceGroup;
 using Taltebex.Profile.Win.Translation;
 using System.Xml.XPath;
-using Taltebex.Profile.Win.DataLayer.ProfileVerDataSetTableAdapters;
+using Text2Translate = Taltebex.Profile.Win.Translation.Text2Translate;
 
 namespace Taltebex.Profile.Win.Forms {
     public partial class frmZarzGr_Dane : frmCroassRoadFormEvo2 {

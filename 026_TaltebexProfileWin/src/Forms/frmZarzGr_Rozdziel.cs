@@ -1,5 +1,4 @@
 using Taltebex.Profile.Win.BusinessLogic.Entities;
-using Taltebex.Profile.Win.DataLayer.Profile_2_0;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
@@ -82,7 +81,7 @@ namespace Taltebex.Profile.Win.Forms
             bool ret = true;
             if (show == true)
             {
-                Controls.progressBar.Instance.Show(this);
+                Taltebex.Profile.Win.Controls.progressBar.Instance.Show(this);
             }
             Application.DoEvents();
             TransporterGrupy data = new TransporterGrupy();
@@ -123,7 +122,7 @@ namespace Taltebex.Profile.Win.Forms
             }
             if (hide == true)
             {
-                Controls.progressBar.Instance.Hide(this);
+                Taltebex.Profile.Win.Controls.progressBar.Instance.Hide(this);
             }
             return ret;
         }

@@ -250,6 +250,13 @@ namespace Taltebex.Profile.Win.Properties {
 			}
 		}
 
+		internal static System.Drawing.Bitmap searchIcon {
+			get {
+				object obj = ResourceManager.GetObject("searchIcon", resourceCulture);
+				return ((System.Drawing.Bitmap)(obj));
+			}
+		}
+
 		internal static System.Drawing.Bitmap prawa_minus {
 			get {
 				object obj = ResourceManager.GetObject("prawa_minus", resourceCulture);
