@@ -3,7 +3,6 @@ namespace Taltebex.Bus6.Proxy
     using Microsoft.Practices.ServiceLocation;
     using Microsoft.Practices.Unity;
     using System.Collections.Generic;
-    using Microsoft.Shell;
     using System.Windows;
     using Microsoft.Practices.Prism.Logging;
     using Microsoft.Practices.Prism.UnityExtensions;

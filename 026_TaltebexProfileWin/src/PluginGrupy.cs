@@ -40,7 +40,7 @@ namespace Taltebex.Profile.Win
         /// Empty array, not null, so role checks on an unconfigured plugin see no roles.
         /// </summary>
         private string[] _Roles = new string[0];
-        private Type _contentType = typeof(Uprawnienia);
+        private Type _contentType = typeof(ZarzGr);
 
 
         public PluginGrupy(IUnityContainer container)
