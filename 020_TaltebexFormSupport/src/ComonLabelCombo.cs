@@ -25,6 +25,7 @@ namespace Taltebex.FormSupport
             this.Controls.Add(this.txValue);
             this.Controls.Add(this.lLabel);
             this.Name = "ComonLabelCombo";
+            this.Height = this.lLabel.PreferredHeight + this.txValue.Height;
             this.ResumeLayout(false);
             this.PerformLayout();
         }

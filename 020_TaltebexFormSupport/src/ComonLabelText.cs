@@ -30,6 +30,7 @@ namespace Taltebex.FormSupport
             this.Controls.Add(this.txValue);
             this.Controls.Add(this.lLabel);
             this.Name = "ComonLabelText";
+            this.Height = this.lLabel.PreferredHeight + this.txValue.Height;
             this.ResumeLayout(false);
             this.PerformLayout();
         }
