@@ -331,6 +331,10 @@ namespace FarPoint.Win.Spread
                         Rectangle cell = new Rectangle(x, y, (int)col.Width, h);
                         bool selected = s.IsSelected(r, c) || (s.OperationMode == OperationMode.RowMode && r == s.ActiveRowIndex);
                         s.GetCellType(r, c).PaintCell(g, cell, AppearanceOf(s, r, c), s.GetValue(r, c), selected, s.IsLocked(r, c), ZoomFactor);
+                        if (!string.IsNullOrEmpty(s.GetData(r, c, false)?.Note))
+                        {
+                            g.FillPolygon(Brushes.Red, new[] { new Point(cell.Right - 6, cell.Top), new Point(cell.Right - 1, cell.Top), new Point(cell.Right - 1, cell.Top + 5) });
+                        }
                         g.DrawLine(grid, cell.Right - 1, cell.Top, cell.Right - 1, cell.Bottom - 1);
                         g.DrawLine(grid, cell.Left, cell.Bottom - 1, cell.Right - 1, cell.Bottom - 1);
                         if (r == s.ActiveRowIndex && c == s.ActiveColumnIndex && Focused && s.OperationMode != OperationMode.RowMode)

@@ -359,8 +359,14 @@ namespace FarPoint.Win.Spread
                 Unbind();
                 dataSource = value;
                 if (value == null) { RowCount = 0; return; }
-                boundList = (IList)ListBindingHelper.GetList(value, DataMember);
-                boundProperties = ListBindingHelper.GetListItemProperties(value, DataMember, null);
+                DataSet set = value as DataSet;
+                object list = set != null && !string.IsNullOrEmpty(DataMember) ? set.Tables[DataMember] : value;
+                boundList = list is IListSource ? ((IListSource)list).GetList() : (IList)list;
+                ITypedList typed = boundList as ITypedList;
+                Type item = boundList.GetType().GetInterfaces().Where(i => i.IsGenericType && i.GetGenericTypeDefinition() == typeof(IList<>)).Select(i => i.GetGenericArguments()[0]).FirstOrDefault();
+                boundProperties = typed != null ? typed.GetItemProperties(null)
+                    : item != null ? TypeDescriptor.GetProperties(item)
+                    : boundList.Count > 0 ? TypeDescriptor.GetProperties(boundList[0]) : PropertyDescriptorCollection.Empty;
                 if (AutoGenerateColumns)
                 {
                     columns.Clear();
