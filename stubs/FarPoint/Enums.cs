@@ -10,18 +10,13 @@ namespace FarPoint.Win
     public enum VisualStyles { Auto, On, Off }
     public enum AutoSearch { None, SingleCharacter, MultipleCharacter }
 
-    /// <summary>Button drawing base of the header renderers; only the rotation angle is used.</summary>
-    public class FpButton
+    /// <summary>Button control drawing the header renderers; the settings they are given.</summary>
+    public class FpButton : System.Windows.Forms.Control
     {
         public double TextRotationAngle { get; set; }
         public bool WordWrap { get; set; }
-        public string Name { get; set; }
-        public Color BackColor { get; set; }
-        public Color ForeColor { get; set; }
-        public Font Font { get; set; }
-        public bool RightToLeft { get; set; }
         public float ZoomFactor { get; set; } = 1F;
-        public object PictureZoomEffect { get; set; }
+        public bool PictureZoomEffect { get; set; }
     }
 }
 

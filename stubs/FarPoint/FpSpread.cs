@@ -106,6 +106,7 @@ namespace FarPoint.Win.Spread
         public VerticalScrollBar VerticalScrollBar { get { return vScroll; } }
         public HorizontalScrollBar HorizontalScrollBar { get { return hScroll; } }
         public bool AllowDragFill { get; set; }
+        public bool AllowDragDrop { get; set; }
         public bool ShowHeaderSelection { get; set; } = true;
         public Color FilterBarBackColor { get; set; }
         public Color FilterBarActiveBackColor { get; set; }

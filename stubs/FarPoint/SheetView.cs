@@ -42,6 +42,7 @@ namespace FarPoint.Win.Spread
 
         public string SheetName { get; set; } = "Sheet1";
         public string AccessibleDescription { get; set; }
+        public object Tag { get; set; }
         public Rows Rows { get; private set; }
         public Columns Columns { get; private set; }
         public Cells Cells { get; private set; }
