@@ -17,7 +17,7 @@ namespace FarPoint.Win
     }
     public enum AutoSearch { None, SingleCharacter, MultipleCharacter }
 
-    /// <summary>Button drawing base of the header renderers; only the rotation angle is used.</summary>
+    /// <summary>Button control drawing the header renderers; the settings they are given.</summary>
     public class FpButton : System.Windows.Forms.Control
     {
         public FpButton()
@@ -28,7 +28,7 @@ namespace FarPoint.Win
         public double TextRotationAngle { get; set; }
         public bool WordWrap { get; set; }
         public float ZoomFactor { get; set; } = 1F;
-        public object PictureZoomEffect { get; set; }
+        public bool PictureZoomEffect { get; set; }
     }
 }
 
