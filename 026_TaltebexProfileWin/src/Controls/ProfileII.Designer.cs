@@ -213,8 +213,7 @@ namespace Taltebex.Profile.Win.Controls
             this.bKopiuj.Click += new System.EventHandler(this.bKopiujWersje_Click);
             this.bRozdziel.Click += new System.EventHandler(this.bRozdzielWersje_Click);
             this.bPokazZawartosc.Click += new System.EventHandler(this.bPokazZawartosc_Click);
-            this.bZamknij.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
-            this.bZamknij.Location = new System.Drawing.Point(6, 480);
+            this.bZamknij.Dock = DockStyle.Bottom;
             this.bZamknij.Name = "bZamknij";
             this.bZamknij.Size = new System.Drawing.Size(108, 26);
             this.bZamknij.TabIndex = 6;

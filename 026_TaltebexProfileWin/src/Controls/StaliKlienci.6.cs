@@ -6,7 +6,7 @@ namespace Taltebex.Profile.Win.Controls
     {
         /// <summary>
         /// Creates the controls, then Part2 to Part5 set them up; Part5 places them and resumes
-        /// the layout. The customers sheet has 500 columns (Part4 and Part5 reach column 499).
+        /// the layout.
         /// </summary>
         private void InitializeComponent()
         {
@@ -53,9 +53,10 @@ namespace Taltebex.Profile.Win.Controls
             ((System.ComponentModel.ISupportInitialize)(this.grupy)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.bindingSource1)).BeginInit();
             this.SuspendLayout();
-            this.fpKlienci_Sheet1.ColumnCount = 500;
             this.InitializeComponentPart2();
             this.InitializeComponentPart3();
+            // Part3 resets the sheet and sets columns 0 to 13; Part4 and Part5 go on to column 499.
+            this.fpKlienci_Sheet1.ColumnCount = 500;
             this.InitializeComponentPart4();
             this.InitializeComponentPart5();
         }

@@ -212,8 +212,7 @@ namespace Taltebex.Profile.Win.Controls
             this.bUsun.Click += new System.EventHandler(this.bUsun_Click_1);
             this.bKopiuj.Click += new System.EventHandler(this.bKopiuj_Click_1);
             this.bRozdziel.Click += new System.EventHandler(this.bRozdziel_Click_1);
-            this.bZamknij.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
-            this.bZamknij.Location = new System.Drawing.Point(6, 480);
+            this.bZamknij.Dock = DockStyle.Bottom;
             this.bZamknij.Name = "bZamknij";
             this.bZamknij.Size = new System.Drawing.Size(108, 26);
             this.bZamknij.TabIndex = 5;
