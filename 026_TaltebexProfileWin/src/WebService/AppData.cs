@@ -5,7 +5,6 @@ namespace Taltebex.Profile.Win.WebService {
     /// CustomerManager services: who calls, from which application and host.
     /// </summary>
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.pl/2009/10/AppData")]
     public partial class AppData {
         
@@ -26,7 +25,6 @@ namespace Taltebex.Profile.Win.WebService {
     /// The Session header: the public id of the session given at sign-in.
     /// </summary>
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.pl/2009/10/SessionHeader")]
     public partial class Session {
         
