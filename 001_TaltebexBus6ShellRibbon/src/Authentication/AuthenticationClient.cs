@@ -3,8 +3,6 @@ namespace Taltebex.Bus6.ShellRibbon.Authentication {
     using System.Security;
     using System.ServiceModel;
 
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class AuthenticationClient {
 
 		internal enum MethodNameEnum {

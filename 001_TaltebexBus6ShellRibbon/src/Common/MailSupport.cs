@@ -3,10 +3,7 @@ using Taltebex.Bus6.ShellRibbon.DataLayer;
 using Taltebex.Interface;
 using System.Windows;
 using Taltebex.Bus.PrismSupport.Interfaces;
-using Taltebex.Bus6.Infrastructure;
-using Taltebex.Bus.ExceptionService;
 using Taltebex.Interface.Entities;
-using Taltebex.Library.ToolsLibrary;
 using System.ComponentModel;
 
 namespace Taltebex.Bus6.ShellRibbon.Common

@@ -8,7 +8,7 @@ using Taltebex.Library;
 using Taltebex.PresentationSupport.Common;
 using System.Collections.Generic;
 using Taltebex.Interface.Entities;
-using Taltebex.Translate;
+using Taltebex.Bus6.ShellRibbon.Common;
 
 namespace Taltebex.Bus6.ShellRibbon.ViewModels
 {

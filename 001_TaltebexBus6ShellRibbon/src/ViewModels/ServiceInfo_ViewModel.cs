@@ -1,4 +1,3 @@
-using DevExpress.Xpf.Utils.Themes;
 using Microsoft.Practices.Prism.Modularity;
 using Microsoft.Practices.Prism.Regions;
 using Microsoft.Practices.Unity;
@@ -10,12 +9,9 @@ using Taltebex.Bus6.ShellRibbon.Common;
 using System.ComponentModel;
 using Microsoft.Practices.Prism.Interactivity.InteractionRequest;
 using System.Windows;
-using Taltebex.DataLayer;
 using Taltebex.Interface;
 using DevExpress.Xpf.Ribbon;
-using RibbonControlsLibrary.Native;
 using Microsoft.Win32;
-using Taltebex.Interface.EntitiesProvider;
 using Taltebex.Bus6.ShellRibbon.DataLayer;
 
 namespace Taltebex.Bus6.ShellRibbon.ViewModels

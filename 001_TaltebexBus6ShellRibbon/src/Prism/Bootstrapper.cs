@@ -1,0 +1,62 @@
+using System.Windows;
+using Microsoft.Practices.Prism.Modularity;
+using Microsoft.Practices.Prism.UnityExtensions;
+using Microsoft.Practices.Unity;
+using Taltebex.Bus.PrismSupport;
+using Taltebex.Bus.PrismSupport.Interfaces;
+using Taltebex.Bus6.ShellRibbon.Common;
+using Taltebex.Bus6.ShellRibbon.Services;
+using Taltebex.Internal;
+
+namespace Taltebex.Bus6.ShellRibbon.Prism
+{
+    /// <summary>
+    /// Start of the shell: registers the shell's services, creates MainWindow (which asks for the
+    /// login first), registers it as IShell and its view model as IHost, then initialises the
+    /// modules of the catalog in order. A cancelled login leaves the modules uninitialised.
+    /// </summary>
+    public class Bootstrapper : UnityBootstrapper
+    {
+        protected override void ConfigureContainer()
+        {
+            base.ConfigureContainer();
+            UnityManager.Instance.UnityContainer = Container;
+            Container.RegisterType<ITranslationService, TranslationService>(new ContainerControlledLifetimeManager());
+            Container.RegisterType<IDialogService, DialogService>(new ContainerControlledLifetimeManager());
+            Container.RegisterType<IExceptionService, ExceptionService>();
+            Container.RegisterType<IAuthenticationService, AuthenticationService>();
+            Container.RegisterType<IAppData, AppData>(new ContainerControlledLifetimeManager());
+        }
+
+        protected override void ConfigureModuleCatalog()
+        {
+            ModuleCatalog catalog = (ModuleCatalog)ModuleCatalog;
+            catalog.AddModule(typeof(SplashModule));
+            catalog.AddModule(typeof(MangerServiceRegister));
+        }
+
+        protected override DependencyObject CreateShell()
+        {
+            MainWindow shell = new MainWindow(Container);
+            Container.RegisterInstance<IShell>(shell);
+            Container.RegisterInstance<IHost>(shell.vm);
+            return shell;
+        }
+
+        protected override void InitializeShell()
+        {
+            if (!MainWindow.Closed)
+            {
+                Application.Current.MainWindow = (Window)Shell;
+            }
+        }
+
+        protected override void InitializeModules()
+        {
+            if (!MainWindow.Closed)
+            {
+                base.InitializeModules();
+            }
+        }
+    }
+}
