@@ -77,6 +77,13 @@ namespace Taltebex.Bus6.ShellRibbon.Common {
             return retVal;
         }
 
+        /// <summary>
+        /// A plug-in without roles is for everybody; otherwise the user needs one of them.
+        /// </summary>
+        public bool IsAllowed(string[] pluginRoles) {
+            return pluginRoles == null || pluginRoles.Length == 0 || pluginRoles.Any(_Roles.Contains);
+        }
+
         public List<string> Roles {
             get {
                 return _Roles;

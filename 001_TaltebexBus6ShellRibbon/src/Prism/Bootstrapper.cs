@@ -13,7 +13,7 @@ namespace Taltebex.Bus6.ShellRibbon.Prism
     /// <summary>
     /// Start of the shell: registers the shell's services, creates MainWindow (which asks for the
     /// login first), registers it as IShell and its view model as IHost, then initialises the
-    /// modules of the catalog in order. A cancelled login leaves the modules uninitialised.
+    /// modules of the catalog in order. A cancelled login ends the application: no shell, no modules.
     /// </summary>
     public class Bootstrapper : UnityBootstrapper
     {
@@ -28,16 +28,25 @@ namespace Taltebex.Bus6.ShellRibbon.Prism
             Container.RegisterType<IAppData, AppData>(new ContainerControlledLifetimeManager());
         }
 
+        /// <summary>
+        /// The splash first, then the services the plug-ins use, then the plug-in loaders.
+        /// </summary>
         protected override void ConfigureModuleCatalog()
         {
             ModuleCatalog catalog = (ModuleCatalog)ModuleCatalog;
             catalog.AddModule(typeof(SplashModule));
             catalog.AddModule(typeof(MangerServiceRegister));
+            catalog.AddModule(typeof(Taltebex.Bus.WebModule.Loader));
         }
 
         protected override DependencyObject CreateShell()
         {
             MainWindow shell = new MainWindow(Container);
+            if (MainWindow.Closed)
+            {
+                Application.Current.Shutdown();
+                return null;
+            }
             Container.RegisterInstance<IShell>(shell);
             Container.RegisterInstance<IHost>(shell.vm);
             return shell;
@@ -45,15 +54,12 @@ namespace Taltebex.Bus6.ShellRibbon.Prism
 
         protected override void InitializeShell()
         {
-            if (!MainWindow.Closed)
-            {
-                Application.Current.MainWindow = (Window)Shell;
-            }
+            Application.Current.MainWindow = (Window)Shell;
         }
 
         protected override void InitializeModules()
         {
-            if (!MainWindow.Closed)
+            if (Shell != null)
             {
                 base.InitializeModules();
             }

@@ -43,18 +43,9 @@ namespace Taltebex.Bus6.ShellRibbon.ViewModels
 
         public bool ReadyToStartView { get; set; }
 
-        /// <summary>
-        /// A plug-in without roles is for everybody; otherwise the user needs one of them.
-        /// </summary>
-        public static bool IsAllowed(string[] pluginRoles, ICollection<string> userRoles)
-        {
-            return pluginRoles == null || pluginRoles.Length == 0 || pluginRoles.Any(userRoles.Contains);
-        }
-
         public void RegisterPlugin(IPlugin plugin)
         {
-            AppData appData = _container.Resolve<IAppData>() as AppData;
-            if (!IsAllowed(plugin.Roles, appData != null ? appData.Roles : new List<string>()))
+            if (!((AppData)_container.Resolve<IAppData>()).IsAllowed(plugin.Roles))
             {
                 return;
             }

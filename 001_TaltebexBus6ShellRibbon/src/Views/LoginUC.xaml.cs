@@ -6,9 +6,7 @@ namespace Taltebex.Bus6.ShellRibbon.Views
     using System.Windows.Input;
     using System.Windows.Threading;
     using DevExpress.Xpf.Core;
-    using Taltebex.Bus.CommonLibrary.Common;
     using Taltebex.Bus.PrismSupport.Common;
-    using Taltebex.CommonLibrary.Events;
     using Taltebex.PresentationSupport.Common;
 
 

@@ -8,7 +8,6 @@ using Microsoft.Practices.Unity;
 using System.Windows.Threading;
 using Taltebex.PresentationSupport.Common;
 using Taltebex.Bus.PrismSupport.Interfaces;
-using DevExpress.Xpf.LayoutControl;
 using DevExpress.Xpf.Grid;
 using Taltebex.Bus.PrismSupport.Common;
 using DevExpress.Xpf.Core.Native;
