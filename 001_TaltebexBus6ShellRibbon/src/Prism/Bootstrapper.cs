@@ -4,6 +4,7 @@ using Microsoft.Practices.Prism.UnityExtensions;
 using Microsoft.Practices.Unity;
 using Taltebex.Bus.PrismSupport;
 using Taltebex.Bus.PrismSupport.Interfaces;
+using Taltebex.Bus.ProgressBarService;
 using Taltebex.Bus6.ShellRibbon.Common;
 using Taltebex.Bus6.ShellRibbon.Services;
 using Taltebex.Internal;
@@ -13,7 +14,8 @@ namespace Taltebex.Bus6.ShellRibbon.Prism
     /// <summary>
     /// Start of the shell: registers the shell's services, creates MainWindow (which asks for the
     /// login first), registers it as IShell and its view model as IHost, then initialises the
-    /// modules of the catalog in order. A cancelled login ends the application: no shell, no modules.
+    /// modules of the catalog in order. A cancelled login ends the application: no shell, no
+    /// modules.
     /// </summary>
     public class Bootstrapper : UnityBootstrapper
     {
@@ -39,8 +41,13 @@ namespace Taltebex.Bus6.ShellRibbon.Prism
             catalog.AddModule(typeof(Taltebex.Bus.WebModule.Loader));
         }
 
+        /// <summary>
+        /// The progress windows (WPF, like the shell) are registered with it.
+        /// </summary>
         protected override DependencyObject CreateShell()
         {
+            Container.RegisterType<IProgressBarService, ProgressBarService>(new ContainerControlledLifetimeManager());
+            Container.RegisterType<IProgressFormService, ProgressFormService>(new ContainerControlledLifetimeManager());
             MainWindow shell = new MainWindow(Container);
             if (MainWindow.Closed)
             {

@@ -8,23 +8,25 @@ using Taltebex.Bus.PrismSupport.Interfaces;
 using Taltebex.Bus6.ShellRibbon.Common;
 using Taltebex.Bus6.ShellRibbon.DataLayer;
 using Taltebex.Bus6.ShellRibbon.Transporters;
+using Taltebex.Bus6.ShellRibbon.ViewModels;
 using Taltebex.Interface.Common;
+using Taltebex.Interface.Entities;
 using Taltebex.Interface.Language;
 using Taltebex.Internal;
-using Taltebex.Library;
 using Taltebex.Library.Entities;
 
 namespace Taltebex.Bus6.ShellRibbon.Views
 {
     /// <summary>
-    /// The shell's login: LoginUC's login, password, language and server. OK signs in through
-    /// Authentication_Presenter (and the token service when UseVTooken is set); on success
-    /// LoginSession keeps the session and the window closes with true.
+    /// The shell's login: LoginUC's login, password, language and server (the data centre, kept
+    /// by DataCenterContainer_ViewModel). OK signs in through Authentication_Presenter (and the
+    /// token service when UseVTooken is set); on success LoginSession keeps the session and the
+    /// window closes with true.
     /// </summary>
     public partial class LoginWindow : Window
     {
         IUnityContainer Container = null;
-        ConfigurationXML configuration = new ConfigurationXML();
+        DataCenterContainer_ViewModel dataCenters;
 
         public TextBox tbLogin { get { return loginUC.tbLogin; } }
 
@@ -33,6 +35,7 @@ namespace Taltebex.Bus6.ShellRibbon.Views
             Container = container;
             InitializeComponent();
             Title = loginUC.Title;
+            dataCenters = new DataCenterContainer_ViewModel(Dispatcher);
 
             AppData appData = (AppData)Container.Resolve<IAppData>();
             appData.languageList = new List<LanguageEntity>
@@ -46,10 +49,10 @@ namespace Taltebex.Bus6.ShellRibbon.Views
             string language = LocalStorageMgr.Storage.Read(LocalStorageItems.Language);
             loginUC.cbLang.SelectedValue = string.IsNullOrEmpty(language) ? "PL" : language;
 
-            loginUC.cbServer.ItemsSource = configuration.DataCenterList;
+            dataCenters.Initialize();
+            loginUC.cbServer.ItemsSource = dataCenters.DataCenterList;
             loginUC.cbServer.DisplayMemberPath = "Label";
-            loginUC.cbServer.SelectedValuePath = "Name";
-            loginUC.cbServer.SelectedValue = configuration.SelectedDataCenter;
+            loginUC.cbServer.SelectedItem = dataCenters.DataCenterListSelected;
 
             loginUC.tbLogin.Text = LocalStorageMgr.Storage.Read(LocalStorageItems.LastUser);
             loginUC.btOk.IsDefault = true;
@@ -59,10 +62,11 @@ namespace Taltebex.Bus6.ShellRibbon.Views
         private void btOk_Click(object sender, RoutedEventArgs e)
         {
             string language = (string)loginUC.cbLang.SelectedValue;
-            if (loginUC.cbServer.SelectedValue != null)
+            foreach (DataCenter dataCenter in dataCenters.DataCenterList)
             {
-                configuration.SelectedDataCenter = (string)loginUC.cbServer.SelectedValue;
+                dataCenter.IsSelected = dataCenter == loginUC.cbServer.SelectedItem;
             }
+            dataCenters.OkCommand.Execute(null);
             Transporter_Authentication transporter = new Transporter_Authentication();
             transporter.AppName = MainWindow.ProgramName;
             transporter.AppVersion = Assembly.GetEntryAssembly().GetName().Version.ToString();
