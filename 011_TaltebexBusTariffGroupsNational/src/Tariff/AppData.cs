@@ -1,6 +1,6 @@
 using System.Xml.Serialization;
 
-namespace Taltebex.Bus.TariffGroupsNational.Tariff {
+namespace Taltebex.Bus.TariffGroupsNational {
     using System.Xml.Serialization;
     
     
