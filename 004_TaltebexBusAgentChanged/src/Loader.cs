@@ -7,11 +7,8 @@ using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Controls;
 using Taltebex.Bus.PrismSupport.Common;
-using Taltebex.Common.Event;
-using Taltebex.Interface.Model.EditPropertySet;
 using Taltebex.Bus.PrismSupport.Interfaces;
 
-using CommonLibrary;
 using Taltebex.Bus.AgentChanged.Control;
 
 namespace Taltebex.Bus.AgentChanged

@@ -1,12 +1,11 @@
 using System.Collections.Generic;
 using System.Windows.Threading;
 using Taltebex.PresentationSupport.Common;
-using Taltebex.Interface.CommonTypes;
-using Taltebex.Interface.Common.CommonStuff;
+using static Taltebex.Interface.Common.CommonStuff;
 using System.ComponentModel;
 using Taltebex.Bus.AgentChanged.Transporter;
 using Microsoft.Practices.Unity;
-using Taltebex.Internal.ManagerServices;
+using static Taltebex.Internal.ManagerServices;
 using Taltebex.Bus.AgentChanged.DataLayer;
 
 namespace Taltebex.Bus.AgentChanged.ViewModel

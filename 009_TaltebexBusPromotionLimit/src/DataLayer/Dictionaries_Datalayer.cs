@@ -36,7 +36,7 @@ namespace Taltebex.Bus.PromotionLimit.DataLayer
 
                     uint mask = 0xC0000000;
 
-                    foreach (Carrier carrier in response.Changed)
+                    foreach (Dictionary.Carrier carrier in response.Changed)
                     {
                         CarrierEntity carrierEntity = new CarrierEntity();
 

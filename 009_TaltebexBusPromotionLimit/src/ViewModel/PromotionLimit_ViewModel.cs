@@ -1176,7 +1176,7 @@ namespace Taltebex.Bus.PromotionLimit.ViewModel
                     }
                     else
                     {
-                        itemToChange.DepVirtualLineDirectionName = _virtualLineDirectionEntityDict[promotionLimitDef.DepIdVirtualLineDirection].LineDirectionName;
+                        itemToChange.DepVirtualLineDirectionName = _virtualLineDirectionEntityDict[promotionLimitDef.DepIdVirtualLineDirection].VirtualLineDirectionName;
                     }
                     itemToChange.DepServiceDateFrom = promotionLimitDef.DepServiceDateFrom;
                     itemToChange.DepServiceDateTo = promotionLimitDef.DepServiceDateTo;
@@ -1209,7 +1209,7 @@ namespace Taltebex.Bus.PromotionLimit.ViewModel
                     }
                     else
                     {
-                        itemToChange.RetVirtualLineDirectionName = _virtualLineDirectionEntityDict[promotionLimitDef.RetIdVirtualLineDirection].LineDirectionName;
+                        itemToChange.RetVirtualLineDirectionName = _virtualLineDirectionEntityDict[promotionLimitDef.RetIdVirtualLineDirection].VirtualLineDirectionName;
                     }
                     itemToChange.RetServiceDateFrom = promotionLimitDef.RetServiceDateFrom;
                     itemToChange.RetServiceDateTo = promotionLimitDef.RetServiceDateTo;

@@ -1,4 +1,4 @@
-namespace Taltebex.Bus.TariffGroupsNational.LT
+namespace Taltebex.Bus.TariffLimitsCore.LT
 {
     using System.Diagnostics;
     using System.Xml.Serialization;

@@ -1,6 +1,6 @@
 using System;
 using System.ServiceModel;
-namespace Taltebex.Bus.TariffGroupsNational.LT
+namespace Taltebex.Bus.TariffLimitsCore.LT
 {
     [System.CodeDom.Compiler.GeneratedCode("System.ServiceModel", "4.0.0.0")]
     [ServiceContract(Namespace = "http://www.taltebex.pl/Bus/LT/2012/08", ConfigurationName = "LT.LTManager")]

@@ -1,4 +1,4 @@
-namespace Taltebex.Bus.TariffGroupsNational.LT
+namespace Taltebex.Bus.TariffLimitsCore.LT
 {
     #region
 
@@ -48,6 +48,30 @@ namespace Taltebex.Bus.TariffGroupsNational.LT
                         return GetTariffGroupList((AppData)parameters[0],
                             this.GetSession(),
                             (GetTariffGroupListRequest)parameters[2]);
+                    }
+                    case MethodNameEnum.GetCarrierList:
+                    {
+                        return GetCarrierList((AppData)parameters[0], this.GetSession(), (GetCarrierListRequest)parameters[2]);
+                    }
+                    case MethodNameEnum.GetServiceDefList:
+                    {
+                        return GetServiceDefList((AppData)parameters[0], this.GetSession(), (GetServiceDefListRequest)parameters[2]);
+                    }
+                    case MethodNameEnum.GetTariffGroupLimitList:
+                    {
+                        return GetTariffGroupLimitList((AppData)parameters[0], this.GetSession(), (GetTariffGroupLimitListRequest)parameters[2]);
+                    }
+                    case MethodNameEnum.SetTariffGroupLimit:
+                    {
+                        return SetTariffGroupLimit((AppData)parameters[0], this.GetSession(), (SetTariffGroupLimitRequest)parameters[2]);
+                    }
+                    case MethodNameEnum.DeleteTariffGroupLimit:
+                    {
+                        return DeleteTariffGroupLimit((AppData)parameters[0], this.GetSession(), (DeleteTariffGroupLimitRequest)parameters[2]);
+                    }
+                    case MethodNameEnum.GenerateTariffGroupLimit:
+                    {
+                        return GenerateTariffGroupLimit((AppData)parameters[0], this.GetSession(), (GenerateTariffGroupLimitRequest)parameters[2]);
                     }
                     default:
                     {
@@ -288,7 +312,13 @@ namespace Taltebex.Bus.TariffGroupsNational.LT
         /// </summary>
         internal enum MethodNameEnum
         {
-            GetTariffGroupList = 0
+            GetTariffGroupList = 0,
+            GetCarrierList,
+            GetServiceDefList,
+            GetTariffGroupLimitList,
+            SetTariffGroupLimit,
+            DeleteTariffGroupLimit,
+            GenerateTariffGroupLimit
         }
         #endregion
     }

@@ -1,4 +1,4 @@
-namespace Taltebex.Bus.TariffGroupsNational.LT {
+namespace Taltebex.Bus.TariffLimitsCore.LT {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3056.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]

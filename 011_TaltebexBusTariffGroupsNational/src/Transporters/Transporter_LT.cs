@@ -6,14 +6,14 @@ using Taltebex.Bus.PrismSupport.Common;
 using Taltebex.Bus.PrismSupport.Exceptions;
 
 using Taltebex.PresentationSupport.Common;
-using Taltebex.Bus.TariffGroupsNational.Entities;
+using Taltebex.Bus.TariffLimitsCore.Entities;
 
-namespace Taltebex.Bus.TariffGroupsNational.Transporters {
+namespace Taltebex.Bus.TariffLimitsCore.Transporters {
 	/// <summary>
 	/// Holds both the filters and the results of a tariff group query, and reports its errors
 	/// through ErrCode, ErrMsg and the exception service.
 	/// </summary>
-	public class Transporter_LT : TransporterWSBase {
+	public partial class Transporter_LT : TransporterWSBase {
 		private IExceptionService _ExceptionService;
 		public override IExceptionService ExceptionService {
 			get {
