@@ -3,7 +3,6 @@ using System.ServiceModel;
 
 using Taltebex.Bus.PrismSupport.Interfaces;
 using Taltebex.Bus.PrismSupport.Common;
-using Taltebex.Bus.PrismSupport.Exceptions;
 
 using Taltebex.PresentationSupport.Common;
 using Taltebex.Bus.TariffLimitsCore.Entities;

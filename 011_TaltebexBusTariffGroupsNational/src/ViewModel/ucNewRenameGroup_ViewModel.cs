@@ -69,7 +69,7 @@ namespace Taltebex.Bus.TariffGroupsNational.ViewModel
 
             galridexObservableCollection<TariffEntity> tariffs = new galridexObservableCollection<TariffEntity>();
 
-            if(mode == UITransporter.TariffGroupModeEnum.Insert)
+            if(mode == UITransporter.TariffGroupModeEnum.New)
             {
                 foreach (TariffEntity tariffEntity in transporter.TariffList)
                 {
@@ -638,7 +638,7 @@ namespace Taltebex.Bus.TariffGroupsNational.ViewModel
         /// </summary>
         public void OkClicked()
         {
-            if (this.mode == UITransporter.TariffGroupModeEnum.Insert)
+            if (this.mode == UITransporter.TariffGroupModeEnum.New)
             {
                 if (ValidateForm() == true)
                 {
