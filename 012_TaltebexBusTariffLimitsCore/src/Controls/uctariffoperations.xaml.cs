@@ -169,7 +169,7 @@ namespace Taltebex.Bus.TariffLimitsCore.Controls
             lSoldFrom.Content = Translations[6488];
             lSoldTo.Content = Translations[6489];
             // The title is left unchanged for any other display mode.
-            if (transporter.DisplayMode == UITransporter.DisplayModeEnum.CreateLimits)
+            if (transporter.DisplayMode == UITransporter.DisplayModeEnum.GenerateLimits)
                 transporter.Parent.SetName(Translations[6490]);
             else if (transporter.DisplayMode == UITransporter.DisplayModeEnum.UpdateLimits)
                 transporter.Parent.SetName(Translations[6493]);

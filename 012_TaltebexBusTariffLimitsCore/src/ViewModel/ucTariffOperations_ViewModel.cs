@@ -463,7 +463,7 @@ namespace Taltebex.Bus.TariffLimitsCore.ViewModel
             // The carrier selector starts disabled in every mode; the branches below only add
             // further locks.
             CarrierSelectEnabled = false;
-            if (DisplayMode == UITransporter.DisplayModeEnum.Generate || DisplayMode == UITransporter.DisplayModeEnum.RemoveSet)
+            if (DisplayMode == UITransporter.DisplayModeEnum.GenerateLimits || DisplayMode == UITransporter.DisplayModeEnum.RemoveSet)
             {
                 CarrierSelectEnabled = false;
                 VirtualSelectEnabled = false;
@@ -908,7 +908,7 @@ namespace Taltebex.Bus.TariffLimitsCore.ViewModel
         {
             // Every mode validates first, then asks for confirmation with its own label before
             // starting the worker. Nothing runs on a nonzero code or a No answer.
-            if (DisplayMode == UITransporter.DisplayModeEnum.Generate)
+            if (DisplayMode == UITransporter.DisplayModeEnum.GenerateLimits)
             {
                 byte validationResp = ValidateData();
                 if (validationResp == 0)
