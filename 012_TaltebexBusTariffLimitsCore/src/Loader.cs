@@ -9,7 +9,6 @@ namespace Taltebex.Bus.TariffLimitsCore
 
     using Taltebex.CommonLibrary;
     using Taltebex.Bus.PrismSupport.Interfaces;
-    using Taltebex.CommonLibrary.TreeElements;
     using Bus.PrismSupport;
     using Interface.Common;
     using Bus.TariffLimitsCore.Properties;

@@ -18,8 +18,8 @@ namespace Taltebex.Bus.TariffLimitsCore
     using Taltebex.Bus.TariffLimitsCore.Controls;
     using Taltebex.Common.Loader;
     using Taltebex.Interface.Common;
-    using Taltebex.Internal.ManagerServices;
-    using Taltebex.Interface.Common.CommonStuff;
+    using static Taltebex.Internal.ManagerServices;
+    using static Taltebex.Interface.Common.CommonStuff;
     using Taltebex.PresentationSupport.Common;
     using Taltebex.PresentationSupport.Forms;
     using Taltebex.PresentationSupport.Interfaces;
@@ -294,7 +294,7 @@ namespace Taltebex.Bus.TariffLimitsCore
                 if (_dataGrid.SelectedCells != null && _dataGrid.SelectedCells.Count == _dataGrid.Columns.Count)
                 {
                     var ss = _dataGrid.SelectedCells[0];
-                    DataGridCell cell = DataGridHelper.GetCell(_dataGrid.SelectedCells[0]);
+                    DataGridCell cell = DataGridSupport.GetDataGridCell(_dataGrid.SelectedCells[0]);
                     if (cell is not null)
                     {
                         CheckBox checkBox = DataGridSupport.GetVisualChild<CheckBox>(cell);
@@ -546,7 +546,7 @@ namespace Taltebex.Bus.TariffLimitsCore
             // Nawigacja klawiatury powoduje, ze zaznaczona jest aktualna komórka.
             if (_dataGrid.SelectedCells != null && _dataGrid.SelectedCells.Count == _dataGrid.Columns.Count)
             {
-                var cell = DataGridHelper.GetCell(_dataGrid.SelectedCells[0]);
+                var cell = DataGridSupport.GetDataGridCell(_dataGrid.SelectedCells[0]);
                 cell?.Focus();
             }
             else if(_dataGrid.Items.Count > 0)
@@ -557,7 +557,7 @@ namespace Taltebex.Bus.TariffLimitsCore
                 _dataGrid.SelectedCells.Clear();
                 _dataGrid.SelectedCells.Add(info);
                 _dataGrid.CurrentCell = info;
-                var cell = DataGridHelper.GetCell(info);
+                var cell = DataGridSupport.GetDataGridCell(info);
                 cell?.Focus();
             } 
         }

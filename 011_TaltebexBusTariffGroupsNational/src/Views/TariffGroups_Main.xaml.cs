@@ -18,7 +18,7 @@ using Taltebex.Bus.TariffGroupsNational.ViewModel;
 using Taltebex.PresentationSupport.Common;
 using Taltebex.PresentationSupport.Controls;
 using Taltebex.Interface.Common;
-using Taltebex.Interface.Common.CommonStuff;
+using static Taltebex.Interface.Common.CommonStuff;
 using Taltebex.PresentationSupport.Interfaces;
 
 namespace Taltebex.Bus.TariffGroupsNational.Views
@@ -460,7 +460,7 @@ namespace Taltebex.Bus.TariffGroupsNational.Views
                 // row is selected.
                 if (grd.SelectedCells != null && grd.SelectedCells.Count == grd.Columns.Count)
                 {
-                    DataGridCell cell = DataGridHelper.GetCell(grd.SelectedCells[0]);
+                    DataGridCell cell = DataGridSupport.GetDataGridCell(grd.SelectedCells[0]);
                     if (cell != null)
                     {
                         cell.Focus();
@@ -474,7 +474,7 @@ namespace Taltebex.Bus.TariffGroupsNational.Views
                     grd.SelectedCells.Add(info);
                     grd.CurrentCell = info;
 
-                    DataGridCell cell = DataGridHelper.GetCell(info);
+                    DataGridCell cell = DataGridSupport.GetDataGridCell(info);
                     if (cell != null)
                     {
                         cell.Focus();
@@ -519,7 +519,7 @@ namespace Taltebex.Bus.TariffGroupsNational.Views
                     if (grd.SelectedCells != null && grd.SelectedCells.Count == grd.Columns.Count)
                     {
                         DataGridCellInfo info = grd.SelectedCells[0];
-                        DataGridCell cell = DataGridHelper.GetCell(grd.SelectedCells[0]);
+                        DataGridCell cell = DataGridSupport.GetDataGridCell(grd.SelectedCells[0]);
                         if (cell != null)
                         {
                             CheckBox cb = DataGridSupport.GetVisualChild<CheckBox>(cell);

@@ -80,12 +80,12 @@ namespace Taltebex.Bus.TariffLimitsCore.DataLayer
                     // sorter refers to the response array itself, so Array.Sort reorders it in
                     // place. Carriers end up ordered by CarrierName using culture-sensitive string
                     // comparison.
-                    Carrier[] sorter = response.CarrierList;
+                    LT.Carrier[] sorter = response.CarrierList;
                     Array.Sort(sorter, (p1, p2) => p1.CarrierName.CompareTo(p2.CarrierName));
                     // Cleared only when the service sent a list. A null CarrierList keeps whatever
                     // carriers the transporter already had.
                     transporter.CarrierList.Clear();
-                    foreach (Carrier item in sorter)
+                    foreach (LT.Carrier item in sorter)
                     {
                         CarrierEntity entry = new CarrierEntity();
                         entry.CarrierName = item.CarrierName;
