@@ -11,7 +11,6 @@ namespace Taltebex.Bus.PromotionLimit.ViewModel
     using System.Windows.Threading;
     using Translations;
     using Taltebex.Bus.PrismSupport.Common;
-    using Taltebex.Bus.PrismSupport.Events;
     using Taltebex.Bus.PrismSupport.Interfaces;
     using Taltebex.PresentationSupport.ModelViewBase;
     using Taltebex.Bus.PromotionLimit.DataLayer;
