@@ -9,7 +9,7 @@ using Taltebex.FormSupport;
 using Taltebex.Interface;
 using Taltebex.Interface.Entities;
 using Taltebex.Internal;
-using Taltebex.Internal.ManagerServices;
+using static Taltebex.Internal.ManagerServices;
 using Taltebex.Library.Manager;
 using Taltebex.Library.Login;
 using Taltebex.Library.Entities;

@@ -9,9 +9,7 @@ using Microsoft.Practices.Unity;
 using Taltebex.Bus.PrismSupport;
 using Taltebex.Bus.FenmeTo.Transporters;
 using Taltebex.Common;
-using Taltebex.Common.CarrierBillPlugin;
 using System.ServiceModel.Dispatcher;
-using Taltebex.Common.BaseClasses.LPResult;
 using Taltebex.Internal;
 
 namespace Taltebex.Bus.FenmeTo.DataLayer

@@ -2,7 +2,6 @@ using Taltebex.Bus.CommonLibrary;
 
 
 
-using Taltebex.Library.Services;
 
 namespace Taltebex.Bus.FenmeTo.Entities {
   /// <summary>

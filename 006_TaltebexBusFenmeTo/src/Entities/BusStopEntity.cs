@@ -7,8 +7,6 @@ using Taltebex.Bus.CommonLibrary;
 
 
 
-using Taltebex.Library.Services;
-using Taltebex.Bus.PrismSupport.Dto;
 
 namespace Taltebex.Bus.FenmeTo.Entities {
   /// <summary>

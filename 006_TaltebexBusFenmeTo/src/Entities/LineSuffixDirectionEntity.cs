@@ -4,7 +4,6 @@ using System.Collections.Generic;
 
 
 
-using Taltebex.Library.Services;
 
 namespace Taltebex.Bus.FenmeTo.Entities {
   /// <summary>

@@ -2,8 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Windows;
 using Taltebex.Internal;
-using Taltebex.Setter.Window;
-using Taltebex.Common.BaseClasses.LPResult;
 
 namespace Taltebex.Bus.FenmeTo.Entities
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 
 
 using Taltebex.Bus.CommonLibrary;
-using Taltebex.Library.Services;
 
 namespace Taltebex.Bus.FenmeTo.Entities {
   /// <summary>

@@ -9,11 +9,10 @@ using Taltebex.Bus.FenmeTo.ModelView;
 using Taltebex.Bus.PrismSupport.Common;
 using Taltebex.Bus.PrismSupport.Interfaces;
 using Taltebex.Interface.Common;
-using Taltebex.Interface.Common.CommonStuff;
+using static Taltebex.Interface.Common.CommonStuff;
 using Taltebex.PresentationSupport.Forms;
 using Taltebex.Bus.FenmeTo.Entities;
 using System.Collections;
-using Taltebex.Bus.FenmeTo.Common;
 
 
 namespace Taltebex.Bus.FenmeTo.Forms

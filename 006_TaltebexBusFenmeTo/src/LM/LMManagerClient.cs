@@ -404,7 +404,7 @@ namespace Taltebex.Bus.FenmeTo.LM {
             return base.Channel.SetServiceLock2(request);
         }
         
-        public LM.SetServiceLockResponse SetServiceLock2(LM.AppData AppData, LM.Session Session, LM.SetServiceLockRequest SetServiceLockRequest)
+        public LM.SetServiceLockResposne SetServiceLock2(LM.AppData AppData, LM.Session Session, LM.SetServiceLockRequest SetServiceLockRequest)
         {
             LM.SetServiceLock2Request inValue = new LM.SetServiceLock2Request();
             inValue.AppData = AppData;

@@ -51,12 +51,12 @@ namespace Taltebex.Bus.FenmeTo.LM {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.taltebex.pl/Bus/LM/2009/06", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.taltebex.pl/Bus/LM/2009/06")]
-        public Taltebex.Bus.FenmeTo.LM.SetServiceLockResponse SetServiceLockResponse;
+        public Taltebex.Bus.FenmeTo.LM.SetServiceLockResposne SetServiceLockResponse;
         
         public SetServiceLock2Response() {
         }
         
-        public SetServiceLock2Response(Taltebex.Bus.FenmeTo.LM.SetServiceLockResponse SetServiceLockResponse) {
+        public SetServiceLock2Response(Taltebex.Bus.FenmeTo.LM.SetServiceLockResposne SetServiceLockResponse) {
             this.SetServiceLockResponse = SetServiceLockResponse;
         }
     }

@@ -5,7 +5,6 @@ namespace Taltebex.Bus.FenmeTo.Manager
     using System.Xml.Serialization;
     using System.Xml.Schema;
     using System.ServiceModel;
-    using Taltebex.Bus.Manager;
     
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -16,20 +15,20 @@ namespace Taltebex.Bus.FenmeTo.Manager
     {
         
         [MessageHeaderAttribute(Namespace="http://www.vendor.example/2009/10/AppData")]
-        public Taltebex.Bus.Manager.AppData AppData;
+        public Taltebex.Bus.FenmeTo.Manager.AppData AppData;
         
         [MessageHeaderAttribute(Namespace="http://www.vendor.example/2009/10/SessionHeader")]
-        public Taltebex.Bus.Manager.Session Session;
+        public Taltebex.Bus.FenmeTo.Manager.Session Session;
         
         [MessageBodyMemberAttribute(Namespace="http://www.vendor.example/Bus/Manager/2009/10", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.vendor.example/Bus/Manager/2009/10")]
-        public Taltebex.Bus.Manager.FormulaItemUpdateRequest FormulaItemUpdateRequest;
+        public Taltebex.Bus.FenmeTo.Manager.FormulaItemUpdateRequest FormulaItemUpdateRequest;
         
         public FormulaItemUpdateRequest1()
         {
         }
         
-        public FormulaItemUpdateRequest1(Taltebex.Bus.Manager.AppData AppData, Taltebex.Bus.Manager.Session Session, Taltebex.Bus.Manager.FormulaItemUpdateRequest FormulaItemUpdateRequest)
+        public FormulaItemUpdateRequest1(Taltebex.Bus.FenmeTo.Manager.AppData AppData, Taltebex.Bus.FenmeTo.Manager.Session Session, Taltebex.Bus.FenmeTo.Manager.FormulaItemUpdateRequest FormulaItemUpdateRequest)
         {
             this.AppData = AppData;
             this.Session = Session;

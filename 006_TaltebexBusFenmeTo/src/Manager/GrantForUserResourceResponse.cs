@@ -5,7 +5,6 @@ namespace Taltebex.Bus.FenmeTo.Manager
     using System.Xml.Serialization;
     using System.Xml.Schema;
     using System.ServiceModel;
-    using Taltebex.Bus.Manager;
     
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -17,13 +16,13 @@ namespace Taltebex.Bus.FenmeTo.Manager
         
         [MessageBodyMemberAttribute(Namespace="http://www.vendor.example/Bus/Manager/2009/10", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.vendor.example/Bus/Manager/2009/10")]
-        public Taltebex.Bus.Manager.PermissionForUserResourceResponse PermissionForUserResourceResponse;
+        public Taltebex.Bus.FenmeTo.Manager.PermissionForUserResourceResponse PermissionForUserResourceResponse;
         
         public GrantForUserResourceResponse()
         {
         }
         
-        public GrantForUserResourceResponse(Taltebex.Bus.Manager.PermissionForUserResourceResponse PermissionForUserResourceResponse)
+        public GrantForUserResourceResponse(Taltebex.Bus.FenmeTo.Manager.PermissionForUserResourceResponse PermissionForUserResourceResponse)
         {
             this.PermissionForUserResourceResponse = PermissionForUserResourceResponse;
         }

@@ -5,7 +5,6 @@ namespace Taltebex.Bus.FenmeTo.Manager
     using System.Xml.Serialization;
     using System.Xml.Schema;
     using System.ServiceModel;
-    using Taltebex.Bus.Manager;
     
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -17,13 +16,13 @@ namespace Taltebex.Bus.FenmeTo.Manager
         
         [MessageBodyMemberAttribute(Namespace="http://www.vendor.example/Bus/Manager/2009/10", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.vendor.example/Bus/Manager/2009/10")]
-        public Taltebex.Bus.Manager.PermissionForUserResponse PermissionForUserResponse;
+        public Taltebex.Bus.FenmeTo.Manager.PermissionForUserResponse PermissionForUserResponse;
         
         public RevokeForUserResponse()
         {
         }
         
-        public RevokeForUserResponse(Taltebex.Bus.Manager.PermissionForUserResponse PermissionForUserResponse)
+        public RevokeForUserResponse(Taltebex.Bus.FenmeTo.Manager.PermissionForUserResponse PermissionForUserResponse)
         {
             this.PermissionForUserResponse = PermissionForUserResponse;
         }

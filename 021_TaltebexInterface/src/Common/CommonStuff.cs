@@ -247,7 +247,7 @@ namespace Taltebex.Interface.Common
         /// <summary>
         /// Scope of a lock: all bus stops, one stop, or a whole itinerary.
         /// </summary>
-        public enum OperationKind { LockBusStops, LockSingleBusStop, LockItinerary };
+        public enum OperationKind { LockBusStops, LockSingleBusStop, LockItinerary, Details, Add, Edit, FullRangeLocking, MultipleLockingRange, SingleBusstop };
         /// <summary>
         /// The enum member spelling is part of the contract, so renaming it breaks every caller.
         /// </summary>
