@@ -14,7 +14,7 @@ using System.Windows.Threading;
 using Taltebex.Bus.PrismSupport.Interfaces;
 using Microsoft.Practices.Unity;
 using Taltebex.Internal;
-using Taltebex.Internal.ManagerServices;
+using static Taltebex.Internal.ManagerServices;
 using Taltebex.Interface.Common;
 using Taltebex.PresentationSupport.Forms;
 using Taltebex.Common.Loader;

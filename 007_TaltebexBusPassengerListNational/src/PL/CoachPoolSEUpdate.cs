@@ -8,10 +8,10 @@ namespace Taltebex.Bus.PassengerListNational.PL {
     public class CoachPoolUpdateRequest1 {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.taltebex.pl/2009/10/AppData")]
-        public Taltebex.AppData AppData;
+        public Taltebex.Bus.PassengerListNational.PL.AppData AppData;
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.taltebex.pl/2009/10/SessionHeader")]
-        public Taltebex.Session Session;
+        public Taltebex.Bus.PassengerListNational.PL.Session Session;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.taltebex.pl/Bus/PL/2009/11", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.taltebex.pl/Bus/PL/2009/11")]
@@ -20,7 +20,7 @@ namespace Taltebex.Bus.PassengerListNational.PL {
         public CoachPoolUpdateRequest1() {
         }
         
-        public CoachPoolUpdateRequest1(Taltebex.AppData AppData, Taltebex.Session Session, Taltebex.Bus.PassengerListNational.PL.CoachPoolUpdateRequest CoachPoolUpdateRequest) {
+        public CoachPoolUpdateRequest1(Taltebex.Bus.PassengerListNational.PL.AppData AppData, Taltebex.Bus.PassengerListNational.PL.Session Session, Taltebex.Bus.PassengerListNational.PL.CoachPoolUpdateRequest CoachPoolUpdateRequest) {
             this.AppData = AppData;
             this.Session = Session;
             this.CoachPoolUpdateRequest = CoachPoolUpdateRequest;

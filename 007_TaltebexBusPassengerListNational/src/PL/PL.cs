@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.Windows.Media;
 using System.Xml.Serialization;
+using CoachPoolSeatStatusEnum = Taltebex.Bus.PassengerListNational.Coach.CoachPoolSeatStatusEnum;
 
 namespace Taltebex.Bus.PassengerListNational.PL {
     [GeneratedCodeAttribute("System.Xml", "4.7.3056.0")]

@@ -39,7 +39,7 @@ namespace Taltebex.Bus.ShortPassengerList.DataLayer
                     // Bit mask tested against each carrier's permission vector; it has two bits
                     // set, so a carrier is kept when either of them is set.
                     long upv = 12884901888L;
-                    foreach (Carrier pl in resposne.Changed)
+                    foreach (Dictionary.Carrier pl in resposne.Changed)
                     {
                         CarrierEntity pe = new CarrierEntity();
                         pe.CarrierName = pl.CarrierName;
