@@ -78,7 +78,11 @@ namespace Taltebex.Bus.FenmeTo.Entities {
     }
 
     public static string CreateIdInternal(Guid IdSegment, Guid IdLine, Guid IdLineDirection, Guid IdLineSuffix) {
-      return EntityTypesEnum.SegmentEntity.ToString() + "_" + IdLine.ToString() + "_" + IdLineDirection.ToString() + "_" + IdLineSuffix.ToString() + "_" + IdSegment.ToString();
+      return CreateIdInternal(IdSegment.ToString(), IdLine.ToString(), IdLineDirection.ToString(), IdLineSuffix.ToString());
+    }
+
+    public static string CreateIdInternal(string IdSegment, string IdLine, string IdLineDirection, string IdLineSuffix) {
+      return EntityTypesEnum.SegmentEntity.ToString() + "_" + IdLine + "_" + IdLineDirection + "_" + IdLineSuffix + "_" + IdSegment;
     }
 
     /// <summary>

@@ -29,7 +29,7 @@ using Taltebex.PresentationSupport.ModelViewBase;
 
 namespace Taltebex.Bus.FenmeTo.ModelView
 {
-    public class LineManagerUserControl_ModelView : ModelViewBase, INotifyPropertyChanged
+    public partial class LineManagerUserControl_ModelView : ModelViewBase, INotifyPropertyChanged
     {
         private Taltebex.Common.IAutenticationBridge _myBrige;
         private bool StopActionFlag;

@@ -15,7 +15,8 @@ namespace Taltebex.Interface.Common
             {
             Ctrl,
             Shift,
-            Alt
+            Alt,
+            None
             }
 
         /// <summary>
