@@ -38,6 +38,11 @@ namespace Taltebex.Bus6.ShellRibbon.Prism
             ModuleCatalog catalog = (ModuleCatalog)ModuleCatalog;
             catalog.AddModule(typeof(SplashModule));
             catalog.AddModule(typeof(MangerServiceRegister));
+            catalog.AddModule(typeof(Taltebex.Bus.AgentChanged.Loader));
+            catalog.AddModule(typeof(Taltebex.Bus.PromotionLimit.Loader));
+            catalog.AddModule(typeof(Taltebex.Bus.TariffGroupsNational.Loader));
+            catalog.AddModule(typeof(Taltebex.Bus.TariffLimitsCore.Register));
+            catalog.AddModule(typeof(Taltebex.Bus.TariffLimitsCore.Loader));
             catalog.AddModule(typeof(Taltebex.Bus.WebModule.Loader));
         }
 
