@@ -5,13 +5,14 @@ cd "$(dirname "$0")"
 dotnet build Taltebex.sln -nologo -v q -clp:ErrorsOnly
 out=tests/Taltebex.Tests/bin/Debug/net48
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe)
+results=$(mktemp -d)
 set +e
-( cd "$out" && MONO_IOMAP=all xvfb-run -a mono "$runner" Taltebex.Tests.dll -noshadow -xml /tmp/taltebex-tests.xml ) | tee /tmp/taltebex-tests.log
+( cd "$out" && MONO_IOMAP=all xvfb-run -a mono "$runner" Taltebex.Tests.dll -noshadow -xml "$results/tests.xml" ) | tee "$results/tests.log"
 rc=${PIPESTATUS[0]}
 set -e
-python3 - <<'PY'
+python3 - "$results/tests.xml" <<'PY'
 import xml.etree.ElementTree as E
-r = E.parse('/tmp/taltebex-tests.xml').getroot()
+r = E.parse(__import__('sys').argv[1]).getroot()
 a = [x for x in r.iter('assembly')]
 p = sum(int(x.get('passed', 0)) for x in a); f = sum(int(x.get('failed', 0)) for x in a) + sum(int(x.get('errors', 0)) for x in a)
 print(f"{p} passed, {f} failed")
