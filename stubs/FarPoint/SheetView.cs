@@ -42,6 +42,7 @@ namespace FarPoint.Win.Spread
 
         public string SheetName { get; set; } = "Sheet1";
         public string AccessibleDescription { get; set; }
+        public object Tag { get; set; }
         public Rows Rows { get; private set; }
         public Columns Columns { get; private set; }
         public Cells Cells { get; private set; }
@@ -359,8 +360,14 @@ namespace FarPoint.Win.Spread
                 Unbind();
                 dataSource = value;
                 if (value == null) { RowCount = 0; return; }
-                boundList = (IList)ListBindingHelper.GetList(value, DataMember);
-                boundProperties = ListBindingHelper.GetListItemProperties(value, DataMember, null);
+                DataSet set = value as DataSet;
+                object list = set != null && !string.IsNullOrEmpty(DataMember) ? set.Tables[DataMember] : value;
+                boundList = list is IListSource ? ((IListSource)list).GetList() : (IList)list;
+                ITypedList typed = boundList as ITypedList;
+                Type item = boundList.GetType().GetInterfaces().Where(i => i.IsGenericType && i.GetGenericTypeDefinition() == typeof(IList<>)).Select(i => i.GetGenericArguments()[0]).FirstOrDefault();
+                boundProperties = typed != null ? typed.GetItemProperties(null)
+                    : item != null ? TypeDescriptor.GetProperties(item)
+                    : boundList.Count > 0 ? TypeDescriptor.GetProperties(boundList[0]) : PropertyDescriptorCollection.Empty;
                 if (AutoGenerateColumns)
                 {
                     columns.Clear();
