@@ -35,19 +35,19 @@ namespace Taltebex.Bus.FenmeTo.Authentication
             {
                 // The shared Manager is set up only on first use. Later calls reuse whatever
                 // service and configuration are already in place.
-                if (Manager.AuthenticationService == null)
+                if (ManagerServices.Manager.AuthenticationService == null)
                 {
-                    Manager.IntializeManager(new WebServiceErrorHandler(), new TaltebexAuthenticationService(),new Library.ConfigurationXML());
+                    ManagerServices.Manager.IntializeManager(new WebServiceErrorHandler(), new TaltebexAuthenticationService(),new Library.ConfigurationXML());
                 }
 
                 // Sign-in always uses explicit credentials, never the Windows identity, and this
                 // is set on every call.
-                Manager.Config.WindowsIdenty = false;
+                ManagerServices.Manager.Config.WindowsIdenty = false;
 
                 // Translations are loaded before the request so the sign-in dialogs and error
                 // texts are already localised.
                 Text2Translate.CallTranslate(UnityManager.Instance.UnityContainer.Resolve<ITranslationService>());
-                Manager.AuthenticationService.AuthenticateRequest();
+                ManagerServices.Manager.AuthenticationService.AuthenticateRequest();
                 // Errors raised on the sign-in worker thread come back through this static holder,
                 // not as an exception. They are shown to the user and passed to the parent loader
                 // under _errorName.
@@ -99,8 +99,8 @@ namespace Taltebex.Bus.FenmeTo.Authentication
             // logged out by this instance.
             if (!_finalize)
             {
-                if (Manager.ServiceContextAuthentication != null)
-                    Manager.AuthenticationService.LogoutRequest(Manager.ServiceContextAuthentication.IdSessionPublic);
+                if (ManagerServices.Manager.ServiceContextAuthentication != null)
+                    ManagerServices.Manager.AuthenticationService.LogoutRequest(ManagerServices.Manager.ServiceContextAuthentication.IdSessionPublic);
                 _finalize = true;
             };
         }
