@@ -8,6 +8,7 @@ using Taltebex.Bus.ProgressBarService;
 using Taltebex.Bus6.ShellRibbon.Common;
 using Taltebex.Bus6.ShellRibbon.Services;
 using Taltebex.Internal;
+using Taltebex.Library;
 
 namespace Taltebex.Bus6.ShellRibbon.Prism
 {
@@ -38,7 +39,9 @@ namespace Taltebex.Bus6.ShellRibbon.Prism
             ModuleCatalog catalog = (ModuleCatalog)ModuleCatalog;
             catalog.AddModule(typeof(SplashModule));
             catalog.AddModule(typeof(MangerServiceRegister));
+            catalog.AddModule(typeof(EndPointFinderRegister));
             catalog.AddModule(typeof(Taltebex.Bus.AgentChanged.Loader));
+            catalog.AddModule(typeof(Taltebex.Bus.FenmeTo.Loader));
             catalog.AddModule(typeof(Taltebex.Bus.PromotionLimit.Loader));
             catalog.AddModule(typeof(Taltebex.Bus.TariffGroupsNational.Loader));
             catalog.AddModule(typeof(Taltebex.Bus.TariffLimitsCore.Register));

@@ -13,6 +13,7 @@ using Taltebex.Bus6.ShellRibbon.Transporters;
 using Taltebex.Common;
 using Taltebex.Interface;
 using Taltebex.Internal;
+using Taltebex.Library;
 using Xunit;
 using ApplicationContext = Taltebex.Bus.CommonLibrary.ApplicationContext;
 
@@ -58,8 +59,9 @@ namespace Taltebex.Tests.Shell
 
             Assert.Same(bootstrapper.Container, UnityManager.Instance.UnityContainer);
             Assert.Equal(typeof(SplashModule), bootstrapper.Catalog[0]);
-            Assert.Equal(typeof(MangerServiceRegister), bootstrapper.Initialised[0]);
+            Assert.Equal(new[] { typeof(MangerServiceRegister), typeof(EndPointFinderRegister) }, bootstrapper.Initialised.Take(2));
             Assert.Same(ManagerServices.Manager, bootstrapper.Container.Resolve<IManagerServices>());
+            Assert.Same(ManagerServices.Manager.AuthenticationService, bootstrapper.Container.Resolve<ITaltebexAuthenticationService>());
             Assert.True(bootstrapper.Catalog.IndexOf(typeof(Taltebex.Bus.WebModule.Loader)) > bootstrapper.Catalog.IndexOf(typeof(MangerServiceRegister)));
         }
 
