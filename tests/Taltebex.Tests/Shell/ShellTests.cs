@@ -95,15 +95,17 @@ namespace Taltebex.Tests.Shell
                 userContext = new UserContext { IdSessionPublic = session, IdAgent = 7, AgentName = "Agent", RoleCollection = new[] { new Role { Name = "A" }, new Role { Name = "B" } } }
             };
             var appData = new AppData();
+            IServiceContext before = ManagerServices.Manager.ServiceContextAuthentication;
 
             LoginSession.KeepSession(transporter, appData);
 
+            var context = (ServiceContext)ManagerServices.Manager.ServiceContextAuthentication;
+            ManagerServices.Manager.ServiceContextAuthentication = before;
             Assert.Equal(new[] { "A", "B", "C" }, appData.Roles);
             Assert.Equal("P", appData.Param);
             Assert.Equal("7", ApplicationContext.Instance.IdAgent);
             Assert.Equal("jan", ApplicationContext.Instance.CurrentUser.UserName);
             Assert.Equal(new Version(1, 2, 3, 4), ApplicationContext.Instance.ApplicationVersion);
-            var context = (ServiceContext)ManagerServices.Manager.ServiceContextAuthentication;
             Assert.Equal(session, context.IdSessionPublic);
             Assert.Equal(new[] { "A", "B", "C" }, context.Roles);
             Assert.Equal(transporter.VTooken, context.VTooken);
