@@ -1,7 +1,6 @@
 // Data types of the ClearanceManager service: the SOAP headers (AppData, Session) and the request,
 // response and item types that the message contracts of this folder carry (Clearance_DataLayer).
 namespace Taltebex.Bus.AgentChanged.sClearance {
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/2009/10/AppData")]
     public partial class AppData {
         
@@ -21,7 +20,6 @@ namespace Taltebex.Bus.AgentChanged.sClearance {
         public string UserName { get; set; }
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/2009/10/SessionHeader")]
     public partial class Session {
         
@@ -29,7 +27,6 @@ namespace Taltebex.Bus.AgentChanged.sClearance {
         public System.Guid IdSessionPublic { get; set; }
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/Bus/AgentChanged/2014/07")]
     public partial class GetIssuerListRequest {
         
@@ -37,7 +34,6 @@ namespace Taltebex.Bus.AgentChanged.sClearance {
         public int IdAgent { get; set; }
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/Bus/AgentChanged/2014/07")]
     public partial class GetIssuerListResponse {
         
@@ -45,7 +41,6 @@ namespace Taltebex.Bus.AgentChanged.sClearance {
         public IssuerSeries[] IssuerSeriesList { get; set; }
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/Bus/AgentChanged/2014/07")]
     public partial class IssuerSeries {
         
@@ -65,7 +60,6 @@ namespace Taltebex.Bus.AgentChanged.sClearance {
         public string IssuerSeriesName { get; set; }
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/Bus/AgentChanged/2014/07")]
     public partial class FindTicketRequest {
         
@@ -82,7 +76,6 @@ namespace Taltebex.Bus.AgentChanged.sClearance {
         public string Passenger { get; set; }
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/Bus/AgentChanged/2014/07")]
     public partial class FindTicketResponse {
         
@@ -90,7 +83,6 @@ namespace Taltebex.Bus.AgentChanged.sClearance {
         public TicketItem[] FindTicketList { get; set; }
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/Bus/AgentChanged/2014/07")]
     public partial class TicketItem {
         
@@ -140,7 +132,6 @@ namespace Taltebex.Bus.AgentChanged.sClearance {
         public string DepCityTo { get; set; }
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/Bus/AgentChanged/2014/07")]
     public partial class GetAgentListRequest {
         
@@ -148,7 +139,6 @@ namespace Taltebex.Bus.AgentChanged.sClearance {
         public int IdAgent { get; set; }
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/Bus/AgentChanged/2014/07")]
     public partial class GetAgentListResponse {
         
@@ -156,7 +146,6 @@ namespace Taltebex.Bus.AgentChanged.sClearance {
         public Agent[] AgentList { get; set; }
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/Bus/AgentChanged/2014/07")]
     public partial class Agent {
         
@@ -167,7 +156,6 @@ namespace Taltebex.Bus.AgentChanged.sClearance {
         public string AgentName { get; set; }
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/Bus/AgentChanged/2014/07")]
     public partial class ChangeAgentRequest {
         
@@ -178,7 +166,6 @@ namespace Taltebex.Bus.AgentChanged.sClearance {
         public long IdTicket { get; set; }
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/Bus/AgentChanged/2014/07")]
     public partial class ChangeAgentResponse {
         

@@ -9,7 +9,6 @@ namespace Taltebex.Bus.PromotionLimit.Dictionary {
         CarrierListResponse1 CarrierList(CarrierListRequest1 request);
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.example/2009/10/AppData")]
     public partial class AppData {
         
@@ -29,7 +28,6 @@ namespace Taltebex.Bus.PromotionLimit.Dictionary {
         public string UserName { get; set; }
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.example/2009/10/SessionHeader")]
     public partial class Session {
         
@@ -37,7 +35,6 @@ namespace Taltebex.Bus.PromotionLimit.Dictionary {
         public System.Guid IdSessionPublic { get; set; }
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.example/Bus/Dictionary/2009/10")]
     public partial class Carrier {
         
@@ -87,7 +84,6 @@ namespace Taltebex.Bus.PromotionLimit.Dictionary {
         public long UserPermissionVector { get; set; }
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.example/Bus/Dictionary/2009/10")]
     public partial class CarrierListRequest {
         
@@ -95,7 +91,6 @@ namespace Taltebex.Bus.PromotionLimit.Dictionary {
         public System.Nullable<System.DateTime> ts { get; set; }
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.example/Bus/Dictionary/2009/10")]
     public partial class CarrierListResponse {
         

@@ -1,7 +1,6 @@
 // Types of the PRManager service that the other files of this folder name but nobody holds: the SOAP
 // headers, the PromotionLimit data type, the list/add/update/delete bodies and the reply wrappers.
 namespace Taltebex.Bus.PromotionLimit.PromotionService {
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.pl/2009/10/AppData")]
     public partial class AppData {
         
@@ -21,7 +20,6 @@ namespace Taltebex.Bus.PromotionLimit.PromotionService {
         public string UserName { get; set; }
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.pl/2009/10/SessionHeader")]
     public partial class Session {
         
@@ -29,7 +27,6 @@ namespace Taltebex.Bus.PromotionLimit.PromotionService {
         public System.Guid IdSessionPublic { get; set; }
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.pl/Bus/PR/2013/06")]
     public partial class PromotionLimit {
         
@@ -52,7 +49,6 @@ namespace Taltebex.Bus.PromotionLimit.PromotionService {
         public int Tickets { get; set; }
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.pl/Bus/PR/2013/06")]
     public partial class PromotionLimitListRequest {
         
@@ -60,7 +56,6 @@ namespace Taltebex.Bus.PromotionLimit.PromotionService {
         public short IdCarrier { get; set; }
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.pl/Bus/PR/2013/06")]
     public partial class PromotionLimitListResponse {
         
@@ -68,7 +63,6 @@ namespace Taltebex.Bus.PromotionLimit.PromotionService {
         public PromotionLimit[] PromotionLimitList { get; set; }
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.pl/Bus/PR/2013/06")]
     public partial class PromotionLimitAddRequest {
         
@@ -85,7 +79,6 @@ namespace Taltebex.Bus.PromotionLimit.PromotionService {
         public short Limit { get; set; }
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.pl/Bus/PR/2013/06")]
     public partial class PromotionLimitAddResponse {
         
@@ -99,7 +92,6 @@ namespace Taltebex.Bus.PromotionLimit.PromotionService {
         public string ErrMsg { get; set; }
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.pl/Bus/PR/2013/06")]
     public partial class PromotionLimitUpdateRequest {
         
@@ -119,7 +111,6 @@ namespace Taltebex.Bus.PromotionLimit.PromotionService {
         public short Limit { get; set; }
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.pl/Bus/PR/2013/06")]
     public partial class PromotionLimitUpdateResponse {
         
@@ -130,7 +121,6 @@ namespace Taltebex.Bus.PromotionLimit.PromotionService {
         public string ErrMsg { get; set; }
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.pl/Bus/PR/2013/06")]
     public partial class PromotionLimitDeleteRequest {
         
@@ -141,7 +131,6 @@ namespace Taltebex.Bus.PromotionLimit.PromotionService {
         public int IdPromotionLimit { get; set; }
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.pl/Bus/PR/2013/06")]
     public partial class PromotionLimitDeleteResponse {
         
@@ -152,7 +141,6 @@ namespace Taltebex.Bus.PromotionLimit.PromotionService {
         public string ErrMsg { get; set; }
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.pl/Bus/PR/2013/06")]
     public partial class PromotionLimitDefListRequest {
         
@@ -163,7 +151,6 @@ namespace Taltebex.Bus.PromotionLimit.PromotionService {
         public int IdPromotionLimit { get; set; }
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.pl/Bus/PR/2013/06")]
     public partial class PromotionLimitDefUpdateResponse {
         
@@ -174,7 +161,6 @@ namespace Taltebex.Bus.PromotionLimit.PromotionService {
         public string ErrMsg { get; set; }
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.pl/Bus/PR/2013/06")]
     public partial class PromotionLimitDefDeleteRequest {
         
@@ -188,7 +174,6 @@ namespace Taltebex.Bus.PromotionLimit.PromotionService {
         public int IdPromotionLimitDef { get; set; }
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.pl/Bus/PR/2013/06")]
     public partial class PromotionLimitDefDeleteResponse {
         

@@ -90,7 +90,6 @@ namespace Taltebex.Bus.TariffGroupsNational.Dictionary {
         VoivodeshipListResponse1 VoivodeshipList(VoivodeshipListRequest1 request);
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.example/2009/10/AppData")]
     public partial class AppData {
         
@@ -110,7 +109,6 @@ namespace Taltebex.Bus.TariffGroupsNational.Dictionary {
         public string UserName { get; set; }
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.example/2009/10/SessionHeader")]
     public partial class Session {
         
@@ -118,7 +116,6 @@ namespace Taltebex.Bus.TariffGroupsNational.Dictionary {
         public System.Guid IdSessionPublic { get; set; }
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.example/Bus/Dictionary/2009/10")]
     public partial class Carrier {
         
@@ -168,12 +165,10 @@ namespace Taltebex.Bus.TariffGroupsNational.Dictionary {
         public long UserPermissionVector { get; set; }
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.example/Bus/Dictionary/2009/10")]
     public partial class CountryListRequest {
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.example/Bus/Dictionary/2009/10")]
     public partial class CountryListResponse {
     }
@@ -198,12 +193,10 @@ namespace Taltebex.Bus.TariffGroupsNational.Dictionary {
         public CountryListResponse CountryListResponse;
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.example/Bus/Dictionary/2009/10")]
     public partial class LanguageListRequest {
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.example/Bus/Dictionary/2009/10")]
     public partial class LanguageListResponse {
     }
@@ -228,12 +221,10 @@ namespace Taltebex.Bus.TariffGroupsNational.Dictionary {
         public LanguageListResponse LanguageListResponse;
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.example/Bus/Dictionary/2009/10")]
     public partial class CurrencyListRequest {
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.example/Bus/Dictionary/2009/10")]
     public partial class CurrencyListResponse {
     }
@@ -258,7 +249,6 @@ namespace Taltebex.Bus.TariffGroupsNational.Dictionary {
         public CurrencyListResponse CurrencyListResponse;
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.example/Bus/Dictionary/2009/10")]
     public partial class CarrierListRequest {
         
@@ -266,7 +256,6 @@ namespace Taltebex.Bus.TariffGroupsNational.Dictionary {
         public System.Nullable<System.DateTime> ts { get; set; }
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.example/Bus/Dictionary/2009/10")]
     public partial class CarrierListResponse {
         
@@ -294,12 +283,10 @@ namespace Taltebex.Bus.TariffGroupsNational.Dictionary {
         public CarrierListResponse CarrierListResponse;
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.example/Bus/Dictionary/2009/10")]
     public partial class CityListRequest {
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.example/Bus/Dictionary/2009/10")]
     public partial class CityListResponse {
     }
@@ -324,12 +311,10 @@ namespace Taltebex.Bus.TariffGroupsNational.Dictionary {
         public CityListResponse CityListResponse;
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.example/Bus/Dictionary/2009/10")]
     public partial class BusStopTypeListRequest {
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.example/Bus/Dictionary/2009/10")]
     public partial class BusStopTypeListResponse {
     }
@@ -354,12 +339,10 @@ namespace Taltebex.Bus.TariffGroupsNational.Dictionary {
         public BusStopTypeListResponse BusStopTypeListResponse;
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.example/Bus/Dictionary/2009/10")]
     public partial class AirportListRequest {
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.example/Bus/Dictionary/2009/10")]
     public partial class AirportListResponse {
     }
@@ -384,12 +367,10 @@ namespace Taltebex.Bus.TariffGroupsNational.Dictionary {
         public AirportListResponse AirportListResponse;
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.example/Bus/Dictionary/2009/10")]
     public partial class TariffTypeListRequest {
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.example/Bus/Dictionary/2009/10")]
     public partial class TariffTypeListResponse {
     }
@@ -414,12 +395,10 @@ namespace Taltebex.Bus.TariffGroupsNational.Dictionary {
         public TariffTypeListResponse TariffTypeListResponse;
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.example/Bus/Dictionary/2009/10")]
     public partial class TariffOWRTListRequest {
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.example/Bus/Dictionary/2009/10")]
     public partial class TariffOWRTListResponse {
     }
@@ -444,12 +423,10 @@ namespace Taltebex.Bus.TariffGroupsNational.Dictionary {
         public TariffOWRTListResponse TariffOWRTListResponse;
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.example/Bus/Dictionary/2009/10")]
     public partial class PricelistParamListRequest {
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.example/Bus/Dictionary/2009/10")]
     public partial class PricelistParamListResponse {
     }
@@ -474,12 +451,10 @@ namespace Taltebex.Bus.TariffGroupsNational.Dictionary {
         public PricelistParamListResponse PricelistParamListResponse;
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.example/Bus/Dictionary/2009/10")]
     public partial class PriceTypeListRequest {
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.example/Bus/Dictionary/2009/10")]
     public partial class PriceTypeListResponse {
     }
@@ -504,12 +479,10 @@ namespace Taltebex.Bus.TariffGroupsNational.Dictionary {
         public PriceTypeListResponse PriceTypeListResponse;
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.example/Bus/Dictionary/2009/10")]
     public partial class RoundTypeListRequest {
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.example/Bus/Dictionary/2009/10")]
     public partial class RoundTypeListResponse {
     }
@@ -534,12 +507,10 @@ namespace Taltebex.Bus.TariffGroupsNational.Dictionary {
         public RoundTypeListResponse RoundTypeListResponse;
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.example/Bus/Dictionary/2009/10")]
     public partial class EditTypeListRequest {
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.example/Bus/Dictionary/2009/10")]
     public partial class EditTypeListResponse {
     }
@@ -564,12 +535,10 @@ namespace Taltebex.Bus.TariffGroupsNational.Dictionary {
         public EditTypeListResponse EditTypeListResponse;
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.example/Bus/Dictionary/2009/10")]
     public partial class PricelistTemplateListRequest {
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.example/Bus/Dictionary/2009/10")]
     public partial class PricelistTemplateListResponse {
     }
@@ -594,12 +563,10 @@ namespace Taltebex.Bus.TariffGroupsNational.Dictionary {
         public PricelistTemplateListResponse PricelistTemplateListResponse;
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.example/Bus/Dictionary/2009/10")]
     public partial class VatRateListRequest {
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.example/Bus/Dictionary/2009/10")]
     public partial class VatRateListResponse {
     }
@@ -624,12 +591,10 @@ namespace Taltebex.Bus.TariffGroupsNational.Dictionary {
         public VatRateListResponse VatRateListResponse;
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.example/Bus/Dictionary/2009/10")]
     public partial class VatTypeListRequest {
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.example/Bus/Dictionary/2009/10")]
     public partial class VatTypeListResponse {
     }
@@ -647,52 +612,42 @@ namespace Taltebex.Bus.TariffGroupsNational.Dictionary {
         public VatTypeListRequest VatTypeListRequest;
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.example/Bus/Dictionary/2009/10")]
     public partial class CancelTypeListRequest {
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.example/Bus/Dictionary/2009/10")]
     public partial class CancelTypeListResponse {
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.example/Bus/Dictionary/2009/10")]
     public partial class CancelMethodListRequest {
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.example/Bus/Dictionary/2009/10")]
     public partial class CancelMethodListResponse {
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.example/Bus/Dictionary/2009/10")]
     public partial class PriceDistanceTypeListRequest {
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.example/Bus/Dictionary/2009/10")]
     public partial class PriceDistanceTypeListResponse {
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.example/Bus/Dictionary/2009/10")]
     public partial class CountyListRequest {
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.example/Bus/Dictionary/2009/10")]
     public partial class CountyListResponse {
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.example/Bus/Dictionary/2009/10")]
     public partial class VoivodeshipListRequest {
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.example/Bus/Dictionary/2009/10")]
     public partial class VoivodeshipListResponse {
     }

@@ -3,7 +3,6 @@ namespace Taltebex.Bus.TariffGroupsNational
     /// <summary>
     /// SOAP session header of the TariffManager messages (Bus.cs names it here, beside AppData).
     /// </summary>
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.pl/2009/10/SessionHeader")]
     public partial class Session
     {

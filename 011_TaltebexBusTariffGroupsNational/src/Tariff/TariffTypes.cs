@@ -2,7 +2,6 @@
 // the tariff group data types, the request/response bodies and the reply wrappers of the twelve operations.
 // TariffComplete01Update answers with the ProcessResponse of this folder.
 namespace Taltebex.Bus.TariffGroupsNational.Tariff {
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.pl/Bus/2009/10")]
     public partial class TariffGroup {
         
@@ -13,7 +12,6 @@ namespace Taltebex.Bus.TariffGroupsNational.Tariff {
         public string TariffGroupName { get; set; }
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.pl/Bus/2009/10")]
     public partial class TariffGroupItem {
         
@@ -30,7 +28,6 @@ namespace Taltebex.Bus.TariffGroupsNational.Tariff {
         public string TariffName { get; set; }
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.pl/Bus/2009/10")]
     public partial class TariffListRequest {
         
@@ -38,7 +35,6 @@ namespace Taltebex.Bus.TariffGroupsNational.Tariff {
         public short IdCarrier { get; set; }
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.pl/Bus/2009/10")]
     public partial class TariffListResponse {
         
@@ -46,7 +42,6 @@ namespace Taltebex.Bus.TariffGroupsNational.Tariff {
         public TariffMain[] MChanged { get; set; }
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.pl/Bus/2009/10")]
     public partial class TariffGroupListRequest {
         
@@ -54,7 +49,6 @@ namespace Taltebex.Bus.TariffGroupsNational.Tariff {
         public short IdCarrier { get; set; }
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.pl/Bus/2009/10")]
     public partial class TariffGroupListResponse {
         
@@ -65,7 +59,6 @@ namespace Taltebex.Bus.TariffGroupsNational.Tariff {
         public TariffGroupItem[] TariffGroupItemList { get; set; }
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.pl/Bus/2009/10")]
     public partial class TariffGroupInsertRequest {
         
@@ -79,7 +72,6 @@ namespace Taltebex.Bus.TariffGroupsNational.Tariff {
         public string TariffGroupName { get; set; }
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.pl/Bus/2009/10")]
     public partial class TariffGroupInsertResponse {
         
@@ -87,7 +79,6 @@ namespace Taltebex.Bus.TariffGroupsNational.Tariff {
         public Error01 Error { get; set; }
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.pl/Bus/2009/10")]
     public partial class TariffGroupItemUpdateRequest {
         
@@ -107,7 +98,6 @@ namespace Taltebex.Bus.TariffGroupsNational.Tariff {
         public System.Guid[] Deleted { get; set; }
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.pl/Bus/2009/10")]
     public partial class TariffGroupDeleteRequest {
         
@@ -118,7 +108,6 @@ namespace Taltebex.Bus.TariffGroupsNational.Tariff {
         public System.Guid IdTariffGroup { get; set; }
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.pl/Bus/2009/10")]
     public partial class TariffGroupDeleteResponse {
         
@@ -126,12 +115,10 @@ namespace Taltebex.Bus.TariffGroupsNational.Tariff {
         public Error01 Error { get; set; }
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.pl/Bus/2009/10")]
     public partial class TariffGroupUpdateRequest {
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.pl/Bus/2009/10")]
     public partial class TariffGroupUpdateResponse {
         
@@ -139,12 +126,10 @@ namespace Taltebex.Bus.TariffGroupsNational.Tariff {
         public Error01 Error { get; set; }
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.pl/Bus/2009/10")]
     public partial class TariffDescriptionListRequest {
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.pl/Bus/2009/10")]
     public partial class TariffDescriptionListResponse {
         
@@ -152,12 +137,10 @@ namespace Taltebex.Bus.TariffGroupsNational.Tariff {
         public TariffDescription[] TariffDescriptionList { get; set; }
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.pl/Bus/2009/10")]
     public partial class TariffDescriptionUpdateRequest {
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.pl/Bus/2009/10")]
     public partial class TariffDescriptionUpdateResponse {
         
@@ -165,12 +148,10 @@ namespace Taltebex.Bus.TariffGroupsNational.Tariff {
         public Error01 Error { get; set; }
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.pl/Bus/2009/10")]
     public partial class CancellationListRequest {
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.pl/Bus/2009/10")]
     public partial class CancellationListResponse {
         
@@ -178,12 +159,10 @@ namespace Taltebex.Bus.TariffGroupsNational.Tariff {
         public Cancellation[] CancellationList { get; set; }
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.pl/Bus/2009/10")]
     public partial class TariffDiscountSetRequest {
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.pl/Bus/2009/10")]
     public partial class TariffDiscountSetResponse {
         
@@ -191,27 +170,22 @@ namespace Taltebex.Bus.TariffGroupsNational.Tariff {
         public Error01 Error { get; set; }
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.pl/Bus/2009/10")]
     public partial class Cancellation {
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.pl/Bus/2009/10")]
     public partial class CancellationTranslation {
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.pl/Bus/2009/10")]
     public partial class TranslateKey {
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.pl/Bus/2009/10")]
     public partial class ErrorGuid {
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.pl/Bus/2009/10")]
     public partial class ErrorTranslate {
     }

@@ -1,7 +1,6 @@
 // Types of the LTManager service that LT.cs, LTManager.cs, LTManagerClient.cs and 012's LT_DataLayer name
 // but nobody holds: the session header, the data types, the list request/response bodies and the reply wrappers.
 namespace Taltebex.Bus.TariffLimitsCore.LT {
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.pl/2009/10/SessionHeader")]
     public partial class Session {
         
@@ -9,7 +8,6 @@ namespace Taltebex.Bus.TariffLimitsCore.LT {
         public System.Guid IdSessionPublic { get; set; }
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.pl/Bus/LT/2012/08")]
     public partial class Carrier {
         
@@ -20,7 +18,6 @@ namespace Taltebex.Bus.TariffLimitsCore.LT {
         public string CarrierName { get; set; }
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.pl/Bus/LT/2012/08")]
     public partial class Virtual {
         
@@ -31,7 +28,6 @@ namespace Taltebex.Bus.TariffLimitsCore.LT {
         public string VirtualName { get; set; }
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.pl/Bus/LT/2012/08")]
     public partial class Direction {
         
@@ -42,7 +38,6 @@ namespace Taltebex.Bus.TariffLimitsCore.LT {
         public string DirectionName { get; set; }
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.pl/Bus/LT/2012/08")]
     public partial class LineSuffix {
         
@@ -53,7 +48,6 @@ namespace Taltebex.Bus.TariffLimitsCore.LT {
         public string LineSuffixName { get; set; }
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.pl/Bus/LT/2012/08")]
     public partial class ServiceDef {
         
@@ -67,7 +61,6 @@ namespace Taltebex.Bus.TariffLimitsCore.LT {
         public string SIdLineSuffix { get; set; }
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.pl/Bus/LT/2012/08")]
     public partial class Akwizytor {
         
@@ -78,7 +71,6 @@ namespace Taltebex.Bus.TariffLimitsCore.LT {
         public string AkwizytorName { get; set; }
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.pl/Bus/LT/2012/08")]
     public partial class TariffGroup {
         
@@ -89,7 +81,6 @@ namespace Taltebex.Bus.TariffLimitsCore.LT {
         public string TariffGrouprName { get; set; }
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.pl/Bus/LT/2012/08")]
     public partial class Tariff {
         
@@ -100,7 +91,6 @@ namespace Taltebex.Bus.TariffLimitsCore.LT {
         public string TariffName { get; set; }
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.pl/Bus/LT/2012/08")]
     public partial class TariffGroupLimit {
         
@@ -138,12 +128,10 @@ namespace Taltebex.Bus.TariffLimitsCore.LT {
         public string TariffList { get; set; }
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.pl/Bus/LT/2012/08")]
     public partial class GetCarrierListRequest {
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.pl/Bus/LT/2012/08")]
     public partial class GetCarrierListResponse {
         
@@ -166,7 +154,6 @@ namespace Taltebex.Bus.TariffLimitsCore.LT {
         public string ErrMsg { get; set; }
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.pl/Bus/LT/2012/08")]
     public partial class GetServiceDefListRequest {
         
@@ -180,7 +167,6 @@ namespace Taltebex.Bus.TariffLimitsCore.LT {
         public System.DateTime DateTo { get; set; }
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.pl/Bus/LT/2012/08")]
     public partial class GetServiceDefListResponse {
         
@@ -206,7 +192,6 @@ namespace Taltebex.Bus.TariffLimitsCore.LT {
         public string ErrMsg { get; set; }
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.pl/Bus/LT/2012/08")]
     public partial class GetTariffGroupListRequest {
         
@@ -214,7 +199,6 @@ namespace Taltebex.Bus.TariffLimitsCore.LT {
         public string SIdCarrier { get; set; }
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.pl/Bus/LT/2012/08")]
     public partial class GetTariffGroupListResponse {
         
@@ -231,7 +215,6 @@ namespace Taltebex.Bus.TariffLimitsCore.LT {
         public string ErrMsg { get; set; }
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.pl/Bus/LT/2012/08")]
     public partial class GetTariffGroupLimitListRequest {
         
@@ -275,7 +258,6 @@ namespace Taltebex.Bus.TariffLimitsCore.LT {
         public bool IsSun { get; set; }
     }
 
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.taltebex.pl/Bus/LT/2012/08")]
     public partial class GetTariffGroupLimitListResponse {
         
