@@ -51,19 +51,6 @@ namespace Taltebex.Tests.Plugins
             public GetAgentListResponse1 GetAgentList(GetAgentListRequest1 request) { throw new NotSupportedException(); }
         }
 
-        class Errors : Taltebex.Bus.PrismSupport.Interfaces.IExceptionService
-        {
-            public Exception Last;
-            public void ProcessException(Exception ex) { Last = ex; }
-            public void WriteToLog(string message) { }
-            public Exception WriteToLog(string message, Exception ex) { return ex; }
-            public string Message { get { return Last == null ? null : Last.Message; } }
-            public bool IsError { get { return Last != null; } }
-            public bool IsRequredMessage { get { return true; } }
-            public Taltebex.Bus.PrismSupport.Interfaces.ExceptionRecommendedActionEnum RecommendedAction { get { return 0; } }
-            public void ClearLastError() { Last = null; }
-        }
-
         readonly Clearance service = new Clearance();
         readonly ServiceHost host;
         readonly ClearanceManagerClient client;
