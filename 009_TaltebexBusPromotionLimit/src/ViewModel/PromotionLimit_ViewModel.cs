@@ -58,7 +58,7 @@ namespace Taltebex.Bus.PromotionLimit.ViewModel
             // sqlUpdatePromotion_DoWorkCompleted passes a boxed short 3, which becomes a parameter
             // with IdCarrier 3 and no promotion, so the first row is selected after the reload.
             var param = obj as PromotionLimitParameter;
-            if (param == null)
+            if (param == null && obj != null)
             {
                 param = new PromotionLimitParameter(int.Parse(obj.ToString()), null);
             }
