@@ -26,6 +26,10 @@ namespace Taltebex.Bus.ShortPassengerList.PL {
         public PLManagerClient() {
         }
         
+        public PLManagerClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(binding, remoteAddress) {
+        }
+        
         internal AppData GetAppData() {
             return new AppData {
                 IdAgent = Taltebex.Internal.ManagerServices.Manager.ServiceContextAuthentication.IdAgent,
