@@ -3356,7 +3356,7 @@ namespace Taltebex.Bus.FenmeTo.ModelView
                                                 SelectedDate = SelectedDate.AddDays(1);
                                             }
                                             else
-                                                if (parameter.ToString().Trim().ToLower() == ButtonParameters.CHECK.ToString())
+                                                if (parameter.ToString().Trim().ToLower() == ButtonParameters.CHECK.ToString().ToLower())
                                                 {
                                                     OnDoubleClick();
                                                 }
