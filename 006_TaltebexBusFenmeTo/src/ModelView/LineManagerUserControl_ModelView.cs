@@ -29,7 +29,7 @@ using Taltebex.PresentationSupport.ModelViewBase;
 
 namespace Taltebex.Bus.FenmeTo.ModelView
 {
-    public class LineManagerUserControl_ModelView : ModelViewBase, INotifyPropertyChanged
+    public partial class LineManagerUserControl_ModelView : ModelViewBase, INotifyPropertyChanged
     {
         private Taltebex.Common.IAutenticationBridge _myBrige;
         private bool StopActionFlag;
@@ -3356,7 +3356,7 @@ namespace Taltebex.Bus.FenmeTo.ModelView
                                                 SelectedDate = SelectedDate.AddDays(1);
                                             }
                                             else
-                                                if (parameter.ToString().Trim().ToLower() == ButtonParameters.CHECK.ToString())
+                                                if (parameter.ToString().Trim().ToLower() == ButtonParameters.CHECK.ToString().ToLower())
                                                 {
                                                     OnDoubleClick();
                                                 }
