@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Taltebex.Bus.TicketReportsNational.Entities;
 using Taltebex.Bus.TicketReportsNational.Transporters;
-using Taltebex.Internal.ManagerServices;
+using Taltebex.Internal;
 
 
 namespace Taltebex.Bus.TicketReportsNational.BussinesLogics

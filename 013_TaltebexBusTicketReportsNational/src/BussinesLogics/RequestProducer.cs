@@ -2,7 +2,7 @@ namespace Taltebex.Bus.TicketReportsNational.BussinesLogics
 {
     using Taltebex.Bus.TicketReportsNational.Data;
     using Taltebex.Bus.TicketReportsNational.Entities;
-    using Taltebex.Internal.ManagerServices;
+    using static Taltebex.Internal.ManagerServices;
 
 /// <summary>
 /// Turns the current ReportModel selection into ChooseReport_Parameters for the report service.

@@ -5,7 +5,6 @@ using DevExpress.Utils.Localization;
 using System;
 using System.Windows.Controls;
 using Taltebex.Common.Loader;
-using Taltebex.Interface.Common.CommonCriteria;
 using Taltebex.PresentationSupport.Interfaces;
 using Taltebex.PresentationSupport.Forms;
 using Taltebex.Bus.TicketReportsNational.ViewModel;

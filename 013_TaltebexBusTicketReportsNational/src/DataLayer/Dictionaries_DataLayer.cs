@@ -20,7 +20,7 @@ namespace Taltebex.Bus.TicketReportsNational.DataLayer {
                 // the service returns entries.
                 if (resp.Changed != null) {
                     transporter.CarrierList.Clear();
-                    foreach (Carrier carrier in resp.Changed) {
+                    foreach (Dictionary.Carrier carrier in resp.Changed) {
                         CarrierEntity carrierItem = new CarrierEntity();
                         carrierItem.CarrierName = carrier.CarrierName;
                         carrierItem.City = carrier.City;

@@ -15,7 +15,7 @@ namespace Taltebex.Bus.TicketReportsNational.DataLayer {
         /// those fields.
         /// </summary>
         public static void SaveLayoutToSql(LayoutTransporter transporter) {
-            var conn = "";
+            var conn = Properties.Settings.Default.ReportsConnectionString;
             string sql = "Report.SaveLayout";
 
             using (SqlConnection pConn = new SqlConnection(conn)) {

@@ -4,7 +4,7 @@ using Taltebex.Bus.TicketReportsNational.BussinesLogics;
 using Taltebex.Bus.TicketReportsNational.Entities;
 using Taltebex.Bus.TicketReportsNational.Transporters;
 using Taltebex.Bus.TicketReportsNational.WebServices.SaleReports;
-using Taltebex.Internal.ManagerServices;
+using Taltebex.Internal;
 
 namespace Taltebex.Bus.TicketReportsNational.DataLayer
 {

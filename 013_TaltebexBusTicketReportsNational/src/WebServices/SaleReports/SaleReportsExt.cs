@@ -1,5 +1,5 @@
 using Taltebex.Bus.TicketReportsNational.Data;
-using Taltebex.Internal.ManagerServices;
+using static Taltebex.Internal.ManagerServices;
 using Taltebex.Interface.Entities;
 using Taltebex.Interface;
 using Taltebex.Library.Services;
