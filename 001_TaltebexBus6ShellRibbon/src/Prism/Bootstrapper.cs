@@ -46,6 +46,7 @@ namespace Taltebex.Bus6.ShellRibbon.Prism
             catalog.AddModule(typeof(Taltebex.Bus.TariffGroupsNational.Loader));
             catalog.AddModule(typeof(Taltebex.Bus.TariffLimitsCore.Register));
             catalog.AddModule(typeof(Taltebex.Bus.TariffLimitsCore.Loader));
+            catalog.AddModule(typeof(Taltebex.Bus.TicketReportsNational.Loader));
             catalog.AddModule(typeof(Taltebex.Bus.WebModule.Loader));
         }
 
