@@ -16,6 +16,7 @@ namespace Taltebex.Profile.Win.DataLayer
     using Taltebex.Profile.Win.WebService;
     using Agent = Taltebex.Profile.Win.BusinessLogic.Entities.Agent;
     using Przewoznik = Taltebex.Profile.Win.WebService.Przewoznik;
+    using Group = Taltebex.Profile.Win.WebService.Group;
 
     /// <summary>
     /// Static class. One service client and one retry counter are shared by every call below, so

@@ -36,7 +36,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             request.IdPosition = null;
             // The explicit cast throws InvalidOperationException when IdSubGroup is null. The
             // other list requests pass the nullable value through unchanged.
-            request.IdSubGroup = (Guid)transporter.IdSubGroup;
+            request.IdSubGroup = (int)transporter.IdSubGroup;
 
             return request;
         }
@@ -184,7 +184,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             request.ForIdAkwizytor = transporter.ForIdAkwizytor;
             // The explicit cast requires IdSubGroup to be set. If it is null, the cast throws
             // InvalidOperationException before any changes are collected.
-            request.IdSubGroup = (Guid)transporter.IdSubGroup;
+            request.IdSubGroup = (int)transporter.IdSubGroup;
 
             // This Position object is never attached to the request.
             Position rp = new Position();

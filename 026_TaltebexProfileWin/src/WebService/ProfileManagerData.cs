@@ -528,7 +528,7 @@ namespace Taltebex.Profile.Win.WebService {
         public System.Guid? IdPosition { get; set; }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=2)]
-        public System.Guid IdSubGroup { get; set; }
+        public int IdSubGroup { get; set; }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -984,7 +984,7 @@ namespace Taltebex.Profile.Win.WebService {
         public string AntenaDescription { get; set; }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=7)]
-        public string Kierunek { get; set; }
+        public PermissionDirectionEnum? Kierunek { get; set; }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=8)]
         public bool IsLocked { get; set; }
@@ -1149,7 +1149,7 @@ namespace Taltebex.Profile.Win.WebService {
         public string IdAkwizytor { get; set; }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=3)]
-        public byte Agent2DatesType { get; set; }
+        public Agent2DatesTypeEnum Agent2DatesType { get; set; }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=4)]
         public System.DateTime? DateTo { get; set; }
@@ -1536,7 +1536,7 @@ namespace Taltebex.Profile.Win.WebService {
     public partial class AkwizytorBlokadaLog {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
-        public int LogType { get; set; }
+        public string LogType { get; set; }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public System.DateTime LogDate { get; set; }
