@@ -193,6 +193,8 @@ namespace Taltebex.Profile.Win.DataLayer {
             public bool IsIdTrasaNull() { return IsNull("IdTrasa"); }
             public bool IsKierunekNull() { return IsNull("Kierunek"); }
             public void SetKierunekNull() { this["Kierunek"] = DBNull.Value; }
+            public string _IdTrasa { get { return IsNull("IdTrasa") ? "" : this["IdTrasa"].ToString(); } }
+            public string _PrzewoznikName { get { return IsNull("PrzewoznikName") ? "" : this["PrzewoznikName"].ToString(); } }
         }
 
         public partial class ParPrzewoznikAntenaDataTable : TypedTable<ParPrzewoznikAntenaRow> {
@@ -334,6 +336,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             public bool IsIdPrzewoznikNull() { return IsNull("IdPrzewoznik"); }
             public void SetIdPrzewoznikNull() { this["IdPrzewoznik"] = DBNull.Value; }
             public string _BusMapName { get { return IsNull("BusMapName") ? "" : this["BusMapName"].ToString(); } }
+            public bool Is_BusMapNameNull() { return IsNull("BusMapName"); }
             public string _PrzewoznikName { get { return IsNull("PrzewoznikName") ? "" : this["PrzewoznikName"].ToString(); } }
             public bool Is_PrzewoznikNameNull() { return IsNull("PrzewoznikName"); }
         }

@@ -10,10 +10,12 @@ namespace Taltebex.Profile.Win.DataLayer {
             DataSetName = "ParLimitProfileDataSet";
             Tables.Add(new ParLimitDataTable());
             Tables.Add(new ParLimitProfileDataTable());
+            Tables.Add(new CurentLimitDataTable());
         }
 
         public ParLimitDataTable ParLimit { get { return (ParLimitDataTable)Tables["ParLimit"]; } }
         public ParLimitProfileDataTable ParLimitProfile { get { return (ParLimitProfileDataTable)Tables["ParLimitProfile"]; } }
+        public CurentLimitDataTable CurentLimit { get { return (CurentLimitDataTable)Tables["CurentLimit"]; } }
 
         public partial class ParLimitDataTable : TypedTable<ParLimitRow> {
             public ParLimitDataTable() : base("ParLimit") {
@@ -74,6 +76,19 @@ namespace Taltebex.Profile.Win.DataLayer {
             public bool IsIdParLimitProfileNull() { return IsNull("IdParLimitProfile"); }
             public void SetIdParLimitProfileNull() { this["IdParLimitProfile"] = DBNull.Value; }
             public void SetIdPositionNull() { this["IdPosition"] = DBNull.Value; }
+        }
+
+        public partial class CurentLimitDataTable : TypedTable<CurentLimitRow> {
+            public CurentLimitDataTable() : base("CurentLimit") {
+            }
+
+            public CurentLimitRow NewCurentLimitRow() { return (CurentLimitRow)NewRow(); }
+            public void AddCurentLimitRow(CurentLimitRow row) { Rows.Add(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new CurentLimitRow(builder); }
+        }
+
+        public partial class CurentLimitRow : TypedRow {
+            internal CurentLimitRow(DataRowBuilder builder) : base(builder) { }
         }
     }
 }

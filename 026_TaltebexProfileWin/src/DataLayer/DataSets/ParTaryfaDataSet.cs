@@ -46,6 +46,8 @@ namespace Taltebex.Profile.Win.DataLayer {
             public string TaryfaGroupName { get { return Get<string>("TaryfaGroupName"); } set { this["TaryfaGroupName"] = value; } }
             public void SetIdParTaryfaNull() { this["IdParTaryfa"] = DBNull.Value; }
             public void SetIdPositionNull() { this["IdPosition"] = DBNull.Value; }
+            public string _IdTaryfa { get { return IsNull("IdTaryfa") ? "" : this["IdTaryfa"].ToString(); } }
+            public string _PrzewoznikName { get { return IsNull("PrzewoznikName") ? "" : this["PrzewoznikName"].ToString(); } }
         }
     }
 }

@@ -104,6 +104,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             public bool RESET { get { return Get<bool>("RESET"); } set { this["RESET"] = value; } }
             public int RodzajProwizjiEnum { get { return Get<int>("RodzajProwizjiEnum"); } set { this["RodzajProwizjiEnum"] = value; } }
             public bool IsProwizjaWartoscNull() { return IsNull("ProwizjaWartosc"); }
+            public void SetProwizjaWartoscNull() { this["ProwizjaWartosc"] = DBNull.Value; }
         }
 
         public partial class ProfilWersjaSzczegolyLinieDataTable : TypedTable<ProfilWersjaSzczegolyLinieRow> {
@@ -128,6 +129,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             public string IdPrzewoznik { get { return Get<string>("IdPrzewoznik"); } set { this["IdPrzewoznik"] = value; } }
             public string IdTrasa { get { return Get<string>("IdTrasa"); } set { this["IdTrasa"] = value; } }
             public bool IsGidGroupNull() { return IsNull("GidGroup"); }
+            public bool IsIdTrasaNull() { return IsNull("IdTrasa"); }
         }
     }
 }

@@ -54,12 +54,12 @@ namespace Taltebex.Profile.Win.DataLayer {
                 Columns.Add("ZgodaMUW", typeof(bool));
                 Columns.Add("ZgodaWPO", typeof(bool));
                 Columns.Add("ZgodaWUW", typeof(bool));
-                Columns.Add("_AddressProcess", typeof(bool));
                 Columns.Add("_BirthDate", typeof(string));
-                Columns.Add("_CardActive", typeof(bool));
-                Columns.Add("_CardSent", typeof(bool));
-                Columns.Add("_ContactRequest", typeof(bool));
                 Columns.Add("_IdCardType", typeof(string));
+                Columns.Add("_AddressProcess", typeof(bool), "AddressProcess");
+                Columns.Add("_CardActive", typeof(bool), "CardActive");
+                Columns.Add("_CardSent", typeof(bool), "CardSent");
+                Columns.Add("_ContactRequest", typeof(bool), "ContactRequest");
             }
 
             public CustomerRow NewCustomerRow() { return (CustomerRow)NewRow(); }
@@ -106,18 +106,19 @@ namespace Taltebex.Profile.Win.DataLayer {
             public bool ZgodaMUW { get { return Get<bool>("ZgodaMUW"); } set { this["ZgodaMUW"] = value; } }
             public bool ZgodaWPO { get { return Get<bool>("ZgodaWPO"); } set { this["ZgodaWPO"] = value; } }
             public bool ZgodaWUW { get { return Get<bool>("ZgodaWUW"); } set { this["ZgodaWUW"] = value; } }
-            public bool _AddressProcess { get { return Get<bool>("_AddressProcess"); } set { this["_AddressProcess"] = value; } }
             public string _BirthDate { get { return Get<string>("_BirthDate"); } set { this["_BirthDate"] = value; } }
-            public bool _CardActive { get { return Get<bool>("_CardActive"); } set { this["_CardActive"] = value; } }
-            public bool _CardSent { get { return Get<bool>("_CardSent"); } set { this["_CardSent"] = value; } }
-            public bool _ContactRequest { get { return Get<bool>("_ContactRequest"); } set { this["_ContactRequest"] = value; } }
             public string _IdCardType { get { return Get<string>("_IdCardType"); } set { this["_IdCardType"] = value; } }
             public bool IsBirthDateNull() { return IsNull("BirthDate"); }
             public void SetBirthDateNull() { this["BirthDate"] = DBNull.Value; }
+            public bool _AddressProcess { get { return Get<bool>("_AddressProcess"); } }
+            public bool _CardActive { get { return Get<bool>("_CardActive"); } }
+            public bool _CardSent { get { return Get<bool>("_CardSent"); } }
+            public bool _ContactRequest { get { return Get<bool>("_ContactRequest"); } }
         }
 
         public partial class DodatkoweDaneDataTable : TypedTable<DodatkoweDaneRow> {
             public DodatkoweDaneDataTable() : base("DodatkoweDane") {
+                Columns.Add("Data", typeof(byte[]));
             }
 
             public DodatkoweDaneRow NewDodatkoweDaneRow() { return (DodatkoweDaneRow)NewRow(); }
@@ -127,6 +128,7 @@ namespace Taltebex.Profile.Win.DataLayer {
 
         public partial class DodatkoweDaneRow : TypedRow {
             internal DodatkoweDaneRow(DataRowBuilder builder) : base(builder) { }
+            public byte[] Data { get { return Get<byte[]>("Data"); } set { this["Data"] = value; } }
         }
     }
 }

@@ -1,13 +1,16 @@
 using System;
+using System.Collections;
+using System.Collections.Generic;
 using System.Data;
 
 namespace Taltebex.Profile.Win.DataLayer {
     /// <summary>
-    /// Shared part of the typed tables in this folder: rows of type TRow, the typed indexer and
-    /// Count. Columns are looked up by name on every call, so a table copied by Clone or GetChanges
-    /// answers the same way as the one it was copied from.
+    /// Shared part of the typed tables in this folder: rows of type TRow, the typed indexer, Count
+    /// and the rows enumerated as TRow (so LINQ reads them typed). Columns are looked up by name
+    /// on every call, so a table copied by Clone or GetChanges answers the same way as the one it
+    /// was copied from.
     /// </summary>
-    public abstract class TypedTable<TRow> : TypedTableBase<TRow> where TRow : DataRow {
+    public abstract class TypedTable<TRow> : DataTable, IEnumerable<TRow> where TRow : DataRow {
         protected TypedTable(string name) {
             TableName = name;
         }
@@ -18,6 +21,15 @@ namespace Taltebex.Profile.Win.DataLayer {
 
         protected override Type GetRowType() {
             return typeof(TRow);
+        }
+
+        public IEnumerator<TRow> GetEnumerator() {
+            foreach(DataRow row in Rows)
+                yield return (TRow)row;
+        }
+
+        IEnumerator IEnumerable.GetEnumerator() {
+            return GetEnumerator();
         }
     }
 

@@ -55,6 +55,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             public DateTime DateFrom { get { return Get<DateTime>("DateFrom"); } set { this["DateFrom"] = value; } }
             public DateTime DateTo { get { return Get<DateTime>("DateTo"); } set { this["DateTo"] = value; } }
             public int IdDatesRelation { get { return Get<int>("IdDatesRelation"); } set { this["IdDatesRelation"] = value; } }
+            public bool IsDateToNull() { return IsNull("DateTo"); }
             public void SetDateToNull() { this["DateTo"] = DBNull.Value; }
         }
 
