@@ -5,7 +5,7 @@ namespace Taltebex.Profile.Win.DataLayer {
     /// <summary>
     /// Typed DataSet AgenciDataSet: only the tables, columns and methods the screens and the data layer use.
     /// </summary>
-    public partial class AgenciDataSet : DataSet {
+    public class AgenciDataSet : DataSet {
         public AgenciDataSet() {
             DataSetName = "AgenciDataSet";
             Tables.Add(new AgenciDataTable());
@@ -13,7 +13,7 @@ namespace Taltebex.Profile.Win.DataLayer {
 
         public AgenciDataTable Agenci { get { return (AgenciDataTable)Tables["Agenci"]; } }
 
-        public partial class AgenciDataTable : TypedTable<AgenciRow> {
+        public class AgenciDataTable : TypedTable<AgenciRow> {
             public AgenciDataTable() : base("Agenci") {
                 Columns.Add("Address", typeof(string));
                 Columns.Add("AkwizytorName", typeof(string));
@@ -50,7 +50,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new AgenciRow(builder); }
         }
 
-        public partial class AgenciRow : TypedRow {
+        public class AgenciRow : TypedRow {
             internal AgenciRow(DataRowBuilder builder) : base(builder) { }
             public string Address { get { return Get<string>("Address"); } set { this["Address"] = value; } }
             public string AkwizytorName { get { return Get<string>("AkwizytorName"); } set { this["AkwizytorName"] = value; } }

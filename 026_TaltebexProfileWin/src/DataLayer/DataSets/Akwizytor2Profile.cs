@@ -5,7 +5,7 @@ namespace Taltebex.Profile.Win.DataLayer {
     /// <summary>
     /// Typed DataSet Akwizytor2Profile: only the tables, columns and methods the screens and the data layer use.
     /// </summary>
-    public partial class Akwizytor2Profile : DataSet {
+    public class Akwizytor2Profile : DataSet {
         public Akwizytor2Profile() {
             DataSetName = "Akwizytor2Profile";
             Tables.Add(new Akwizytor2DatesDataTable());
@@ -19,7 +19,7 @@ namespace Taltebex.Profile.Win.DataLayer {
         public AkwizytorDates2ProfileDataTable AkwizytorDates2Profile { get { return (AkwizytorDates2ProfileDataTable)Tables["AkwizytorDates2Profile"]; } }
         public AkwizytorDates2SubAgentDataTable AkwizytorDates2SubAgent { get { return (AkwizytorDates2SubAgentDataTable)Tables["AkwizytorDates2SubAgent"]; } }
 
-        public partial class Akwizytor2DatesDataTable : TypedTable<Akwizytor2DatesRow> {
+        public class Akwizytor2DatesDataTable : TypedTable<Akwizytor2DatesRow> {
             public Akwizytor2DatesDataTable() : base("Akwizytor2Dates") {
                 Columns.Add("Agent2DatesType", typeof(byte));
                 Columns.Add("DateFrom", typeof(DateTime));
@@ -34,7 +34,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new Akwizytor2DatesRow(builder); }
         }
 
-        public partial class Akwizytor2DatesRow : TypedRow {
+        public class Akwizytor2DatesRow : TypedRow {
             internal Akwizytor2DatesRow(DataRowBuilder builder) : base(builder) { }
             public byte Agent2DatesType { get { return Get<byte>("Agent2DatesType"); } set { this["Agent2DatesType"] = value; } }
             public DateTime DateFrom { get { return Get<DateTime>("DateFrom"); } set { this["DateFrom"] = value; } }
@@ -46,7 +46,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             public void SetDateToNull() { this["DateTo"] = DBNull.Value; }
         }
 
-        public partial class AkwizytorDates2ProfileDataTable : TypedTable<AkwizytorDates2ProfileRow> {
+        public class AkwizytorDates2ProfileDataTable : TypedTable<AkwizytorDates2ProfileRow> {
             public AkwizytorDates2ProfileDataTable() : base("AkwizytorDates2Profile") {
                 Columns.Add("IdAgent2Dates", typeof(Guid));
                 Columns.Add("IdAgentDates2Profile", typeof(Guid));
@@ -59,7 +59,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new AkwizytorDates2ProfileRow(builder); }
         }
 
-        public partial class AkwizytorDates2ProfileRow : TypedRow {
+        public class AkwizytorDates2ProfileRow : TypedRow {
             internal AkwizytorDates2ProfileRow(DataRowBuilder builder) : base(builder) { }
             public Guid IdAgent2Dates { get { return Get<Guid>("IdAgent2Dates"); } set { this["IdAgent2Dates"] = value; } }
             public Guid IdAgentDates2Profile { get { return Get<Guid>("IdAgentDates2Profile"); } set { this["IdAgentDates2Profile"] = value; } }
@@ -67,7 +67,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             public string ProfileName { get { return Get<string>("ProfileName"); } set { this["ProfileName"] = value; } }
         }
 
-        public partial class AkwizytorDates2SubAgentDataTable : TypedTable<AkwizytorDates2SubAgentRow> {
+        public class AkwizytorDates2SubAgentDataTable : TypedTable<AkwizytorDates2SubAgentRow> {
             public AkwizytorDates2SubAgentDataTable() : base("AkwizytorDates2SubAgent") {
                 Columns.Add("AgentName", typeof(string));
                 Columns.Add("City", typeof(string));
@@ -81,7 +81,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new AkwizytorDates2SubAgentRow(builder); }
         }
 
-        public partial class AkwizytorDates2SubAgentRow : TypedRow {
+        public class AkwizytorDates2SubAgentRow : TypedRow {
             internal AkwizytorDates2SubAgentRow(DataRowBuilder builder) : base(builder) { }
             public string AgentName { get { return Get<string>("AgentName"); } set { this["AgentName"] = value; } }
             public string City { get { return Get<string>("City"); } set { this["City"] = value; } }

@@ -5,7 +5,7 @@ namespace Taltebex.Profile.Win.DataLayer {
     /// <summary>
     /// Typed DataSet GroupsDataSet: only the tables, columns and methods the screens and the data layer use.
     /// </summary>
-    public partial class GroupsDataSet : DataSet {
+    public class GroupsDataSet : DataSet {
         public GroupsDataSet() {
             DataSetName = "GroupsDataSet";
             Tables.Add(new GlobalGroupDataTable());
@@ -34,7 +34,7 @@ namespace Taltebex.Profile.Win.DataLayer {
         public DefinitionTariffGroupDataTable DefinitionTariffGroup { get { return (DefinitionTariffGroupDataTable)Tables["DefinitionTariffGroup"]; } }
         public DefinitionUserLocalGroupDataTable DefinitionUserLocalGroup { get { return (DefinitionUserLocalGroupDataTable)Tables["DefinitionUserLocalGroup"]; } }
 
-        public partial class GlobalGroupDataTable : TypedTable<GlobalGroupRow> {
+        public class GlobalGroupDataTable : TypedTable<GlobalGroupRow> {
             public GlobalGroupDataTable() : base("GlobalGroup") {
                 Columns.Add("GIDGlobalGroup", typeof(int));
                 Columns.Add("GlobalGroupDescription", typeof(string));
@@ -47,7 +47,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new GlobalGroupRow(builder); }
         }
 
-        public partial class GlobalGroupRow : TypedRow {
+        public class GlobalGroupRow : TypedRow {
             internal GlobalGroupRow(DataRowBuilder builder) : base(builder) { }
             public int GIDGlobalGroup { get { return Get<int>("GIDGlobalGroup"); } set { this["GIDGlobalGroup"] = value; } }
             public string GlobalGroupDescription { get { return Get<string>("GlobalGroupDescription"); } set { this["GlobalGroupDescription"] = value; } }
@@ -57,7 +57,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             public void SetIdSpecialGroupNull() { this["IdSpecialGroup"] = DBNull.Value; }
         }
 
-        public partial class IntervalGroupDataTable : TypedTable<IntervalGroupRow> {
+        public class IntervalGroupDataTable : TypedTable<IntervalGroupRow> {
             public IntervalGroupDataTable() : base("IntervalGroup") {
                 Columns.Add("DateFrom", typeof(DateTime));
                 Columns.Add("DateTo", typeof(DateTime));
@@ -70,7 +70,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new IntervalGroupRow(builder); }
         }
 
-        public partial class IntervalGroupRow : TypedRow {
+        public class IntervalGroupRow : TypedRow {
             internal IntervalGroupRow(DataRowBuilder builder) : base(builder) { }
             public DateTime DateFrom { get { return Get<DateTime>("DateFrom"); } set { this["DateFrom"] = value; } }
             public DateTime DateTo { get { return Get<DateTime>("DateTo"); } set { this["DateTo"] = value; } }
@@ -80,7 +80,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             public void SetDateToNull() { this["DateTo"] = DBNull.Value; }
         }
 
-        public partial class DefinitionAgentGroupDataTable : TypedTable<DefinitionAgentGroupRow> {
+        public class DefinitionAgentGroupDataTable : TypedTable<DefinitionAgentGroupRow> {
             public DefinitionAgentGroupDataTable() : base("DefinitionAgentGroup") {
                 Columns.Add("IdAkwizytor", typeof(string));
                 Columns.Add("IdGroup", typeof(int));
@@ -92,14 +92,14 @@ namespace Taltebex.Profile.Win.DataLayer {
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new DefinitionAgentGroupRow(builder); }
         }
 
-        public partial class DefinitionAgentGroupRow : TypedRow {
+        public class DefinitionAgentGroupRow : TypedRow {
             internal DefinitionAgentGroupRow(DataRowBuilder builder) : base(builder) { }
             public string IdAkwizytor { get { return Get<string>("IdAkwizytor"); } set { this["IdAkwizytor"] = value; } }
             public int IdGroup { get { return Get<int>("IdGroup"); } set { this["IdGroup"] = value; } }
             public string NazwaA { get { return Get<string>("NazwaA"); } set { this["NazwaA"] = value; } }
         }
 
-        public partial class DefinitionAntennaGroupDataTable : TypedTable<DefinitionAntennaGroupRow> {
+        public class DefinitionAntennaGroupDataTable : TypedTable<DefinitionAntennaGroupRow> {
             public DefinitionAntennaGroupDataTable() : base("DefinitionAntennaGroup") {
                 Columns.Add("IdAntena", typeof(string));
                 Columns.Add("IdGroup", typeof(int));
@@ -114,7 +114,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new DefinitionAntennaGroupRow(builder); }
         }
 
-        public partial class DefinitionAntennaGroupRow : TypedRow {
+        public class DefinitionAntennaGroupRow : TypedRow {
             internal DefinitionAntennaGroupRow(DataRowBuilder builder) : base(builder) { }
             public string IdAntena { get { return Get<string>("IdAntena"); } set { this["IdAntena"] = value; } }
             public int IdGroup { get { return Get<int>("IdGroup"); } set { this["IdGroup"] = value; } }
@@ -124,7 +124,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             public string NazwaPrzewoznik { get { return Get<string>("NazwaPrzewoznik"); } set { this["NazwaPrzewoznik"] = value; } }
         }
 
-        public partial class DefinitionCarrierGroupDataTable : TypedTable<DefinitionCarrierGroupRow> {
+        public class DefinitionCarrierGroupDataTable : TypedTable<DefinitionCarrierGroupRow> {
             public DefinitionCarrierGroupDataTable() : base("DefinitionCarrierGroup") {
                 Columns.Add("IdGroup", typeof(int));
                 Columns.Add("IdPrzewoznik", typeof(string));
@@ -136,14 +136,14 @@ namespace Taltebex.Profile.Win.DataLayer {
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new DefinitionCarrierGroupRow(builder); }
         }
 
-        public partial class DefinitionCarrierGroupRow : TypedRow {
+        public class DefinitionCarrierGroupRow : TypedRow {
             internal DefinitionCarrierGroupRow(DataRowBuilder builder) : base(builder) { }
             public int IdGroup { get { return Get<int>("IdGroup"); } set { this["IdGroup"] = value; } }
             public string IdPrzewoznik { get { return Get<string>("IdPrzewoznik"); } set { this["IdPrzewoznik"] = value; } }
             public string NazwaPrzewoznik { get { return Get<string>("NazwaPrzewoznik"); } set { this["NazwaPrzewoznik"] = value; } }
         }
 
-        public partial class DefinitionLineGroupDataTable : TypedTable<DefinitionLineGroupRow> {
+        public class DefinitionLineGroupDataTable : TypedTable<DefinitionLineGroupRow> {
             public DefinitionLineGroupDataTable() : base("DefinitionLineGroup") {
                 Columns.Add("IdGroup", typeof(int));
                 Columns.Add("IdKierunek", typeof(int));
@@ -160,7 +160,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new DefinitionLineGroupRow(builder); }
         }
 
-        public partial class DefinitionLineGroupRow : TypedRow {
+        public class DefinitionLineGroupRow : TypedRow {
             internal DefinitionLineGroupRow(DataRowBuilder builder) : base(builder) { }
             public int IdGroup { get { return Get<int>("IdGroup"); } set { this["IdGroup"] = value; } }
             public int IdKierunek { get { return Get<int>("IdKierunek"); } set { this["IdKierunek"] = value; } }
@@ -172,7 +172,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             public string NazwaPrzewoznik { get { return Get<string>("NazwaPrzewoznik"); } set { this["NazwaPrzewoznik"] = value; } }
         }
 
-        public partial class DefinitionTariffGroupDataTable : TypedTable<DefinitionTariffGroupRow> {
+        public class DefinitionTariffGroupDataTable : TypedTable<DefinitionTariffGroupRow> {
             public DefinitionTariffGroupDataTable() : base("DefinitionTariffGroup") {
                 Columns.Add("IdGroup", typeof(int));
                 Columns.Add("IdPrzewoznik", typeof(string));
@@ -185,7 +185,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new DefinitionTariffGroupRow(builder); }
         }
 
-        public partial class DefinitionTariffGroupRow : TypedRow {
+        public class DefinitionTariffGroupRow : TypedRow {
             internal DefinitionTariffGroupRow(DataRowBuilder builder) : base(builder) { }
             public int IdGroup { get { return Get<int>("IdGroup"); } set { this["IdGroup"] = value; } }
             public string IdPrzewoznik { get { return Get<string>("IdPrzewoznik"); } set { this["IdPrzewoznik"] = value; } }
@@ -193,7 +193,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             public string NazwaP { get { return Get<string>("NazwaP"); } set { this["NazwaP"] = value; } }
         }
 
-        public partial class DefinitionUserLocalGroupDataTable : TypedTable<DefinitionUserLocalGroupRow> {
+        public class DefinitionUserLocalGroupDataTable : TypedTable<DefinitionUserLocalGroupRow> {
             public DefinitionUserLocalGroupDataTable() : base("DefinitionUserLocalGroup") {
                 Columns.Add("IdGroup", typeof(int));
                 Columns.Add("IdUserLocal", typeof(string));
@@ -207,7 +207,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new DefinitionUserLocalGroupRow(builder); }
         }
 
-        public partial class DefinitionUserLocalGroupRow : TypedRow {
+        public class DefinitionUserLocalGroupRow : TypedRow {
             internal DefinitionUserLocalGroupRow(DataRowBuilder builder) : base(builder) { }
             public int IdGroup { get { return Get<int>("IdGroup"); } set { this["IdGroup"] = value; } }
             public string IdUserLocal { get { return Get<string>("IdUserLocal"); } set { this["IdUserLocal"] = value; } }

@@ -5,7 +5,7 @@ namespace Taltebex.Profile.Win.DataLayer {
     /// <summary>
     /// Typed DataSet Grupy: only the tables, columns and methods the screens and the data layer use.
     /// </summary>
-    public partial class Grupy : DataSet {
+    public class Grupy : DataSet {
         public Grupy() {
             DataSetName = "Grupy";
             Tables.Add(new GrupyUDataTable());
@@ -45,7 +45,7 @@ namespace Taltebex.Profile.Win.DataLayer {
         public parLimitDataTable parLimit { get { return (parLimitDataTable)Tables["parLimit"]; } }
         public parLimitProfileDataTable parLimitProfile { get { return (parLimitProfileDataTable)Tables["parLimitProfile"]; } }
 
-        public partial class GrupyUDataTable : TypedTable<GrupyURow> {
+        public class GrupyUDataTable : TypedTable<GrupyURow> {
             public GrupyUDataTable() : base("GrupyU") {
                 Columns.Add("IdGrupy", typeof(int));
                 Columns.Add("NazwaGrupy", typeof(string));
@@ -56,13 +56,13 @@ namespace Taltebex.Profile.Win.DataLayer {
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new GrupyURow(builder); }
         }
 
-        public partial class GrupyURow : TypedRow {
+        public class GrupyURow : TypedRow {
             internal GrupyURow(DataRowBuilder builder) : base(builder) { }
             public int IdGrupy { get { return Get<int>("IdGrupy"); } set { this["IdGrupy"] = value; } }
             public string NazwaGrupy { get { return Get<string>("NazwaGrupy"); } set { this["NazwaGrupy"] = value; } }
         }
 
-        public partial class PodgrupyDataTable : TypedTable<PodgrupyRow> {
+        public class PodgrupyDataTable : TypedTable<PodgrupyRow> {
             public PodgrupyDataTable() : base("Podgrupy") {
                 Columns.Add("IdGrupy", typeof(int));
                 Columns.Add("IdPodgrupy", typeof(int));
@@ -74,14 +74,14 @@ namespace Taltebex.Profile.Win.DataLayer {
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new PodgrupyRow(builder); }
         }
 
-        public partial class PodgrupyRow : TypedRow {
+        public class PodgrupyRow : TypedRow {
             internal PodgrupyRow(DataRowBuilder builder) : base(builder) { }
             public int IdGrupy { get { return Get<int>("IdGrupy"); } set { this["IdGrupy"] = value; } }
             public int IdPodgrupy { get { return Get<int>("IdPodgrupy"); } set { this["IdPodgrupy"] = value; } }
             public string NazwaPodgrupy { get { return Get<string>("NazwaPodgrupy"); } set { this["NazwaPodgrupy"] = value; } }
         }
 
-        public partial class ParametryDataTable : TypedTable<ParametryRow> {
+        public class ParametryDataTable : TypedTable<ParametryRow> {
             public ParametryDataTable() : base("Parametry") {
                 Columns.Add("IdParametr", typeof(int));
                 Columns.Add("IdPodgrupy", typeof(int));
@@ -94,7 +94,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ParametryRow(builder); }
         }
 
-        public partial class ParametryRow : TypedRow {
+        public class ParametryRow : TypedRow {
             internal ParametryRow(DataRowBuilder builder) : base(builder) { }
             public int IdParametr { get { return Get<int>("IdParametr"); } set { this["IdParametr"] = value; } }
             public int IdPodgrupy { get { return Get<int>("IdPodgrupy"); } set { this["IdPodgrupy"] = value; } }
@@ -102,7 +102,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             public int ParamNo { get { return Get<int>("ParamNo"); } set { this["ParamNo"] = value; } }
         }
 
-        public partial class UprawnieniaDataTable : TypedTable<UprawnieniaRow> {
+        public class UprawnieniaDataTable : TypedTable<UprawnieniaRow> {
             public UprawnieniaDataTable() : base("Uprawnienia") {
                 Columns.Add("IdPodgrupy", typeof(int));
                 Columns.Add("IdUprawnienia", typeof(int));
@@ -114,14 +114,14 @@ namespace Taltebex.Profile.Win.DataLayer {
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new UprawnieniaRow(builder); }
         }
 
-        public partial class UprawnieniaRow : TypedRow {
+        public class UprawnieniaRow : TypedRow {
             internal UprawnieniaRow(DataRowBuilder builder) : base(builder) { }
             public int IdPodgrupy { get { return Get<int>("IdPodgrupy"); } set { this["IdPodgrupy"] = value; } }
             public int IdUprawnienia { get { return Get<int>("IdUprawnienia"); } set { this["IdUprawnienia"] = value; } }
             public string NazwaUprawnienia { get { return Get<string>("NazwaUprawnienia"); } set { this["NazwaUprawnienia"] = value; } }
         }
 
-        public partial class PozycjeDataTable : TypedTable<PozycjeRow> {
+        public class PozycjeDataTable : TypedTable<PozycjeRow> {
             public PozycjeDataTable() : base("Pozycje") {
                 Columns.Add("Blokada", typeof(bool));
                 Columns.Add("IdOd", typeof(string));
@@ -136,7 +136,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new PozycjeRow(builder); }
         }
 
-        public partial class PozycjeRow : TypedRow {
+        public class PozycjeRow : TypedRow {
             internal PozycjeRow(DataRowBuilder builder) : base(builder) { }
             public bool Blokada { get { return Get<bool>("Blokada"); } set { this["Blokada"] = value; } }
             public string IdOd { get { return Get<string>("IdOd"); } set { this["IdOd"] = value; } }
@@ -152,7 +152,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             public void SetPar3Null() { this["Par3"] = DBNull.Value; }
         }
 
-        public partial class ParPrzewoznikTrasaDataTable : TypedTable<ParPrzewoznikTrasaRow> {
+        public class ParPrzewoznikTrasaDataTable : TypedTable<ParPrzewoznikTrasaRow> {
             public ParPrzewoznikTrasaDataTable() : base("ParPrzewoznikTrasa") {
                 Columns.Add("GIDGroup", typeof(int));
                 Columns.Add("IdParPrzewoznikTrasa", typeof(int));
@@ -173,7 +173,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ParPrzewoznikTrasaRow(builder); }
         }
 
-        public partial class ParPrzewoznikTrasaRow : TypedRow {
+        public class ParPrzewoznikTrasaRow : TypedRow {
             internal ParPrzewoznikTrasaRow(DataRowBuilder builder) : base(builder) { }
             public int GIDGroup { get { return Get<int>("GIDGroup"); } set { this["GIDGroup"] = value; } }
             public int IdParPrzewoznikTrasa { get { return Get<int>("IdParPrzewoznikTrasa"); } set { this["IdParPrzewoznikTrasa"] = value; } }
@@ -197,7 +197,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             public string _PrzewoznikName { get { return IsNull("PrzewoznikName") ? "" : this["PrzewoznikName"].ToString(); } }
         }
 
-        public partial class ParPrzewoznikAntenaDataTable : TypedTable<ParPrzewoznikAntenaRow> {
+        public class ParPrzewoznikAntenaDataTable : TypedTable<ParPrzewoznikAntenaRow> {
             public ParPrzewoznikAntenaDataTable() : base("ParPrzewoznikAntena") {
                 Columns.Add("AntenaDescription", typeof(string));
                 Columns.Add("AntenaName", typeof(string));
@@ -218,7 +218,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ParPrzewoznikAntenaRow(builder); }
         }
 
-        public partial class ParPrzewoznikAntenaRow : TypedRow {
+        public class ParPrzewoznikAntenaRow : TypedRow {
             internal ParPrzewoznikAntenaRow(DataRowBuilder builder) : base(builder) { }
             public string AntenaDescription { get { return Get<string>("AntenaDescription"); } set { this["AntenaDescription"] = value; } }
             public string AntenaName { get { return Get<string>("AntenaName"); } set { this["AntenaName"] = value; } }
@@ -244,7 +244,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             public string _PrzewoznikName { get { return IsNull("PrzewoznikName") ? "" : this["PrzewoznikName"].ToString(); } }
         }
 
-        public partial class parNazwaBGrupaDataTable : TypedTable<parNazwaBGrupaRow> {
+        public class parNazwaBGrupaDataTable : TypedTable<parNazwaBGrupaRow> {
             public parNazwaBGrupaDataTable() : base("parNazwaBGrupa") {
                 Columns.Add("GrupaDescription", typeof(string));
                 Columns.Add("IdGrupa", typeof(string));
@@ -259,7 +259,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new parNazwaBGrupaRow(builder); }
         }
 
-        public partial class parNazwaBGrupaRow : TypedRow {
+        public class parNazwaBGrupaRow : TypedRow {
             internal parNazwaBGrupaRow(DataRowBuilder builder) : base(builder) { }
             public string GrupaDescription { get { return Get<string>("GrupaDescription"); } set { this["GrupaDescription"] = value; } }
             public string IdGrupa { get { return Get<string>("IdGrupa"); } set { this["IdGrupa"] = value; } }
@@ -273,7 +273,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             public string _NazwaBiletu { get { return IsNull("NazwaBiletu") ? "" : this["NazwaBiletu"].ToString(); } }
         }
 
-        public partial class parAkwizytorDataTable : TypedTable<parAkwizytorRow> {
+        public class parAkwizytorDataTable : TypedTable<parAkwizytorRow> {
             public parAkwizytorDataTable() : base("parAkwizytor") {
                 Columns.Add("AkwizytorGroupName", typeof(string));
                 Columns.Add("AkwizytorName", typeof(string));
@@ -289,7 +289,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new parAkwizytorRow(builder); }
         }
 
-        public partial class parAkwizytorRow : TypedRow {
+        public class parAkwizytorRow : TypedRow {
             internal parAkwizytorRow(DataRowBuilder builder) : base(builder) { }
             public string AkwizytorGroupName { get { return Get<string>("AkwizytorGroupName"); } set { this["AkwizytorGroupName"] = value; } }
             public string AkwizytorName { get { return Get<string>("AkwizytorName"); } set { this["AkwizytorName"] = value; } }
@@ -303,7 +303,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             public string _AkwizytorName { get { return IsNull("AkwizytorName") ? "" : this["AkwizytorName"].ToString(); } }
         }
 
-        public partial class parBusMapDataTable : TypedTable<parBusMapRow> {
+        public class parBusMapDataTable : TypedTable<parBusMapRow> {
             public parBusMapDataTable() : base("parBusMap") {
                 Columns.Add("BusMapName", typeof(string));
                 Columns.Add("IdBusMap", typeof(int));
@@ -319,7 +319,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new parBusMapRow(builder); }
         }
 
-        public partial class parBusMapRow : TypedRow {
+        public class parBusMapRow : TypedRow {
             internal parBusMapRow(DataRowBuilder builder) : base(builder) { }
             public string BusMapName { get { return Get<string>("BusMapName"); } set { this["BusMapName"] = value; } }
             public int IdBusMap { get { return Get<int>("IdBusMap"); } set { this["IdBusMap"] = value; } }
@@ -341,7 +341,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             public bool Is_PrzewoznikNameNull() { return IsNull("PrzewoznikName"); }
         }
 
-        public partial class parPremissionDataTable : TypedTable<parPremissionRow> {
+        public class parPremissionDataTable : TypedTable<parPremissionRow> {
             public parPremissionDataTable() : base("parPremission") {
                 Columns.Add("IdParPermission", typeof(int));
                 Columns.Add("IdPozycji", typeof(Guid));
@@ -354,7 +354,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new parPremissionRow(builder); }
         }
 
-        public partial class parPremissionRow : TypedRow {
+        public class parPremissionRow : TypedRow {
             internal parPremissionRow(DataRowBuilder builder) : base(builder) { }
             public int IdParPermission { get { return Get<int>("IdParPermission"); } set { this["IdParPermission"] = value; } }
             public Guid IdPozycji { get { return Get<Guid>("IdPozycji"); } set { this["IdPozycji"] = value; } }
@@ -363,7 +363,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             public void SetIdParPermissionNull() { this["IdParPermission"] = DBNull.Value; }
         }
 
-        public partial class ParTaryfaDataTable : TypedTable<ParTaryfaRow> {
+        public class ParTaryfaDataTable : TypedTable<ParTaryfaRow> {
             public ParTaryfaDataTable() : base("ParTaryfa") {
                 Columns.Add("IdAkwizytor", typeof(string));
                 Columns.Add("IdParTaryfa", typeof(int));
@@ -382,7 +382,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ParTaryfaRow(builder); }
         }
 
-        public partial class ParTaryfaRow : TypedRow {
+        public class ParTaryfaRow : TypedRow {
             internal ParTaryfaRow(DataRowBuilder builder) : base(builder) { }
             public string IdAkwizytor { get { return Get<string>("IdAkwizytor"); } set { this["IdAkwizytor"] = value; } }
             public int IdParTaryfa { get { return Get<int>("IdParTaryfa"); } set { this["IdParTaryfa"] = value; } }
@@ -400,7 +400,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             public string _PrzewoznikName { get { return IsNull("PrzewoznikName") ? "" : this["PrzewoznikName"].ToString(); } }
         }
 
-        public partial class UserAkwizytorDataTable : TypedTable<UserAkwizytorRow> {
+        public class UserAkwizytorDataTable : TypedTable<UserAkwizytorRow> {
             public UserAkwizytorDataTable() : base("UserAkwizytor") {
                 Columns.Add("AkwizytorName", typeof(string));
                 Columns.Add("IdAkwizytor", typeof(string));
@@ -416,7 +416,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new UserAkwizytorRow(builder); }
         }
 
-        public partial class UserAkwizytorRow : TypedRow {
+        public class UserAkwizytorRow : TypedRow {
             internal UserAkwizytorRow(DataRowBuilder builder) : base(builder) { }
             public string AkwizytorName { get { return Get<string>("AkwizytorName"); } set { this["AkwizytorName"] = value; } }
             public string IdAkwizytor { get { return Get<string>("IdAkwizytor"); } set { this["IdAkwizytor"] = value; } }
@@ -431,7 +431,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             public string _AkwizytorName { get { return IsNull("AkwizytorName") ? "" : this["AkwizytorName"].ToString(); } }
         }
 
-        public partial class UserAkwizytorPosDataTable : TypedTable<UserAkwizytorPosRow> {
+        public class UserAkwizytorPosDataTable : TypedTable<UserAkwizytorPosRow> {
             public UserAkwizytorPosDataTable() : base("UserAkwizytorPos") {
                 Columns.Add("IdAkwizytor", typeof(string));
                 Columns.Add("IdParUserAkwizytorPos", typeof(int));
@@ -449,7 +449,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new UserAkwizytorPosRow(builder); }
         }
 
-        public partial class UserAkwizytorPosRow : TypedRow {
+        public class UserAkwizytorPosRow : TypedRow {
             internal UserAkwizytorPosRow(DataRowBuilder builder) : base(builder) { }
             public string IdAkwizytor { get { return Get<string>("IdAkwizytor"); } set { this["IdAkwizytor"] = value; } }
             public int IdParUserAkwizytorPos { get { return Get<int>("IdParUserAkwizytorPos"); } set { this["IdParUserAkwizytorPos"] = value; } }
@@ -465,7 +465,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             public string _Surname { get { return IsNull("Surname") ? "" : this["Surname"].ToString(); } }
         }
 
-        public partial class parLimitDataTable : TypedTable<parLimitRow> {
+        public class parLimitDataTable : TypedTable<parLimitRow> {
             public parLimitDataTable() : base("parLimit") {
                 Columns.Add("IdLimit", typeof(int));
                 Columns.Add("IdOd", typeof(string));
@@ -480,7 +480,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new parLimitRow(builder); }
         }
 
-        public partial class parLimitRow : TypedRow {
+        public class parLimitRow : TypedRow {
             internal parLimitRow(DataRowBuilder builder) : base(builder) { }
             public int IdLimit { get { return Get<int>("IdLimit"); } set { this["IdLimit"] = value; } }
             public string IdOd { get { return Get<string>("IdOd"); } set { this["IdOd"] = value; } }
@@ -495,7 +495,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             public void SetIdPositionNull() { this["IdPosition"] = DBNull.Value; }
         }
 
-        public partial class parLimitProfileDataTable : TypedTable<parLimitProfileRow> {
+        public class parLimitProfileDataTable : TypedTable<parLimitProfileRow> {
             public parLimitProfileDataTable() : base("parLimitProfile") {
                 Columns.Add("IdLimitProfile", typeof(int));
                 Columns.Add("IdOd", typeof(string));
@@ -510,7 +510,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new parLimitProfileRow(builder); }
         }
 
-        public partial class parLimitProfileRow : TypedRow {
+        public class parLimitProfileRow : TypedRow {
             internal parLimitProfileRow(DataRowBuilder builder) : base(builder) { }
             public int IdLimitProfile { get { return Get<int>("IdLimitProfile"); } set { this["IdLimitProfile"] = value; } }
             public string IdOd { get { return Get<string>("IdOd"); } set { this["IdOd"] = value; } }

@@ -5,7 +5,7 @@ namespace Taltebex.Profile.Win.DataLayer {
     /// <summary>
     /// Typed DataSet MiastaDataSet: only the tables, columns and methods the screens and the data layer use.
     /// </summary>
-    public partial class MiastaDataSet : DataSet {
+    public class MiastaDataSet : DataSet {
         public MiastaDataSet() {
             DataSetName = "MiastaDataSet";
             Tables.Add(new MiastaDataTable());
@@ -15,7 +15,7 @@ namespace Taltebex.Profile.Win.DataLayer {
         public MiastaDataTable Miasta { get { return (MiastaDataTable)Tables["Miasta"]; } }
         public DodatkoweDaneDataTable DodatkoweDane { get { return (DodatkoweDaneDataTable)Tables["DodatkoweDane"]; } }
 
-        public partial class MiastaDataTable : TypedTable<MiastaRow> {
+        public class MiastaDataTable : TypedTable<MiastaRow> {
             public MiastaDataTable() : base("Miasta") {
                 Columns.Add("CityName", typeof(string));
                 Columns.Add("IdCity", typeof(int));
@@ -27,14 +27,14 @@ namespace Taltebex.Profile.Win.DataLayer {
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new MiastaRow(builder); }
         }
 
-        public partial class MiastaRow : TypedRow {
+        public class MiastaRow : TypedRow {
             internal MiastaRow(DataRowBuilder builder) : base(builder) { }
             public string CityName { get { return Get<string>("CityName"); } set { this["CityName"] = value; } }
             public int IdCity { get { return Get<int>("IdCity"); } set { this["IdCity"] = value; } }
             public string IdCountry { get { return Get<string>("IdCountry"); } set { this["IdCountry"] = value; } }
         }
 
-        public partial class DodatkoweDaneDataTable : TypedTable<DodatkoweDaneRow> {
+        public class DodatkoweDaneDataTable : TypedTable<DodatkoweDaneRow> {
             public DodatkoweDaneDataTable() : base("DodatkoweDane") {
                 Columns.Add("Data", typeof(byte[]));
             }
@@ -44,7 +44,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new DodatkoweDaneRow(builder); }
         }
 
-        public partial class DodatkoweDaneRow : TypedRow {
+        public class DodatkoweDaneRow : TypedRow {
             internal DodatkoweDaneRow(DataRowBuilder builder) : base(builder) { }
             public byte[] Data { get { return Get<byte[]>("Data"); } set { this["Data"] = value; } }
         }

@@ -5,7 +5,7 @@ namespace Taltebex.Profile.Win.DataLayer {
     /// <summary>
     /// Typed DataSet ParAkwizytorDataSet: only the tables, columns and methods the screens and the data layer use.
     /// </summary>
-    public partial class ParAkwizytorDataSet : DataSet {
+    public class ParAkwizytorDataSet : DataSet {
         public ParAkwizytorDataSet() {
             DataSetName = "ParAkwizytorDataSet";
             Tables.Add(new ParAkwizytorDataTable());
@@ -15,7 +15,7 @@ namespace Taltebex.Profile.Win.DataLayer {
         public ParAkwizytorDataTable ParAkwizytor { get { return (ParAkwizytorDataTable)Tables["ParAkwizytor"]; } }
         public ParAkwizytorGroupDataTable ParAkwizytorGroup { get { return (ParAkwizytorGroupDataTable)Tables["ParAkwizytorGroup"]; } }
 
-        public partial class ParAkwizytorDataTable : TypedTable<ParAkwizytorRow> {
+        public class ParAkwizytorDataTable : TypedTable<ParAkwizytorRow> {
             public ParAkwizytorDataTable() : base("ParAkwizytor") {
                 Columns.Add("AkwizytorName", typeof(string));
                 Columns.Add("IdAkwizytor", typeof(string));
@@ -29,7 +29,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ParAkwizytorRow(builder); }
         }
 
-        public partial class ParAkwizytorRow : TypedRow {
+        public class ParAkwizytorRow : TypedRow {
             internal ParAkwizytorRow(DataRowBuilder builder) : base(builder) { }
             public string AkwizytorName { get { return Get<string>("AkwizytorName"); } set { this["AkwizytorName"] = value; } }
             public string IdAkwizytor { get { return Get<string>("IdAkwizytor"); } set { this["IdAkwizytor"] = value; } }
@@ -41,7 +41,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             public string _AkwizytorName { get { return IsNull("AkwizytorName") ? "" : this["AkwizytorName"].ToString(); } }
         }
 
-        public partial class ParAkwizytorGroupDataTable : TypedTable<ParAkwizytorGroupRow> {
+        public class ParAkwizytorGroupDataTable : TypedTable<ParAkwizytorGroupRow> {
             public ParAkwizytorGroupDataTable() : base("ParAkwizytorGroup") {
                 Columns.Add("AkwizytorGroupName", typeof(string));
                 Columns.Add("IdAkwizytorGroup", typeof(int));
@@ -55,7 +55,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ParAkwizytorGroupRow(builder); }
         }
 
-        public partial class ParAkwizytorGroupRow : TypedRow {
+        public class ParAkwizytorGroupRow : TypedRow {
             internal ParAkwizytorGroupRow(DataRowBuilder builder) : base(builder) { }
             public string AkwizytorGroupName { get { return Get<string>("AkwizytorGroupName"); } set { this["AkwizytorGroupName"] = value; } }
             public int IdAkwizytorGroup { get { return Get<int>("IdAkwizytorGroup"); } set { this["IdAkwizytorGroup"] = value; } }

@@ -5,7 +5,7 @@ namespace Taltebex.Profile.Win.DataLayer {
     /// <summary>
     /// Typed DataSet ParBusMapDataSet: only the tables, columns and methods the screens and the data layer use.
     /// </summary>
-    public partial class ParBusMapDataSet : DataSet {
+    public class ParBusMapDataSet : DataSet {
         public ParBusMapDataSet() {
             DataSetName = "ParBusMapDataSet";
             Tables.Add(new ParBusMapDataTable());
@@ -13,7 +13,7 @@ namespace Taltebex.Profile.Win.DataLayer {
 
         public ParBusMapDataTable ParBusMap { get { return (ParBusMapDataTable)Tables["ParBusMap"]; } }
 
-        public partial class ParBusMapDataTable : TypedTable<ParBusMapRow> {
+        public class ParBusMapDataTable : TypedTable<ParBusMapRow> {
             public ParBusMapDataTable() : base("ParBusMap") {
                 Columns.Add("BusMapName", typeof(string));
                 Columns.Add("IdBusMap", typeof(int));
@@ -29,7 +29,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ParBusMapRow(builder); }
         }
 
-        public partial class ParBusMapRow : TypedRow {
+        public class ParBusMapRow : TypedRow {
             internal ParBusMapRow(DataRowBuilder builder) : base(builder) { }
             public string BusMapName { get { return Get<string>("BusMapName"); } set { this["BusMapName"] = value; } }
             public int IdBusMap { get { return Get<int>("IdBusMap"); } set { this["IdBusMap"] = value; } }

@@ -5,7 +5,7 @@ namespace Taltebex.Profile.Win.DataLayer {
     /// <summary>
     /// Typed DataSet ParLimitProfileDataSet: only the tables, columns and methods the screens and the data layer use.
     /// </summary>
-    public partial class ParLimitProfileDataSet : DataSet {
+    public class ParLimitProfileDataSet : DataSet {
         public ParLimitProfileDataSet() {
             DataSetName = "ParLimitProfileDataSet";
             Tables.Add(new ParLimitDataTable());
@@ -17,7 +17,7 @@ namespace Taltebex.Profile.Win.DataLayer {
         public ParLimitProfileDataTable ParLimitProfile { get { return (ParLimitProfileDataTable)Tables["ParLimitProfile"]; } }
         public CurentLimitDataTable CurentLimit { get { return (CurentLimitDataTable)Tables["CurentLimit"]; } }
 
-        public partial class ParLimitDataTable : TypedTable<ParLimitRow> {
+        public class ParLimitDataTable : TypedTable<ParLimitRow> {
             public ParLimitDataTable() : base("ParLimit") {
                 Columns.Add("IdLimit", typeof(int));
                 Columns.Add("IdOd", typeof(string));
@@ -32,7 +32,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ParLimitRow(builder); }
         }
 
-        public partial class ParLimitRow : TypedRow {
+        public class ParLimitRow : TypedRow {
             internal ParLimitRow(DataRowBuilder builder) : base(builder) { }
             public int IdLimit { get { return Get<int>("IdLimit"); } set { this["IdLimit"] = value; } }
             public string IdOd { get { return Get<string>("IdOd"); } set { this["IdOd"] = value; } }
@@ -47,7 +47,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             public void SetIdPositionNull() { this["IdPosition"] = DBNull.Value; }
         }
 
-        public partial class ParLimitProfileDataTable : TypedTable<ParLimitProfileRow> {
+        public class ParLimitProfileDataTable : TypedTable<ParLimitProfileRow> {
             public ParLimitProfileDataTable() : base("ParLimitProfile") {
                 Columns.Add("IdLimitProfile", typeof(int));
                 Columns.Add("IdOd", typeof(string));
@@ -62,7 +62,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ParLimitProfileRow(builder); }
         }
 
-        public partial class ParLimitProfileRow : TypedRow {
+        public class ParLimitProfileRow : TypedRow {
             internal ParLimitProfileRow(DataRowBuilder builder) : base(builder) { }
             public int IdLimitProfile { get { return Get<int>("IdLimitProfile"); } set { this["IdLimitProfile"] = value; } }
             public string IdOd { get { return Get<string>("IdOd"); } set { this["IdOd"] = value; } }
@@ -78,7 +78,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             public void SetIdPositionNull() { this["IdPosition"] = DBNull.Value; }
         }
 
-        public partial class CurentLimitDataTable : TypedTable<CurentLimitRow> {
+        public class CurentLimitDataTable : TypedTable<CurentLimitRow> {
             public CurentLimitDataTable() : base("CurentLimit") {
             }
 
@@ -87,7 +87,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new CurentLimitRow(builder); }
         }
 
-        public partial class CurentLimitRow : TypedRow {
+        public class CurentLimitRow : TypedRow {
             internal CurentLimitRow(DataRowBuilder builder) : base(builder) { }
         }
     }

@@ -5,7 +5,7 @@ namespace Taltebex.Profile.Win.DataLayer {
     /// <summary>
     /// Typed DataSet ParNazwaBGrupaDataSet: only the tables, columns and methods the screens and the data layer use.
     /// </summary>
-    public partial class ParNazwaBGrupaDataSet : DataSet {
+    public class ParNazwaBGrupaDataSet : DataSet {
         public ParNazwaBGrupaDataSet() {
             DataSetName = "ParNazwaBGrupaDataSet";
             Tables.Add(new ParNazwaBGrupaDataTable());
@@ -13,7 +13,7 @@ namespace Taltebex.Profile.Win.DataLayer {
 
         public ParNazwaBGrupaDataTable ParNazwaBGrupa { get { return (ParNazwaBGrupaDataTable)Tables["ParNazwaBGrupa"]; } }
 
-        public partial class ParNazwaBGrupaDataTable : TypedTable<ParNazwaBGrupaRow> {
+        public class ParNazwaBGrupaDataTable : TypedTable<ParNazwaBGrupaRow> {
             public ParNazwaBGrupaDataTable() : base("ParNazwaBGrupa") {
                 Columns.Add("GrupaDescription", typeof(string));
                 Columns.Add("IdGrupa", typeof(string));
@@ -28,7 +28,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ParNazwaBGrupaRow(builder); }
         }
 
-        public partial class ParNazwaBGrupaRow : TypedRow {
+        public class ParNazwaBGrupaRow : TypedRow {
             internal ParNazwaBGrupaRow(DataRowBuilder builder) : base(builder) { }
             public string GrupaDescription { get { return Get<string>("GrupaDescription"); } set { this["GrupaDescription"] = value; } }
             public string IdGrupa { get { return Get<string>("IdGrupa"); } set { this["IdGrupa"] = value; } }

@@ -5,7 +5,7 @@ namespace Taltebex.Profile.Win.DataLayer {
     /// <summary>
     /// Typed DataSet ParPrzewoznikAntenaDataSet: only the tables, columns and methods the screens and the data layer use.
     /// </summary>
-    public partial class ParPrzewoznikAntenaDataSet : DataSet {
+    public class ParPrzewoznikAntenaDataSet : DataSet {
         public ParPrzewoznikAntenaDataSet() {
             DataSetName = "ParPrzewoznikAntenaDataSet";
             Tables.Add(new ParPrzewoznikAntenaDataTable());
@@ -15,7 +15,7 @@ namespace Taltebex.Profile.Win.DataLayer {
         public ParPrzewoznikAntenaDataTable ParPrzewoznikAntena { get { return (ParPrzewoznikAntenaDataTable)Tables["ParPrzewoznikAntena"]; } }
         public ParPrzewoznikAntenaGroupDataTable ParPrzewoznikAntenaGroup { get { return (ParPrzewoznikAntenaGroupDataTable)Tables["ParPrzewoznikAntenaGroup"]; } }
 
-        public partial class ParPrzewoznikAntenaDataTable : TypedTable<ParPrzewoznikAntenaRow> {
+        public class ParPrzewoznikAntenaDataTable : TypedTable<ParPrzewoznikAntenaRow> {
             public ParPrzewoznikAntenaDataTable() : base("ParPrzewoznikAntena") {
                 Columns.Add("AntenaDescription", typeof(string));
                 Columns.Add("AntenaName", typeof(string));
@@ -35,7 +35,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ParPrzewoznikAntenaRow(builder); }
         }
 
-        public partial class ParPrzewoznikAntenaRow : TypedRow {
+        public class ParPrzewoznikAntenaRow : TypedRow {
             internal ParPrzewoznikAntenaRow(DataRowBuilder builder) : base(builder) { }
             public string AntenaDescription { get { return Get<string>("AntenaDescription"); } set { this["AntenaDescription"] = value; } }
             public string AntenaName { get { return Get<string>("AntenaName"); } set { this["AntenaName"] = value; } }
@@ -54,7 +54,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             public string _PrzewoznikName { get { return IsNull("PrzewoznikName") ? "" : this["PrzewoznikName"].ToString(); } }
         }
 
-        public partial class ParPrzewoznikAntenaGroupDataTable : TypedTable<ParPrzewoznikAntenaGroupRow> {
+        public class ParPrzewoznikAntenaGroupDataTable : TypedTable<ParPrzewoznikAntenaGroupRow> {
             public ParPrzewoznikAntenaGroupDataTable() : base("ParPrzewoznikAntenaGroup") {
                 Columns.Add("IdAkwizytor", typeof(string));
                 Columns.Add("IdParPrzewoznikAntena", typeof(int));
@@ -69,7 +69,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ParPrzewoznikAntenaGroupRow(builder); }
         }
 
-        public partial class ParPrzewoznikAntenaGroupRow : TypedRow {
+        public class ParPrzewoznikAntenaGroupRow : TypedRow {
             internal ParPrzewoznikAntenaGroupRow(DataRowBuilder builder) : base(builder) { }
             public string IdAkwizytor { get { return Get<string>("IdAkwizytor"); } set { this["IdAkwizytor"] = value; } }
             public int IdParPrzewoznikAntena { get { return Get<int>("IdParPrzewoznikAntena"); } set { this["IdParPrzewoznikAntena"] = value; } }

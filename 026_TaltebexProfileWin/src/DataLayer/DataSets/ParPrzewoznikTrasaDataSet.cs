@@ -5,7 +5,7 @@ namespace Taltebex.Profile.Win.DataLayer {
     /// <summary>
     /// Typed DataSet ParPrzewoznikTrasaDataSet: only the tables, columns and methods the screens and the data layer use.
     /// </summary>
-    public partial class ParPrzewoznikTrasaDataSet : DataSet {
+    public class ParPrzewoznikTrasaDataSet : DataSet {
         public ParPrzewoznikTrasaDataSet() {
             DataSetName = "ParPrzewoznikTrasaDataSet";
             Tables.Add(new ParPrzewoznikTrasaDataTable());
@@ -15,7 +15,7 @@ namespace Taltebex.Profile.Win.DataLayer {
         public ParPrzewoznikTrasaDataTable ParPrzewoznikTrasa { get { return (ParPrzewoznikTrasaDataTable)Tables["ParPrzewoznikTrasa"]; } }
         public ParPrzewoznikTrasaGroupDataTable ParPrzewoznikTrasaGroup { get { return (ParPrzewoznikTrasaGroupDataTable)Tables["ParPrzewoznikTrasaGroup"]; } }
 
-        public partial class ParPrzewoznikTrasaDataTable : TypedTable<ParPrzewoznikTrasaRow> {
+        public class ParPrzewoznikTrasaDataTable : TypedTable<ParPrzewoznikTrasaRow> {
             public ParPrzewoznikTrasaDataTable() : base("ParPrzewoznikTrasa") {
                 Columns.Add("IdKierunek", typeof(int));
                 Columns.Add("IdParPrzewoznikTrasa", typeof(int));
@@ -35,7 +35,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ParPrzewoznikTrasaRow(builder); }
         }
 
-        public partial class ParPrzewoznikTrasaRow : TypedRow {
+        public class ParPrzewoznikTrasaRow : TypedRow {
             internal ParPrzewoznikTrasaRow(DataRowBuilder builder) : base(builder) { }
             public int IdKierunek { get { return Get<int>("IdKierunek"); } set { this["IdKierunek"] = value; } }
             public int IdParPrzewoznikTrasa { get { return Get<int>("IdParPrzewoznikTrasa"); } set { this["IdParPrzewoznikTrasa"] = value; } }
@@ -53,7 +53,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             public string _PrzewoznikName { get { return IsNull("PrzewoznikName") ? "" : this["PrzewoznikName"].ToString(); } }
         }
 
-        public partial class ParPrzewoznikTrasaGroupDataTable : TypedTable<ParPrzewoznikTrasaGroupRow> {
+        public class ParPrzewoznikTrasaGroupDataTable : TypedTable<ParPrzewoznikTrasaGroupRow> {
             public ParPrzewoznikTrasaGroupDataTable() : base("ParPrzewoznikTrasaGroup") {
                 Columns.Add("IdParPrzewoznikTrasa", typeof(int));
                 Columns.Add("IdPosition", typeof(Guid));
@@ -67,7 +67,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ParPrzewoznikTrasaGroupRow(builder); }
         }
 
-        public partial class ParPrzewoznikTrasaGroupRow : TypedRow {
+        public class ParPrzewoznikTrasaGroupRow : TypedRow {
             internal ParPrzewoznikTrasaGroupRow(DataRowBuilder builder) : base(builder) { }
             public int IdParPrzewoznikTrasa { get { return Get<int>("IdParPrzewoznikTrasa"); } set { this["IdParPrzewoznikTrasa"] = value; } }
             public Guid IdPosition { get { return Get<Guid>("IdPosition"); } set { this["IdPosition"] = value; } }

@@ -5,7 +5,7 @@ namespace Taltebex.Profile.Win.DataLayer {
     /// <summary>
     /// Typed DataSet ParTaryfaDataSet: only the tables, columns and methods the screens and the data layer use.
     /// </summary>
-    public partial class ParTaryfaDataSet : DataSet {
+    public class ParTaryfaDataSet : DataSet {
         public ParTaryfaDataSet() {
             DataSetName = "ParTaryfaDataSet";
             Tables.Add(new ParTaryfaDataTable());
@@ -13,7 +13,7 @@ namespace Taltebex.Profile.Win.DataLayer {
 
         public ParTaryfaDataTable ParTaryfa { get { return (ParTaryfaDataTable)Tables["ParTaryfa"]; } }
 
-        public partial class ParTaryfaDataTable : TypedTable<ParTaryfaRow> {
+        public class ParTaryfaDataTable : TypedTable<ParTaryfaRow> {
             public ParTaryfaDataTable() : base("ParTaryfa") {
                 Columns.Add("IdAkwizytor", typeof(string));
                 Columns.Add("IdParTaryfa", typeof(int));
@@ -32,7 +32,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ParTaryfaRow(builder); }
         }
 
-        public partial class ParTaryfaRow : TypedRow {
+        public class ParTaryfaRow : TypedRow {
             internal ParTaryfaRow(DataRowBuilder builder) : base(builder) { }
             public string IdAkwizytor { get { return Get<string>("IdAkwizytor"); } set { this["IdAkwizytor"] = value; } }
             public int IdParTaryfa { get { return Get<int>("IdParTaryfa"); } set { this["IdParTaryfa"] = value; } }

@@ -5,7 +5,7 @@ namespace Taltebex.Profile.Win.DataLayer {
     /// <summary>
     /// Typed DataSet ParUserAkwizytorDataSet: only the tables, columns and methods the screens and the data layer use.
     /// </summary>
-    public partial class ParUserAkwizytorDataSet : DataSet {
+    public class ParUserAkwizytorDataSet : DataSet {
         public ParUserAkwizytorDataSet() {
             DataSetName = "ParUserAkwizytorDataSet";
             Tables.Add(new ParUserAkwizytorDataTable());
@@ -15,7 +15,7 @@ namespace Taltebex.Profile.Win.DataLayer {
         public ParUserAkwizytorDataTable ParUserAkwizytor { get { return (ParUserAkwizytorDataTable)Tables["ParUserAkwizytor"]; } }
         public ParUserAkwizytorPosDataTable ParUserAkwizytorPos { get { return (ParUserAkwizytorPosDataTable)Tables["ParUserAkwizytorPos"]; } }
 
-        public partial class ParUserAkwizytorDataTable : TypedTable<ParUserAkwizytorRow> {
+        public class ParUserAkwizytorDataTable : TypedTable<ParUserAkwizytorRow> {
             public ParUserAkwizytorDataTable() : base("ParUserAkwizytor") {
                 Columns.Add("AkwizytorName", typeof(string));
                 Columns.Add("CityName", typeof(string));
@@ -31,7 +31,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ParUserAkwizytorRow(builder); }
         }
 
-        public partial class ParUserAkwizytorRow : TypedRow {
+        public class ParUserAkwizytorRow : TypedRow {
             internal ParUserAkwizytorRow(DataRowBuilder builder) : base(builder) { }
             public string AkwizytorName { get { return Get<string>("AkwizytorName"); } set { this["AkwizytorName"] = value; } }
             public string CityName { get { return Get<string>("CityName"); } set { this["CityName"] = value; } }
@@ -45,7 +45,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             public string _AkwizytorName { get { return IsNull("AkwizytorName") ? "" : this["AkwizytorName"].ToString(); } }
         }
 
-        public partial class ParUserAkwizytorPosDataTable : TypedTable<ParUserAkwizytorPosRow> {
+        public class ParUserAkwizytorPosDataTable : TypedTable<ParUserAkwizytorPosRow> {
             public ParUserAkwizytorPosDataTable() : base("ParUserAkwizytorPos") {
             }
 
@@ -54,7 +54,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ParUserAkwizytorPosRow(builder); }
         }
 
-        public partial class ParUserAkwizytorPosRow : TypedRow {
+        public class ParUserAkwizytorPosRow : TypedRow {
             internal ParUserAkwizytorPosRow(DataRowBuilder builder) : base(builder) { }
         }
     }

@@ -5,7 +5,7 @@ namespace Taltebex.Profile.Win.DataLayer {
     /// <summary>
     /// Typed DataSet ParUserAkwizytorGroupDataSet: only the tables, columns and methods the screens and the data layer use.
     /// </summary>
-    public partial class ParUserAkwizytorGroupDataSet : DataSet {
+    public class ParUserAkwizytorGroupDataSet : DataSet {
         public ParUserAkwizytorGroupDataSet() {
             DataSetName = "ParUserAkwizytorGroupDataSet";
             Tables.Add(new ParUserAkwizytorGroupDataTable());
@@ -13,7 +13,7 @@ namespace Taltebex.Profile.Win.DataLayer {
 
         public ParUserAkwizytorGroupDataTable ParUserAkwizytorGroup { get { return (ParUserAkwizytorGroupDataTable)Tables["ParUserAkwizytorGroup"]; } }
 
-        public partial class ParUserAkwizytorGroupDataTable : TypedTable<ParUserAkwizytorGroupRow> {
+        public class ParUserAkwizytorGroupDataTable : TypedTable<ParUserAkwizytorGroupRow> {
             public ParUserAkwizytorGroupDataTable() : base("ParUserAkwizytorGroup") {
                 Columns.Add("IdParUserAkwizytor", typeof(int));
                 Columns.Add("IdPosition", typeof(Guid));
@@ -27,7 +27,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ParUserAkwizytorGroupRow(builder); }
         }
 
-        public partial class ParUserAkwizytorGroupRow : TypedRow {
+        public class ParUserAkwizytorGroupRow : TypedRow {
             internal ParUserAkwizytorGroupRow(DataRowBuilder builder) : base(builder) { }
             public int IdParUserAkwizytor { get { return Get<int>("IdParUserAkwizytor"); } set { this["IdParUserAkwizytor"] = value; } }
             public Guid IdPosition { get { return Get<Guid>("IdPosition"); } set { this["IdPosition"] = value; } }

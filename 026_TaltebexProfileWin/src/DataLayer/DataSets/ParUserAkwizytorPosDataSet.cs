@@ -5,7 +5,7 @@ namespace Taltebex.Profile.Win.DataLayer {
     /// <summary>
     /// Typed DataSet ParUserAkwizytorPosDataSet: only the tables, columns and methods the screens and the data layer use.
     /// </summary>
-    public partial class ParUserAkwizytorPosDataSet : DataSet {
+    public class ParUserAkwizytorPosDataSet : DataSet {
         public ParUserAkwizytorPosDataSet() {
             DataSetName = "ParUserAkwizytorPosDataSet";
             Tables.Add(new ParUserAkwizytorPosDataTable());
@@ -15,7 +15,7 @@ namespace Taltebex.Profile.Win.DataLayer {
         public ParUserAkwizytorPosDataTable ParUserAkwizytorPos { get { return (ParUserAkwizytorPosDataTable)Tables["ParUserAkwizytorPos"]; } }
         public ParUserAkwizytorPosGroupDataTable ParUserAkwizytorPosGroup { get { return (ParUserAkwizytorPosGroupDataTable)Tables["ParUserAkwizytorPosGroup"]; } }
 
-        public partial class ParUserAkwizytorPosDataTable : TypedTable<ParUserAkwizytorPosRow> {
+        public class ParUserAkwizytorPosDataTable : TypedTable<ParUserAkwizytorPosRow> {
             public ParUserAkwizytorPosDataTable() : base("ParUserAkwizytorPos") {
                 Columns.Add("IdAkwizytor", typeof(string));
                 Columns.Add("IdParUserAkwizytorPos", typeof(int));
@@ -31,7 +31,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ParUserAkwizytorPosRow(builder); }
         }
 
-        public partial class ParUserAkwizytorPosRow : TypedRow {
+        public class ParUserAkwizytorPosRow : TypedRow {
             internal ParUserAkwizytorPosRow(DataRowBuilder builder) : base(builder) { }
             public string IdAkwizytor { get { return Get<string>("IdAkwizytor"); } set { this["IdAkwizytor"] = value; } }
             public int IdParUserAkwizytorPos { get { return Get<int>("IdParUserAkwizytorPos"); } set { this["IdParUserAkwizytorPos"] = value; } }
@@ -45,7 +45,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             public string _Surname { get { return IsNull("Surname") ? "" : this["Surname"].ToString(); } }
         }
 
-        public partial class ParUserAkwizytorPosGroupDataTable : TypedTable<ParUserAkwizytorPosGroupRow> {
+        public class ParUserAkwizytorPosGroupDataTable : TypedTable<ParUserAkwizytorPosGroupRow> {
             public ParUserAkwizytorPosGroupDataTable() : base("ParUserAkwizytorPosGroup") {
                 Columns.Add("IdAkwizytor", typeof(string));
                 Columns.Add("IdParUserAkwizytorPos", typeof(int));
@@ -60,7 +60,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ParUserAkwizytorPosGroupRow(builder); }
         }
 
-        public partial class ParUserAkwizytorPosGroupRow : TypedRow {
+        public class ParUserAkwizytorPosGroupRow : TypedRow {
             internal ParUserAkwizytorPosGroupRow(DataRowBuilder builder) : base(builder) { }
             public string IdAkwizytor { get { return Get<string>("IdAkwizytor"); } set { this["IdAkwizytor"] = value; } }
             public int IdParUserAkwizytorPos { get { return Get<int>("IdParUserAkwizytorPos"); } set { this["IdParUserAkwizytorPos"] = value; } }

@@ -5,7 +5,7 @@ namespace Taltebex.Profile.Win.DataLayer {
     /// <summary>
     /// Typed DataSet ParUserAkwizytorPosDataSetII: only the tables, columns and methods the screens and the data layer use.
     /// </summary>
-    public partial class ParUserAkwizytorPosDataSetII : DataSet {
+    public class ParUserAkwizytorPosDataSetII : DataSet {
         public ParUserAkwizytorPosDataSetII() {
             DataSetName = "ParUserAkwizytorPosDataSetII";
             Tables.Add(new ParUserAkwizytorPosDataTable());
@@ -13,7 +13,7 @@ namespace Taltebex.Profile.Win.DataLayer {
 
         public ParUserAkwizytorPosDataTable ParUserAkwizytorPos { get { return (ParUserAkwizytorPosDataTable)Tables["ParUserAkwizytorPos"]; } }
 
-        public partial class ParUserAkwizytorPosDataTable : TypedTable<ParUserAkwizytorPosRow> {
+        public class ParUserAkwizytorPosDataTable : TypedTable<ParUserAkwizytorPosRow> {
             public ParUserAkwizytorPosDataTable() : base("ParUserAkwizytorPos") {
                 Columns.Add("IdAkwizytor", typeof(string));
                 Columns.Add("IdParUserAkwizytorPos", typeof(int));
@@ -29,7 +29,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ParUserAkwizytorPosRow(builder); }
         }
 
-        public partial class ParUserAkwizytorPosRow : TypedRow {
+        public class ParUserAkwizytorPosRow : TypedRow {
             internal ParUserAkwizytorPosRow(DataRowBuilder builder) : base(builder) { }
             public string IdAkwizytor { get { return Get<string>("IdAkwizytor"); } set { this["IdAkwizytor"] = value; } }
             public int IdParUserAkwizytorPos { get { return Get<int>("IdParUserAkwizytorPos"); } set { this["IdParUserAkwizytorPos"] = value; } }

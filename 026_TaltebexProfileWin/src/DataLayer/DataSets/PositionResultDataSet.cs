@@ -5,7 +5,7 @@ namespace Taltebex.Profile.Win.DataLayer {
     /// <summary>
     /// Typed DataSet PositionResultDataSet: only the tables, columns and methods the screens and the data layer use.
     /// </summary>
-    public partial class PositionResultDataSet : DataSet {
+    public class PositionResultDataSet : DataSet {
         public PositionResultDataSet() {
             DataSetName = "PositionResultDataSet";
             Tables.Add(new PositionResultDataTable());
@@ -13,7 +13,7 @@ namespace Taltebex.Profile.Win.DataLayer {
 
         public PositionResultDataTable PositionResult { get { return (PositionResultDataTable)Tables["PositionResult"]; } }
 
-        public partial class PositionResultDataTable : TypedTable<PositionResultRow> {
+        public class PositionResultDataTable : TypedTable<PositionResultRow> {
             public PositionResultDataTable() : base("PositionResult") {
                 Columns.Add("Akwizytorzy", typeof(string));
                 Columns.Add("Anteny", typeof(string));
@@ -33,7 +33,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new PositionResultRow(builder); }
         }
 
-        public partial class PositionResultRow : TypedRow {
+        public class PositionResultRow : TypedRow {
             internal PositionResultRow(DataRowBuilder builder) : base(builder) { }
             public string Akwizytorzy { get { return Get<string>("Akwizytorzy"); } set { this["Akwizytorzy"] = value; } }
             public string Anteny { get { return Get<string>("Anteny"); } set { this["Anteny"] = value; } }

@@ -5,7 +5,7 @@ namespace Taltebex.Profile.Win.DataLayer {
     /// <summary>
     /// Typed DataSet Profile: only the tables, columns and methods the screens and the data layer use.
     /// </summary>
-    public partial class Profile : DataSet {
+    public class Profile : DataSet {
         public Profile() {
             DataSetName = "Profile";
             Tables.Add(new ProfilGlownyDataTable());
@@ -22,7 +22,7 @@ namespace Taltebex.Profile.Win.DataLayer {
         public ProfilWersjaSzczegolyDataTable ProfilWersjaSzczegoly { get { return (ProfilWersjaSzczegolyDataTable)Tables["ProfilWersjaSzczegoly"]; } }
         public ProfilWersjaSzczegolyLinieDataTable ProfilWersjaSzczegolyLinie { get { return (ProfilWersjaSzczegolyLinieDataTable)Tables["ProfilWersjaSzczegolyLinie"]; } }
 
-        public partial class ProfilGlownyDataTable : TypedTable<ProfilGlownyRow> {
+        public class ProfilGlownyDataTable : TypedTable<ProfilGlownyRow> {
             public ProfilGlownyDataTable() : base("ProfilGlowny") {
                 Columns.Add("AkwizytorCount", typeof(int));
                 Columns.Add("IdProfile", typeof(Guid));
@@ -38,7 +38,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ProfilGlownyRow(builder); }
         }
 
-        public partial class ProfilGlownyRow : TypedRow {
+        public class ProfilGlownyRow : TypedRow {
             internal ProfilGlownyRow(DataRowBuilder builder) : base(builder) { }
             public int AkwizytorCount { get { return Get<int>("AkwizytorCount"); } set { this["AkwizytorCount"] = value; } }
             public Guid IdProfile { get { return Get<Guid>("IdProfile"); } set { this["IdProfile"] = value; } }
@@ -49,7 +49,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             public bool isCopy { get { return Get<bool>("isCopy"); } set { this["isCopy"] = value; } }
         }
 
-        public partial class ProfilWersjaDataTable : TypedTable<ProfilWersjaRow> {
+        public class ProfilWersjaDataTable : TypedTable<ProfilWersjaRow> {
             public ProfilWersjaDataTable() : base("ProfilWersja") {
                 Columns.Add("DateFrom", typeof(DateTime));
                 Columns.Add("DateTo", typeof(DateTime));
@@ -63,7 +63,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ProfilWersjaRow(builder); }
         }
 
-        public partial class ProfilWersjaRow : TypedRow {
+        public class ProfilWersjaRow : TypedRow {
             internal ProfilWersjaRow(DataRowBuilder builder) : base(builder) { }
             public DateTime DateFrom { get { return Get<DateTime>("DateFrom"); } set { this["DateFrom"] = value; } }
             public DateTime DateTo { get { return Get<DateTime>("DateTo"); } set { this["DateTo"] = value; } }
@@ -74,7 +74,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             public void SetDateToNull() { this["DateTo"] = DBNull.Value; }
         }
 
-        public partial class ProfilWersjaSzczegolyDataTable : TypedTable<ProfilWersjaSzczegolyRow> {
+        public class ProfilWersjaSzczegolyDataTable : TypedTable<ProfilWersjaSzczegolyRow> {
             public ProfilWersjaSzczegolyDataTable() : base("ProfilWersjaSzczegoly") {
                 Columns.Add("AgentName", typeof(string));
                 Columns.Add("IdCurrency", typeof(string));
@@ -92,7 +92,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ProfilWersjaSzczegolyRow(builder); }
         }
 
-        public partial class ProfilWersjaSzczegolyRow : TypedRow {
+        public class ProfilWersjaSzczegolyRow : TypedRow {
             internal ProfilWersjaSzczegolyRow(DataRowBuilder builder) : base(builder) { }
             public string AgentName { get { return Get<string>("AgentName"); } set { this["AgentName"] = value; } }
             public string IdCurrency { get { return Get<string>("IdCurrency"); } set { this["IdCurrency"] = value; } }
@@ -107,7 +107,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             public void SetProwizjaWartoscNull() { this["ProwizjaWartosc"] = DBNull.Value; }
         }
 
-        public partial class ProfilWersjaSzczegolyLinieDataTable : TypedTable<ProfilWersjaSzczegolyLinieRow> {
+        public class ProfilWersjaSzczegolyLinieDataTable : TypedTable<ProfilWersjaSzczegolyLinieRow> {
             public ProfilWersjaSzczegolyLinieDataTable() : base("ProfilWersjaSzczegolyLinie") {
                 Columns.Add("GidGroup", typeof(int));
                 Columns.Add("IdProfileVersionDetail", typeof(Guid));
@@ -121,7 +121,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ProfilWersjaSzczegolyLinieRow(builder); }
         }
 
-        public partial class ProfilWersjaSzczegolyLinieRow : TypedRow {
+        public class ProfilWersjaSzczegolyLinieRow : TypedRow {
             internal ProfilWersjaSzczegolyLinieRow(DataRowBuilder builder) : base(builder) { }
             public int GidGroup { get { return Get<int>("GidGroup"); } set { this["GidGroup"] = value; } }
             public Guid IdProfileVersionDetail { get { return Get<Guid>("IdProfileVersionDetail"); } set { this["IdProfileVersionDetail"] = value; } }

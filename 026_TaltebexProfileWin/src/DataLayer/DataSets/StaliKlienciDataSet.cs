@@ -5,7 +5,7 @@ namespace Taltebex.Profile.Win.DataLayer {
     /// <summary>
     /// Typed DataSet StaliKlienciDataSet: only the tables, columns and methods the screens and the data layer use.
     /// </summary>
-    public partial class StaliKlienciDataSet : DataSet {
+    public class StaliKlienciDataSet : DataSet {
         public StaliKlienciDataSet() {
             DataSetName = "StaliKlienciDataSet";
             Tables.Add(new CustomerDataTable());
@@ -15,7 +15,7 @@ namespace Taltebex.Profile.Win.DataLayer {
         public CustomerDataTable Customer { get { return (CustomerDataTable)Tables["Customer"]; } }
         public DodatkoweDaneDataTable DodatkoweDane { get { return (DodatkoweDaneDataTable)Tables["DodatkoweDane"]; } }
 
-        public partial class CustomerDataTable : TypedTable<CustomerRow> {
+        public class CustomerDataTable : TypedTable<CustomerRow> {
             public CustomerDataTable() : base("Customer") {
                 Columns.Add("Address", typeof(string));
                 Columns.Add("AddressProcess", typeof(bool));
@@ -60,6 +60,7 @@ namespace Taltebex.Profile.Win.DataLayer {
                 Columns.Add("_CardActive", typeof(bool), "CardActive");
                 Columns.Add("_CardSent", typeof(bool), "CardSent");
                 Columns.Add("_ContactRequest", typeof(bool), "ContactRequest");
+                Columns.Add("Imiona", typeof(string), "Name");
             }
 
             public CustomerRow NewCustomerRow() { return (CustomerRow)NewRow(); }
@@ -67,7 +68,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new CustomerRow(builder); }
         }
 
-        public partial class CustomerRow : TypedRow {
+        public class CustomerRow : TypedRow {
             internal CustomerRow(DataRowBuilder builder) : base(builder) { }
             public string Address { get { return Get<string>("Address"); } set { this["Address"] = value; } }
             public bool AddressProcess { get { return Get<bool>("AddressProcess"); } set { this["AddressProcess"] = value; } }
@@ -116,7 +117,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             public bool _ContactRequest { get { return Get<bool>("_ContactRequest"); } }
         }
 
-        public partial class DodatkoweDaneDataTable : TypedTable<DodatkoweDaneRow> {
+        public class DodatkoweDaneDataTable : TypedTable<DodatkoweDaneRow> {
             public DodatkoweDaneDataTable() : base("DodatkoweDane") {
                 Columns.Add("Data", typeof(byte[]));
             }
@@ -126,7 +127,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new DodatkoweDaneRow(builder); }
         }
 
-        public partial class DodatkoweDaneRow : TypedRow {
+        public class DodatkoweDaneRow : TypedRow {
             internal DodatkoweDaneRow(DataRowBuilder builder) : base(builder) { }
             public byte[] Data { get { return Get<byte[]>("Data"); } set { this["Data"] = value; } }
         }

@@ -5,7 +5,7 @@ namespace Taltebex.Profile.Win.DataLayer {
     /// <summary>
     /// Typed DataSet ZawartoscProfilu: only the tables, columns and methods the screens and the data layer use.
     /// </summary>
-    public partial class ZawartoscProfilu : DataSet {
+    public class ZawartoscProfilu : DataSet {
         public ZawartoscProfilu() {
             DataSetName = "ZawartoscProfilu";
             Tables.Add(new AkwizytorCodeDataTable());
@@ -17,7 +17,7 @@ namespace Taltebex.Profile.Win.DataLayer {
         public DatesRelationDataTable DatesRelation { get { return (DatesRelationDataTable)Tables["DatesRelation"]; } }
         public RelationAkwizytorDataTable RelationAkwizytor { get { return (RelationAkwizytorDataTable)Tables["RelationAkwizytor"]; } }
 
-        public partial class AkwizytorCodeDataTable : TypedTable<AkwizytorCodeRow> {
+        public class AkwizytorCodeDataTable : TypedTable<AkwizytorCodeRow> {
             public AkwizytorCodeDataTable() : base("AkwizytorCode") {
                 Columns.Add("AkwizytorName", typeof(string));
                 Columns.Add("CityName", typeof(string));
@@ -30,7 +30,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new AkwizytorCodeRow(builder); }
         }
 
-        public partial class AkwizytorCodeRow : TypedRow {
+        public class AkwizytorCodeRow : TypedRow {
             internal AkwizytorCodeRow(DataRowBuilder builder) : base(builder) { }
             public string AkwizytorName { get { return Get<string>("AkwizytorName"); } set { this["AkwizytorName"] = value; } }
             public string CityName { get { return Get<string>("CityName"); } set { this["CityName"] = value; } }
@@ -38,7 +38,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             public string NIP { get { return Get<string>("NIP"); } set { this["NIP"] = value; } }
         }
 
-        public partial class DatesRelationDataTable : TypedTable<DatesRelationRow> {
+        public class DatesRelationDataTable : TypedTable<DatesRelationRow> {
             public DatesRelationDataTable() : base("DatesRelation") {
                 Columns.Add("DateFrom", typeof(DateTime));
                 Columns.Add("DateTo", typeof(DateTime));
@@ -50,7 +50,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new DatesRelationRow(builder); }
         }
 
-        public partial class DatesRelationRow : TypedRow {
+        public class DatesRelationRow : TypedRow {
             internal DatesRelationRow(DataRowBuilder builder) : base(builder) { }
             public DateTime DateFrom { get { return Get<DateTime>("DateFrom"); } set { this["DateFrom"] = value; } }
             public DateTime DateTo { get { return Get<DateTime>("DateTo"); } set { this["DateTo"] = value; } }
@@ -59,7 +59,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             public void SetDateToNull() { this["DateTo"] = DBNull.Value; }
         }
 
-        public partial class RelationAkwizytorDataTable : TypedTable<RelationAkwizytorRow> {
+        public class RelationAkwizytorDataTable : TypedTable<RelationAkwizytorRow> {
             public RelationAkwizytorDataTable() : base("RelationAkwizytor") {
                 Columns.Add("IdAkwizytor", typeof(string));
                 Columns.Add("IdDatesRelation", typeof(int));
@@ -70,7 +70,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new RelationAkwizytorRow(builder); }
         }
 
-        public partial class RelationAkwizytorRow : TypedRow {
+        public class RelationAkwizytorRow : TypedRow {
             internal RelationAkwizytorRow(DataRowBuilder builder) : base(builder) { }
             public string IdAkwizytor { get { return Get<string>("IdAkwizytor"); } set { this["IdAkwizytor"] = value; } }
             public int IdDatesRelation { get { return Get<int>("IdDatesRelation"); } set { this["IdDatesRelation"] = value; } }
