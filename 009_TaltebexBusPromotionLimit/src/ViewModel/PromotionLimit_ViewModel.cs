@@ -11,7 +11,6 @@ namespace Taltebex.Bus.PromotionLimit.ViewModel
     using System.Windows.Threading;
     using Translations;
     using Taltebex.Bus.PrismSupport.Common;
-    using Taltebex.Bus.PrismSupport.Events;
     using Taltebex.Bus.PrismSupport.Interfaces;
     using Taltebex.PresentationSupport.ModelViewBase;
     using Taltebex.Bus.PromotionLimit.DataLayer;
@@ -59,7 +58,7 @@ namespace Taltebex.Bus.PromotionLimit.ViewModel
             // sqlUpdatePromotion_DoWorkCompleted passes a boxed short 3, which becomes a parameter
             // with IdCarrier 3 and no promotion, so the first row is selected after the reload.
             var param = obj as PromotionLimitParameter;
-            if (param == null)
+            if (param == null && obj != null)
             {
                 param = new PromotionLimitParameter(int.Parse(obj.ToString()), null);
             }
@@ -1176,7 +1175,7 @@ namespace Taltebex.Bus.PromotionLimit.ViewModel
                     }
                     else
                     {
-                        itemToChange.DepVirtualLineDirectionName = _virtualLineDirectionEntityDict[promotionLimitDef.DepIdVirtualLineDirection].LineDirectionName;
+                        itemToChange.DepVirtualLineDirectionName = _virtualLineDirectionEntityDict[promotionLimitDef.DepIdVirtualLineDirection].VirtualLineDirectionName;
                     }
                     itemToChange.DepServiceDateFrom = promotionLimitDef.DepServiceDateFrom;
                     itemToChange.DepServiceDateTo = promotionLimitDef.DepServiceDateTo;
@@ -1209,7 +1208,7 @@ namespace Taltebex.Bus.PromotionLimit.ViewModel
                     }
                     else
                     {
-                        itemToChange.RetVirtualLineDirectionName = _virtualLineDirectionEntityDict[promotionLimitDef.RetIdVirtualLineDirection].LineDirectionName;
+                        itemToChange.RetVirtualLineDirectionName = _virtualLineDirectionEntityDict[promotionLimitDef.RetIdVirtualLineDirection].VirtualLineDirectionName;
                     }
                     itemToChange.RetServiceDateFrom = promotionLimitDef.RetServiceDateFrom;
                     itemToChange.RetServiceDateTo = promotionLimitDef.RetServiceDateTo;
