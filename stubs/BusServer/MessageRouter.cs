@@ -1,0 +1,70 @@
+// Stand-in for the company's web services (stubs/BusServer): one endpoint that takes every SOAP
+// action of a contract and hands it to the method of the same name on a service object, reading
+// and writing the contract's own message classes (026's ...Request1/...Response1) with the
+// XmlSerializer, as the clients do.
+using System;
+using System.Reflection;
+using System.ServiceModel;
+using System.ServiceModel.Channels;
+using System.ServiceModel.Description;
+
+namespace Taltebex.BusServer
+{
+    [ServiceContract(Namespace = "http://www.taltebex.pl/Bus/2010/11")]
+    public interface IMessageRouter
+    {
+        [OperationContract(Action = "*", ReplyAction = "*")]
+        Message Route(Message request);
+    }
+
+    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Multiple, IncludeExceptionDetailInFaults = true)]
+    public class MessageRouter : IMessageRouter
+    {
+        private readonly ServiceBase _service;
+
+        public MessageRouter(ServiceBase service)
+        {
+            _service = service;
+        }
+
+        public Message Route(Message request)
+        {
+            string action = request.Headers.Action;
+            string name = action.Substring(action.LastIndexOf('/') + 1);
+            MethodInfo method = _service.GetType().GetMethod(name, BindingFlags.Public | BindingFlags.Instance);
+            if (method == null)
+            {
+                throw new FaultException("BusServer: operation " + name + " is not served");
+            }
+            XmlSerializerFormatAttribute format = new XmlSerializerFormatAttribute { SupportFaults = true };
+            Type requestType = method.GetParameters()[0].ParameterType;
+            object argument = TypedMessageConverter.Create(requestType, action, format).FromMessage(request);
+            object result;
+            lock (_service.Data)
+            {
+                FieldInfo session = requestType.GetField("Session");
+                Taltebex.Profile.Win.WebService.Session header = session == null ? null : (Taltebex.Profile.Win.WebService.Session)session.GetValue(argument);
+                if (header == null || !_service.Data.Sessions.ContainsKey(header.IdSessionPublic))
+                {
+                    throw new FaultException("Sesja wygasła lub nie istnieje");
+                }
+                try
+                {
+                    result = method.Invoke(_service, new[] { argument });
+                }
+                catch (TargetInvocationException ex)
+                {
+                    if (ex.InnerException is FaultException)
+                    {
+                        throw ex.InnerException;
+                    }
+                    throw new FaultException("BusServer: " + ex.InnerException.Message);
+                }
+            }
+            Message reply = TypedMessageConverter.Create(method.ReturnType, action + "Response", format).ToMessage(result, request.Version);
+            // Mono writes the action of a converted message as a header the clients would have to understand.
+            reply.Headers.Action = null;
+            return reply;
+        }
+    }
+}
