@@ -70,7 +70,9 @@ namespace Taltebex.BusServer
             public int IdSubGroup;
             [XmlElement(Namespace = P)]
             public Position Position;
-            public List<short> Permissions = new List<short>();
+            /// <summary>The Par* rows (ParTaryfa, ParPrzewoznikTrasa, ParPermission...) bound to the position.</summary>
+            [XmlIgnore]
+            public List<object> Parameters = new List<object>();
         }
 
         public List<User> Users = new List<User>();

@@ -1,0 +1,247 @@
+// Stand-in for the company's web services (stubs/BusServer): ProfileManager, the permissions
+// part (groups and subgroups, positions with the parameters the template wizard sends, their
+// locks and summary, and the lists each wizard page chooses from).
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using Taltebex.Profile.Win.WebService;
+using GroupType = Taltebex.Profile.Win.WebServiceGroup.IdGroupTypeEnum;
+
+namespace Taltebex.BusServer
+{
+    public partial class ProfileService
+    {
+        private int _lastParameterId = 1000;
+
+        public GroupListResponse1 GroupList(GroupListRequest1 request)
+        {
+            return Out<GroupListResponse1>(new GroupListResponse { GroupList = Data.PermissionGroups.ToArray(), SubGroupCollection = Data.SubGroups.ToArray() });
+        }
+
+        /// <summary>The positions of a subgroup that the asking agent made, with every parameter row bound to them.</summary>
+        public PositionListResponse1 PositionList(PositionListRequest1 request)
+        {
+            PositionListRequest r = In<PositionListRequest>(request);
+            List<BusServerData.OwnedPosition> positions = Data.Positions.Where(p => p.ForIdAkwizytor == r.ForIdAkwizytor && SubGroupGuid(p.IdSubGroup) == r.IdSubGroup).ToList();
+            PositionListResponse response = new PositionListResponse { PositionList = positions.Select(p => p.Position).ToArray() };
+            FillLists(response, positions.SelectMany(p => p.Parameters));
+            return Out<PositionListResponse1>(response);
+        }
+
+        /// <summary>
+        /// Adds and deletes positions and the parameter rows bound to them; each new row gets an id
+        /// (IdPar...), by which the delete lists name rows.
+        /// </summary>
+        public PositionUpdateResponse1 PositionUpdate(PositionUpdateRequest1 request)
+        {
+            PositionUpdateRequest r = In<PositionUpdateRequest>(request);
+            if (!Data.SubGroups.Any(s => s.IdSubGroup == r.IdSubGroup))
+            {
+                return Out<PositionUpdateResponse1>(new PositionUpdateResponse { ErrCode = 1, ErrMsg = "Nie ma takiej podgrupy: " + r.IdSubGroup });
+            }
+            Guid[] deleted = r.IdPositionListDelete ?? new Guid[0];
+            Data.Positions.RemoveAll(p => deleted.Contains(p.Position.IdPosition));
+            foreach (Position position in r.PositionListInsert ?? new Position[0])
+            {
+                position.IdOd = position.IdOd ?? r.ForIdAkwizytor;
+                Data.Positions.Add(new BusServerData.OwnedPosition { ForIdAkwizytor = r.ForIdAkwizytor, IdSubGroup = r.IdSubGroup, Position = position });
+            }
+            HashSet<int> deletedRows = new HashSet<int>();
+            foreach (PropertyInfo list in typeof(PositionUpdateRequest).GetProperties().Where(p => p.Name.EndsWith("ListDelete") && p.PropertyType == typeof(int[])))
+            {
+                deletedRows.UnionWith((int[])list.GetValue(r) ?? new int[0]);
+            }
+            foreach (BusServerData.OwnedPosition position in Data.Positions)
+            {
+                position.Parameters.RemoveAll(row => deletedRows.Contains(RowId(row).GetValueOrDefault()));
+            }
+            foreach (PropertyInfo list in typeof(PositionUpdateRequest).GetProperties().Where(p => p.Name.EndsWith("ListInsert") && p.PropertyType != typeof(Position[])))
+            {
+                foreach (object row in (Array)list.GetValue(r) ?? new object[0])
+                {
+                    Guid? idPosition = (Guid?)row.GetType().GetProperty("IdPosition").GetValue(row, null);
+                    BusServerData.OwnedPosition position = Data.Positions.FirstOrDefault(p => p.Position.IdPosition == idPosition);
+                    if (position == null)
+                    {
+                        return Out<PositionUpdateResponse1>(new PositionUpdateResponse { ErrCode = 2, ErrMsg = "Nie ma pozycji " + idPosition });
+                    }
+                    RowIdProperty(row.GetType()).SetValue(row, ++_lastParameterId, null);
+                    position.Parameters.Add(row);
+                }
+            }
+            return Out<PositionUpdateResponse1>(new PositionUpdateResponse());
+        }
+
+        public PositionBlokadaUpdateResponse1 PositionBlokadaUpdate(PositionBlokadaUpdateRequest1 request)
+        {
+            PositionBlokadaUpdateRequest r = In<PositionBlokadaUpdateRequest>(request);
+            BusServerData.OwnedPosition position = Data.Positions.FirstOrDefault(p => p.Position.IdPosition == r.IdPosition);
+            if (position == null)
+            {
+                return Out<PositionBlokadaUpdateResponse1>(new PositionBlokadaUpdateResponse { ErrCode = 1, ErrMsg = "Nie ma takiej pozycji" });
+            }
+            position.Position.Blokada = r.Blokada;
+            return Out<PositionBlokadaUpdateResponse1>(new PositionBlokadaUpdateResponse());
+        }
+
+        /// <summary>One line for each position of the group's subgroups: its permissions and parameters as text.</summary>
+        public PositionResultListResponse1 PositionResultList(PositionResultListRequest1 request)
+        {
+            PositionResultListRequest r = In<PositionResultListRequest>(request);
+            List<PositionResult> results = new List<PositionResult>();
+            foreach (SubGroup subGroup in Data.SubGroups.Where(s => s.IdGroup == r.IdGroup))
+            {
+                foreach (BusServerData.OwnedPosition position in Data.Positions.Where(p => p.ForIdAkwizytor == r.ForIdAkwizytor && p.IdSubGroup == subGroup.IdSubGroup))
+                {
+                    List<object> rows = position.Parameters;
+                    results.Add(new PositionResult
+                    {
+                        IdOd = position.Position.IdOd,
+                        IdSubGroup = subGroup.IdSubGroup,
+                        SubGroupName = subGroup.SubGroupName,
+                        Par1 = position.Position.Par1,
+                        Par2 = position.Position.Par2,
+                        Par3 = position.Position.Par3,
+                        Permissions = Join(rows.OfType<ParPermission>().Select(p => p.PermissionName)),
+                        Trasy = Join(rows.OfType<ParPrzewoznikTrasa>().Select(t => t.IdPrzewoznik + "/" + t.IdTrasa).Concat(rows.OfType<ParPrzewoznikTrasaGroup>().Select(g => g.PrzewoznikTrasaGroupName))),
+                        Anteny = Join(rows.OfType<ParPrzewoznikAntena>().Select(a => a.AntenaName).Concat(rows.OfType<ParPrzewoznikAntenaGroup>().Select(g => g.PrzewoznikAntenaGroupName))),
+                        NazwaBGrupaB = Join(rows.OfType<ParNazwaBGrupa>().Select(n => n.NazwaBiletu)),
+                        Akwizytorzy = Join(rows.OfType<ParAkwizytor>().Select(a => a.AkwizytorName).Concat(rows.OfType<ParUserAkwizytor>().Select(a => a.AkwizytorName)).Concat(rows.OfType<ParAkwizytorGroup>().Select(g => g.AkwizytorGroupName))),
+                        Taryfy = Join(rows.OfType<ParTaryfa>().Select(t => t.IdPrzewoznik + "/" + t.IdTaryfa).Concat(rows.OfType<ParTaryfaGroup>().Select(g => g.TaryfaGroupName)))
+                    });
+                }
+            }
+            return Out<PositionResultListResponse1>(new PositionResultListResponse { PositionResultList = results.ToArray() });
+        }
+
+        public ParPrzewoznikTrasaListResponse1 ParPrzewoznikTrasaList(ParPrzewoznikTrasaListRequest1 request)
+        {
+            ParPrzewoznikTrasaListRequest r = In<ParPrzewoznikTrasaListRequest>(request);
+            return Out<ParPrzewoznikTrasaListResponse1>(new ParPrzewoznikTrasaListResponse
+            {
+                ParPrzewoznikTrasaList = Data.Routes.Select(t => new ParPrzewoznikTrasa { IdPrzewoznik = t.IdPrzewoznik, IdTrasa = t.IdTrasa, MiastoZ = t.MiastoZ, MiastoDo = t.MiastoDo, PrzewoznikName = CarrierName(t.IdPrzewoznik) }).ToArray(),
+                ParPrzewoznikTrasaGroupList = OwnGroups(r.ForIdAkwizytor, GroupType.Line).Select(g => new ParPrzewoznikTrasaGroup { IdPrzewoznikTrasaGroup = g.GIDGlobalGroup, PrzewoznikTrasaGroupName = g.GlobalGroupName, IdAkwizytor = r.ForIdAkwizytor }).ToArray()
+            });
+        }
+
+        public ParPrzewoznikAntenaListResponse1 ParPrzewoznikAntenaList(ParPrzewoznikAntenaListRequest1 request)
+        {
+            ParPrzewoznikAntenaListRequest r = In<ParPrzewoznikAntenaListRequest>(request);
+            return Out<ParPrzewoznikAntenaListResponse1>(new ParPrzewoznikAntenaListResponse
+            {
+                ParPrzewoznikAntenaList = Data.Antennas.ToArray(),
+                ParPrzewoznikAntenaGroupList = OwnGroups(r.ForIdAkwizytor, GroupType.Antenns).Select(g => new ParPrzewoznikAntenaGroup { IdPrzewoznikAntenaGroup = g.GIDGlobalGroup, PrzewoznikAntenaGroupName = g.GlobalGroupName, IdAkwizytor = r.ForIdAkwizytor }).ToArray()
+            });
+        }
+
+        public ParNazwaBGrupaBListResponse1 ParNazwaBGrupaBList(ParNazwaBGrupaBListRequest1 request)
+        {
+            return Out<ParNazwaBGrupaBListResponse1>(new ParNazwaBGrupaBListResponse { ParNazwaBGrupaList = Data.TicketNames.ToArray() });
+        }
+
+        public ParAkwizytorListResponse1 ParAkwizytorList(ParAkwizytorListRequest1 request)
+        {
+            ParAkwizytorListRequest r = In<ParAkwizytorListRequest>(request);
+            return Out<ParAkwizytorListResponse1>(new ParAkwizytorListResponse
+            {
+                ParAkwizytorList = Below(r.ForIdAkwizytor).Select(a => new ParAkwizytor { IdAkwizytor = a.IdAkwizytor, AkwizytorName = a.AkwizytorName }).ToArray(),
+                ParAkwizytorGroupList = OwnGroups(r.ForIdAkwizytor, GroupType.Agents).Select(g => new ParAkwizytorGroup { IdAkwizytorGroup = g.GIDGlobalGroup, AkwizytorGroupName = g.GlobalGroupName }).ToArray()
+            });
+        }
+
+        public ParBusMapListResponse1 ParBusMapList(ParBusMapListRequest1 request)
+        {
+            return Out<ParBusMapListResponse1>(new ParBusMapListResponse { ParBusMapList = Data.BusMaps.ToArray() });
+        }
+
+        public ParUserAkwizytorListResponse1 ParUserAkwizytorList(ParUserAkwizytorListRequest1 request)
+        {
+            ParUserAkwizytorListRequest r = In<ParUserAkwizytorListRequest>(request);
+            return Out<ParUserAkwizytorListResponse1>(new ParUserAkwizytorListResponse
+            {
+                ParUserAkwizytorList = SubAgents(r.ForIdAkwizytor).Concat(Below(r.ForIdAkwizytor).Where(a => a.ParentIdOd != r.ForIdAkwizytor))
+                    .Select(a => new ParUserAkwizytor { IdAkwizytor = a.IdAkwizytor, AkwizytorName = a.AkwizytorName, CityName = a.CityName, Profiles = a.Profiles }).ToArray(),
+                ParUserAkwizytorGroupList = OwnGroups(r.ForIdAkwizytor, GroupType.Agents).Select(g => new ParUserAkwizytorGroup { IdUserAkwizytorGroup = g.GIDGlobalGroup, UserAkwizytorGroupName = g.GlobalGroupName }).ToArray()
+            });
+        }
+
+        public ParUserAkwizytorPosListResponse1 ParUserAkwizytorPosList(ParUserAkwizytorPosListRequest1 request)
+        {
+            ParUserAkwizytorPosListRequest r = In<ParUserAkwizytorPosListRequest>(request);
+            return Out<ParUserAkwizytorPosListResponse1>(new ParUserAkwizytorPosListResponse
+            {
+                ParUserAkwizytorPosList = Data.LocalUsers.Where(u => u.IdAkwizytor == r.ForIdAkwizytor).ToArray(),
+                ParUserAkwizytorPosGroupList = OwnGroups(r.ForIdAkwizytor, GroupType.Users).Select(g => new ParUserAkwizytorPosGroup { IdUserLocalGroup = g.GIDGlobalGroup, UserLocalGroupName = g.GlobalGroupName, IdAkwizytor = r.ForIdAkwizytor }).ToArray()
+            });
+        }
+
+        public ParTaryfaListResponse1 ParTaryfaList(ParTaryfaListRequest1 request)
+        {
+            ParTaryfaListRequest r = In<ParTaryfaListRequest>(request);
+            return Out<ParTaryfaListResponse1>(new ParTaryfaListResponse
+            {
+                ParTaryfaList = Data.Tariffs.ToArray(),
+                ParTaryfaGroupList = OwnGroups(r.ForIdAkwizytor, GroupType.Tariff).Select(g => new ParTaryfaGroup { IdTaryfaGroup = g.GIDGlobalGroup, TaryfaGroupName = g.GlobalGroupName, IdAkwizytor = r.ForIdAkwizytor }).ToArray()
+            });
+        }
+
+        public ParLimitListResponse1 ParLimitList(ParLimitListRequest1 request)
+        {
+            return Out<ParLimitListResponse1>(new ParLimitListResponse { ParLimitList = Data.Limits.ToArray() });
+        }
+
+        public ParLimitProfileListResponse1 ParLimitProfileList(ParLimitProfileListRequest1 request)
+        {
+            return Out<ParLimitProfileListResponse1>(new ParLimitProfileListResponse { ParLimitProfileList = Data.LimitProfiles.ToArray() });
+        }
+
+        private IEnumerable<Taltebex.Profile.Win.WebServiceGroup.GlobalGroup> OwnGroups(string owner, GroupType type)
+        {
+            return Data.Groups.Where(g => g.ForIdOd == owner && g.IdGroupType == type).Select(g => g.Group);
+        }
+
+        private string CarrierName(string idPrzewoznik)
+        {
+            return Data.Carriers.Where(c => c.IdPrzewoznik == idPrzewoznik).Select(c => c.PrzewoznikName).FirstOrDefault();
+        }
+
+        /// <summary>PositionListRequest names the subgroup by a Guid whose first four bytes hold its number.</summary>
+        private static Guid SubGroupGuid(int idSubGroup)
+        {
+            byte[] bytes = new byte[16];
+            BitConverter.GetBytes(idSubGroup).CopyTo(bytes, 0);
+            return new Guid(bytes);
+        }
+
+        /// <summary>Each array of the answer gets the stored rows of its element type.</summary>
+        private static void FillLists(object response, IEnumerable<object> rows)
+        {
+            List<object> all = rows.ToList();
+            foreach (PropertyInfo list in response.GetType().GetProperties().Where(p => p.PropertyType.IsArray && p.GetValue(response, null) == null))
+            {
+                Type element = list.PropertyType.GetElementType();
+                object[] matching = all.Where(row => row.GetType() == element).ToArray();
+                Array array = Array.CreateInstance(element, matching.Length);
+                Array.Copy(matching, array, matching.Length);
+                list.SetValue(response, array, null);
+            }
+        }
+
+        /// <summary>The row's own id: its nullable int property IdPar... (IdPerBusMap for ParBusMap).</summary>
+        private static PropertyInfo RowIdProperty(Type type)
+        {
+            return type.GetProperties().First(p => p.PropertyType == typeof(int?) && (p.Name.StartsWith("IdPar") || p.Name.StartsWith("IdPer")));
+        }
+
+        private static int? RowId(object row)
+        {
+            return (int?)RowIdProperty(row.GetType()).GetValue(row, null);
+        }
+
+        private static string Join(IEnumerable<string> items)
+        {
+            return string.Join(", ", items.Where(i => !string.IsNullOrEmpty(i)));
+        }
+    }
+}
