@@ -3,10 +3,14 @@
 // and writing the contract's own message classes (026's ...Request1/...Response1) with the
 // XmlSerializer, as the clients do.
 using System;
+using System.Linq;
 using System.Reflection;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.ServiceModel.Description;
+using System.Xml;
+using System.Xml.Serialization;
+using Taltebex.Profile.Win.WebService;
 
 namespace Taltebex.BusServer
 {
@@ -38,13 +42,17 @@ namespace Taltebex.BusServer
             }
             XmlSerializerFormatAttribute format = new XmlSerializerFormatAttribute { SupportFaults = true };
             Type requestType = method.GetParameters()[0].ParameterType;
+            Session session = ReadSession(request, requestType);
             object argument = TypedMessageConverter.Create(requestType, action, format).FromMessage(request);
+            FieldInfo sessionField = requestType.GetField("Session");
+            if (sessionField != null)
+            {
+                sessionField.SetValue(argument, session);
+            }
             object result;
             lock (_service.Data)
             {
-                FieldInfo session = requestType.GetField("Session");
-                Taltebex.Profile.Win.WebService.Session header = session == null ? null : (Taltebex.Profile.Win.WebService.Session)session.GetValue(argument);
-                if (header == null || !_service.Data.Sessions.ContainsKey(header.IdSessionPublic))
+                if (session == null || !_service.Data.Sessions.ContainsKey(session.IdSessionPublic))
                 {
                     throw new FaultException("Sesja wygasła lub nie istnieje");
                 }
@@ -65,6 +73,28 @@ namespace Taltebex.BusServer
             // Mono writes the action of a converted message as a header the clients would have to understand.
             reply.Headers.Action = null;
             return reply;
+        }
+
+        /// <summary>The Session header, read by hand: Mono's converter leaves the headers of a message contract unread.</summary>
+        private static Session ReadSession(Message request, Type requestType)
+        {
+            FieldInfo field = requestType.GetField("Session");
+            MessageHeaderAttribute header = field == null ? null : (MessageHeaderAttribute)field.GetCustomAttributes(typeof(MessageHeaderAttribute), false).FirstOrDefault();
+            int index = header == null ? -1 : request.Headers.FindHeader("Session", header.Namespace ?? "");
+            if (index < 0)
+            {
+                return null;
+            }
+            using (XmlDictionaryReader reader = request.Headers.GetReaderAtHeader(index))
+            {
+                Session session = (Session)new XmlSerializer(typeof(Session), new XmlRootAttribute("Session") { Namespace = header.Namespace }).Deserialize(reader);
+                if (session.IdSessionPublic != Guid.Empty)
+                {
+                    return session;
+                }
+            }
+            // Mono's WCF client writes the headers of a message contract with the DataContractSerializer.
+            return request.Headers.GetHeader<Session>(index);
         }
     }
 }
