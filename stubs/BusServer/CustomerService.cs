@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using Taltebex.Profile.Win.Customer;
-using Taltebex.Profile.Win.WebServiceGroup;
 using Customer = Taltebex.Profile.Win.Customer.Customer;
 using CustomerAddRequest = Taltebex.Profile.Win.Customer.CustomerAddRequest;
 using CustomerAddResponse = Taltebex.Profile.Win.Customer.CustomerAddResponse;
@@ -179,9 +178,15 @@ namespace Taltebex.BusServer
         }
 
         /// <summary>The agents the user may pick, as ProfileManager gives them.</summary>
-        public Taltebex.Profile.Win.WebService.AkwizytorCodeListResponse1 AkwizytorCodeList(Taltebex.Profile.Win.WebService.AkwizytorCodeListRequest1 request)
+        public AkwizytorCodeListResponse1 AkwizytorCodeList(AkwizytorCodeListRequest1 request)
         {
-            return _agents.AkwizytorCodeList(request);
+            return Out<AkwizytorCodeListResponse1>(new Taltebex.Profile.Win.WebService.AkwizytorCodeListResponse { AkwizytorCodeList = _agents.Codes(request.Session) });
+        }
+
+        /// <summary>The client of this contract writes its messages with the DataContractSerializer (no XmlSerializerFormat).</summary>
+        public override bool XmlSerializerFormat
+        {
+            get { return false; }
         }
 
         private string Check(Customer customer, int rowNumber)

@@ -40,10 +40,9 @@ namespace Taltebex.BusServer
             {
                 throw new FaultException("BusServer: operation " + name + " is not served");
             }
-            XmlSerializerFormatAttribute format = new XmlSerializerFormatAttribute { SupportFaults = true };
             Type requestType = method.GetParameters()[0].ParameterType;
             Session session = ReadSession(request, requestType);
-            object argument = TypedMessageConverter.Create(requestType, action, format).FromMessage(request);
+            object argument = Converter(requestType, action).FromMessage(request);
             FieldInfo sessionField = requestType.GetField("Session");
             if (sessionField != null)
             {
@@ -69,10 +68,15 @@ namespace Taltebex.BusServer
                     throw new FaultException("BusServer: " + ex.InnerException.Message);
                 }
             }
-            Message reply = TypedMessageConverter.Create(method.ReturnType, action + "Response", format).ToMessage(result, request.Version);
+            Message reply = Converter(method.ReturnType, action + "Response").ToMessage(result, request.Version);
             // Mono writes the action of a converted message as a header the clients would have to understand.
             reply.Headers.Action = null;
             return reply;
+        }
+
+        private TypedMessageConverter Converter(Type type, string action)
+        {
+            return _service.XmlSerializerFormat ? TypedMessageConverter.Create(type, action, new XmlSerializerFormatAttribute { SupportFaults = true }) : TypedMessageConverter.Create(type, action);
         }
 
         /// <summary>The Session header, read by hand: Mono's converter leaves the headers of a message contract unread.</summary>

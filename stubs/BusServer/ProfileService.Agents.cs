@@ -18,10 +18,15 @@ namespace Taltebex.BusServer
         /// <summary>The user's own agent and every agent below it.</summary>
         public AkwizytorCodeListResponse1 AkwizytorCodeList(AkwizytorCodeListRequest1 request)
         {
-            string own = Data.Sessions[request.Session.IdSessionPublic].IdAkwizytor;
+            return Out<AkwizytorCodeListResponse1>(new AkwizytorCodeListResponse { AkwizytorCodeList = Codes(request.Session) });
+        }
+
+        public AkwizytorCode[] Codes(Session session)
+        {
+            string own = Data.Sessions[session.IdSessionPublic].IdAkwizytor;
             List<AkwizytorItem> agents = new List<AkwizytorItem> { Agent(own) };
             agents.AddRange(Below(own));
-            return Out<AkwizytorCodeListResponse1>(new AkwizytorCodeListResponse { AkwizytorCodeList = agents.Select(Code).ToArray() });
+            return agents.Select(Code).ToArray();
         }
 
         public AkwizytorItem4ListResponse AkwizytorItem4List(AkwizytorItem4ListRequest request)
@@ -174,7 +179,7 @@ namespace Taltebex.BusServer
             return Out<AkwizytorBlokadaLogResponse1>(new AkwizytorBlokadaLogResponse { AkwizytorBlokadaLogList = agentLock == null ? new AkwizytorBlokadaLog[0] : agentLock.Log.OrderByDescending(l => l.LogDate).ToArray() });
         }
 
-        /// <summary>Sets or lifts the lock of a sub-agent, writing who did it into the log (log type 1 set, 2 lifted).</summary>
+        /// <summary>Sets, changes or lifts the lock of a sub-agent, writing who did it into the log (I set, U changed, D lifted).</summary>
         public AkwizytorBlokadaUpdateResponse1 AkwizytorBlokadaUpdate(AkwizytorBlokadaUpdateRequest1 request)
         {
             AkwizytorBlokadaUpdateRequest r = In<AkwizytorBlokadaUpdateRequest>(request);
@@ -188,11 +193,12 @@ namespace Taltebex.BusServer
                 agentLock = new BusServerData.AgentLock { ForIdAkwizytor = r.ForIdAkwizytor, SubIdAkwizytor = r.SubIdAkwizytor };
                 Data.Locks.Add(agentLock);
             }
+            string logType = r.ToDelete ? "D" : agentLock.Lock == null ? "I" : "U";
             agentLock.Lock = r.ToDelete ? null : r.AkwizytorBlokada;
             BusServerData.User user = Data.Sessions[request.Session.IdSessionPublic];
             agentLock.Log.Add(new AkwizytorBlokadaLog
             {
-                LogType = r.ToDelete ? 2 : 1,
+                LogType = logType,
                 LogDate = DateTime.Now,
                 Imie = user.Name,
                 Nazwisko = user.Surname,

@@ -23,7 +23,7 @@ namespace Taltebex.BusServer
         public PositionListResponse1 PositionList(PositionListRequest1 request)
         {
             PositionListRequest r = In<PositionListRequest>(request);
-            List<BusServerData.OwnedPosition> positions = Data.Positions.Where(p => p.ForIdAkwizytor == r.ForIdAkwizytor && SubGroupGuid(p.IdSubGroup) == r.IdSubGroup).ToList();
+            List<BusServerData.OwnedPosition> positions = Data.Positions.Where(p => p.ForIdAkwizytor == r.ForIdAkwizytor && p.IdSubGroup == r.IdSubGroup).ToList();
             PositionListResponse response = new PositionListResponse { PositionList = positions.Select(p => p.Position).ToArray() };
             FillLists(response, positions.SelectMany(p => p.Parameters));
             return Out<PositionListResponse1>(response);
@@ -204,14 +204,6 @@ namespace Taltebex.BusServer
         private string CarrierName(string idPrzewoznik)
         {
             return Data.Carriers.Where(c => c.IdPrzewoznik == idPrzewoznik).Select(c => c.PrzewoznikName).FirstOrDefault();
-        }
-
-        /// <summary>PositionListRequest names the subgroup by a Guid whose first four bytes hold its number.</summary>
-        private static Guid SubGroupGuid(int idSubGroup)
-        {
-            byte[] bytes = new byte[16];
-            BitConverter.GetBytes(idSubGroup).CopyTo(bytes, 0);
-            return new Guid(bytes);
         }
 
         /// <summary>Each array of the answer gets the stored rows of its element type.</summary>

@@ -16,6 +16,12 @@ namespace Taltebex.BusServer
             Data = data;
         }
 
+        /// <summary>Whether the contract's messages are written with the XmlSerializer (else the DataContractSerializer).</summary>
+        public virtual bool XmlSerializerFormat
+        {
+            get { return true; }
+        }
+
         /// <summary>The body of a request wrapper: its one field that is not a header.</summary>
         protected static T In<T>(object wrapper)
         {

@@ -230,6 +230,17 @@ namespace FarPoint.Win.Spread
             if (ActiveSheet != null) ShowRow(0, ActiveSheet.ActiveRowIndex, verticalPosition);
         }
 
+        public int GetRowViewportIndexFromY(int y) { return 0; }
+        public int GetColumnViewportIndexFromX(int x) { return 0; }
+
+        /// <summary>The row and column under a point of the one viewport; -1 where there is none.</summary>
+        public IntPointPair GetCellFromPixel(int rowViewportIndex, int columnViewportIndex, int x, int y)
+        {
+            int row, column;
+            HitTest(new Point(x, y), out row, out column);
+            return new IntPointPair(row < 0 ? -1 : row, column < 0 ? -1 : column);
+        }
+
         /// <summary>Finds what is under a point: header (row -1 / column -1), cell, or nothing.</summary>
         private bool HitTest(Point p, out int row, out int column)
         {
