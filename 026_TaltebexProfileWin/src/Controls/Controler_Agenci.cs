@@ -55,13 +55,7 @@ namespace Taltebex.Profile.Win.Controls {
         public string Filter = "";
         public HashSet<string> aktywniAgenci { get; set; }
         public Agenci.ShowFilter showFilter;
-        public FiterDataStruct FilterData = new FiterDataStruct();
-
-        /// <summary>
-        /// The agents screen's search filter: the filter fields of Controler_StalyKlient.
-        /// </summary>
-        public class FiterDataStruct : Controler_StalyKlient.FiterDataStruct {
-        }
+        public Controler_StalyKlient.FiterDataStruct FilterData = new Controler_StalyKlient.FiterDataStruct();
 
         public List<_AkwizytorPath> ZnajdzRezultaty = new List<_AkwizytorPath>();
         public List<galridexAkwizytorPrzewoznik> Przewoznicy = new List<galridexAkwizytorPrzewoznik>();
