@@ -283,8 +283,8 @@ namespace Taltebex.Profile.Win.DataLayer
                     TrasaItem newL = new TrasaItem();
                     newL.IdPrzewoznik = l.IdPrzewoznik;
                     newL.IdTrasa = l.IdTrasa;
-                    newL.MiastoDo = newL.MiastoDo;
-                    newL.MiastoZ = newL.MiastoZ;
+                    newL.MiastoDo = l.MiastoDo;
+                    newL.MiastoZ = l.MiastoZ;
                     t.Add(newL);
                 }
                 data.AkwizytorBlokada.TrasaList = t.ToArray();
@@ -320,8 +320,8 @@ namespace Taltebex.Profile.Win.DataLayer
                     TrasaItem newL = new TrasaItem();
                     newL.IdPrzewoznik = l.IdPrzewoznik;
                     newL.IdTrasa = l.IdTrasa;
-                    newL.MiastoDo = newL.MiastoDo;
-                    newL.MiastoZ = newL.MiastoZ;
+                    newL.MiastoDo = l.MiastoDo;
+                    newL.MiastoZ = l.MiastoZ;
                     t.Add(newL);
                 }
                 data.AkwizytorBlokada.TrasaList = t.ToArray();
