@@ -5,17 +5,19 @@ namespace Taltebex.Profile.Win.DataLayer {
     /// <summary>
     /// Typed DataSet ParLimitProfileDataSet: only the tables, columns and methods the screens and the data layer use.
     /// </summary>
-    public partial class ParLimitProfileDataSet : DataSet {
+    public class ParLimitProfileDataSet : DataSet {
         public ParLimitProfileDataSet() {
             DataSetName = "ParLimitProfileDataSet";
             Tables.Add(new ParLimitDataTable());
             Tables.Add(new ParLimitProfileDataTable());
+            Tables.Add(new CurentLimitDataTable());
         }
 
         public ParLimitDataTable ParLimit { get { return (ParLimitDataTable)Tables["ParLimit"]; } }
         public ParLimitProfileDataTable ParLimitProfile { get { return (ParLimitProfileDataTable)Tables["ParLimitProfile"]; } }
+        public CurentLimitDataTable CurentLimit { get { return (CurentLimitDataTable)Tables["CurentLimit"]; } }
 
-        public partial class ParLimitDataTable : TypedTable<ParLimitRow> {
+        public class ParLimitDataTable : TypedTable<ParLimitRow> {
             public ParLimitDataTable() : base("ParLimit") {
                 Columns.Add("IdLimit", typeof(int));
                 Columns.Add("IdOd", typeof(string));
@@ -30,7 +32,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ParLimitRow(builder); }
         }
 
-        public partial class ParLimitRow : TypedRow {
+        public class ParLimitRow : TypedRow {
             internal ParLimitRow(DataRowBuilder builder) : base(builder) { }
             public int IdLimit { get { return Get<int>("IdLimit"); } set { this["IdLimit"] = value; } }
             public string IdOd { get { return Get<string>("IdOd"); } set { this["IdOd"] = value; } }
@@ -45,7 +47,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             public void SetIdPositionNull() { this["IdPosition"] = DBNull.Value; }
         }
 
-        public partial class ParLimitProfileDataTable : TypedTable<ParLimitProfileRow> {
+        public class ParLimitProfileDataTable : TypedTable<ParLimitProfileRow> {
             public ParLimitProfileDataTable() : base("ParLimitProfile") {
                 Columns.Add("IdLimitProfile", typeof(int));
                 Columns.Add("IdOd", typeof(string));
@@ -60,7 +62,7 @@ namespace Taltebex.Profile.Win.DataLayer {
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ParLimitProfileRow(builder); }
         }
 
-        public partial class ParLimitProfileRow : TypedRow {
+        public class ParLimitProfileRow : TypedRow {
             internal ParLimitProfileRow(DataRowBuilder builder) : base(builder) { }
             public int IdLimitProfile { get { return Get<int>("IdLimitProfile"); } set { this["IdLimitProfile"] = value; } }
             public string IdOd { get { return Get<string>("IdOd"); } set { this["IdOd"] = value; } }
@@ -74,6 +76,19 @@ namespace Taltebex.Profile.Win.DataLayer {
             public bool IsIdParLimitProfileNull() { return IsNull("IdParLimitProfile"); }
             public void SetIdParLimitProfileNull() { this["IdParLimitProfile"] = DBNull.Value; }
             public void SetIdPositionNull() { this["IdPosition"] = DBNull.Value; }
+        }
+
+        public class CurentLimitDataTable : TypedTable<CurentLimitRow> {
+            public CurentLimitDataTable() : base("CurentLimit") {
+            }
+
+            public CurentLimitRow NewCurentLimitRow() { return (CurentLimitRow)NewRow(); }
+            public void AddCurentLimitRow(CurentLimitRow row) { Rows.Add(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new CurentLimitRow(builder); }
+        }
+
+        public class CurentLimitRow : TypedRow {
+            internal CurentLimitRow(DataRowBuilder builder) : base(builder) { }
         }
     }
 }
