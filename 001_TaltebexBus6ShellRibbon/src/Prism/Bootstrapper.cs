@@ -48,6 +48,8 @@ namespace Taltebex.Bus6.ShellRibbon.Prism
             catalog.AddModule(typeof(Taltebex.Bus.TariffLimitsCore.Loader));
             catalog.AddModule(typeof(Taltebex.Bus.TicketReportsNational.Loader));
             catalog.AddModule(typeof(Taltebex.Bus.WebModule.Loader));
+            catalog.AddModule(typeof(Taltebex.Profile.Win.LoaderGrupy));
+            catalog.AddModule(typeof(Taltebex.Profile.Win.LoaderUprawnienia));
         }
 
         /// <summary>
