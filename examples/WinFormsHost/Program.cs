@@ -37,12 +37,19 @@ namespace Taltebex.WinFormsHost
                 parameters[pair[0]] = pair.Length < 2 ? "" : bool.TryParse(pair[1], out flag) ? (object)flag : pair[1];
             }
 
+            // The context values a host gives (ILoader.AddContextValue in the native host).
+            Taltebex.Bus.CommonLibrary.ApplicationContext.Instance.AddValue("Application.Name", Application.ProductName);
+            Taltebex.Bus.CommonLibrary.ApplicationContext.Instance.AddValue("Application.Version", Application.ProductVersion);
+            Taltebex.Bus.CommonLibrary.ApplicationContext.Instance.AddValue("IdHost", Environment.MachineName);
+
             // What the shell's module catalog does first: the endpoint finder, error handler and
             // sign-in service of 023, then the sign-in itself.
             new EndPointFinderRegister(UnityManager.Instance.UnityContainer, null).Initialize();
             ManagerServices.Manager.Config.Bus4Autentication = false;
             ManagerServices.Manager.Config.WindowsIdenty = false;
             ManagerServices.Manager.AuthenticationService.AuthenticateRequest();
+            Taltebex.Bus.CommonLibrary.ApplicationContext.Instance.AddValue("IdAgent", ManagerServices.Manager.ServiceContextAuthentication.IdAkwizytor);
+            Taltebex.Bus.CommonLibrary.ApplicationContext.Instance.AddValue("AgentName", ManagerServices.Manager.ServiceContextAuthentication.AgentName);
 
             using (HostForm form = new HostForm(args[0], parameters))
             {
