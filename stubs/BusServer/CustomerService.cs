@@ -72,7 +72,7 @@ namespace Taltebex.BusServer
             int page = Math.Max(r.PageNo, 1);
             return Out<CustomerParamListResponse1>(new CustomerParamListResponse
             {
-                CustomerList = all.Skip((page - 1) * RowsPerPage).Take(RowsPerPage).ToArray(),
+                CustomerList = all.Skip((page - 1) * RowsPerPage).Take(RowsPerPage).Select(NoNulls).ToArray(),
                 FilterAllRows = r.SkipCounting ? 0 : all.Count,
                 RowsPerPage = RowsPerPage
             });

@@ -291,7 +291,7 @@ namespace Taltebex.BusServer
         /// <summary>The sub-agents of an agent, with their groups, current profiles and lock state worked out.</summary>
         private List<AkwizytorItem> SubAgents(string parent)
         {
-            List<AkwizytorItem> agents = Data.Agents.Where(a => a.ParentIdOd == parent && a.IdAkwizytor != parent).ToList();
+            List<AkwizytorItem> agents = Data.Agents.Where(a => a.ParentIdOd == parent && a.IdAkwizytor != parent).Select(NoNulls).ToList();
             foreach (AkwizytorItem agent in agents)
             {
                 agent.Groups = Data.Groups.Where(g => g.ForIdOd == parent && g.IdGroupType == Taltebex.Profile.Win.WebServiceGroup.IdGroupTypeEnum.Agents)
@@ -345,12 +345,12 @@ namespace Taltebex.BusServer
 
         private static AkwizytorCode Code(AkwizytorItem agent)
         {
-            return new AkwizytorCode { IdAkwizytor = agent.IdAkwizytor, AkwizytorName = agent.AkwizytorName, CityName = agent.CityName, NIP = agent.NIP };
+            return NoNulls(new AkwizytorCode { IdAkwizytor = agent.IdAkwizytor, AkwizytorName = agent.AkwizytorName, CityName = agent.CityName, NIP = agent.NIP });
         }
 
         private static AkwizytorSystem SystemItem(AkwizytorItem agent)
         {
-            return new AkwizytorSystem
+            return NoNulls(new AkwizytorSystem
             {
                 IdAkwizytor = agent.IdAkwizytor,
                 AkwizytorName = agent.AkwizytorName,
@@ -361,7 +361,7 @@ namespace Taltebex.BusServer
                 Phone = agent.Phone,
                 EMail = agent.EMail,
                 Province = agent.VoivodeshipName
-            };
+            });
         }
     }
 }

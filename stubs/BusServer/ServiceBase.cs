@@ -42,6 +42,19 @@ namespace Taltebex.BusServer
             return wrapper;
         }
 
+        /// <summary>Empty strings in place of missing ones, as the database gives them (the screens read them unchecked).</summary>
+        protected static T NoNulls<T>(T item)
+        {
+            foreach (PropertyInfo property in typeof(T).GetProperties().Where(p => p.PropertyType == typeof(string) && p.CanWrite))
+            {
+                if (property.GetValue(item, null) == null)
+                {
+                    property.SetValue(item, "", null);
+                }
+            }
+            return item;
+        }
+
         protected static bool Like(string value, string pattern)
         {
             return string.IsNullOrEmpty(pattern) || (value != null && value.IndexOf(pattern.Trim(), StringComparison.OrdinalIgnoreCase) >= 0);

@@ -40,7 +40,8 @@ namespace Taltebex.Profile.Win.DataLayer {
                 Columns.Add("SubIdAkwizytor", typeof(string));
                 Columns.Add("VoivodeshipName", typeof(string));
                 Columns.Add("_HasProfiles", typeof(int));
-                Columns.Add("_IdAkwizytor", typeof(int));
+                // 600 unselected, 601 selected: a new row starts unselected.
+                Columns.Add("_IdAkwizytor", typeof(int)).DefaultValue = 600;
                 Columns.Add("_IsActive", typeof(int));
                 Columns.Add("_NIP", typeof(string));
             }
