@@ -14,13 +14,19 @@ namespace Taltebex.BusServer
         public ProfileListResponse1 ProfileList(ProfileListRequest1 request)
         {
             ProfileListRequest r = In<ProfileListRequest>(request);
-            List<ProfileMain> mains = Owned(r.ForIdAkwizytor).ToList();
+            List<ProfileMain> mains = Owned(r.ForIdAkwizytor).Select(NoNulls).ToList();
             foreach (ProfileMain main in mains)
             {
                 main.AkwizytorCount = Users(main.IdProfile).Count();
             }
             List<ProfileVersion> versions = Versions(mains.Select(m => m.IdProfile));
             List<ProfileVersionDetail> details = Details(versions);
+            foreach (ProfileVersionDetail detail in details)
+            {
+                AkwizytorItem subAgent = Data.Agents.FirstOrDefault(a => a.IdAkwizytor == detail.IdPodAgent);
+                detail.AgentName = subAgent == null ? detail.AgentName : subAgent.AkwizytorName;
+                NoNulls(detail);
+            }
             return Out<ProfileListResponse1>(new ProfileListResponse
             {
                 ProfileMainList = mains.ToArray(),
