@@ -36,6 +36,7 @@ namespace Taltebex.BusServer
             string action = request.Headers.Action;
             string name = action.Substring(action.LastIndexOf('/') + 1);
             MethodInfo method = _service.GetType().GetMethod(name, BindingFlags.Public | BindingFlags.Instance);
+            Console.WriteLine("{0:HH:mm:ss} {1}/{2}", DateTime.Now, _service.GetType().Name, name);
             if (method == null)
             {
                 throw new FaultException("BusServer: operation " + name + " is not served");

@@ -53,9 +53,10 @@ namespace Taltebex.Profile.Win.Controls
             ((System.ComponentModel.ISupportInitialize)(this.grupy)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.bindingSource1)).BeginInit();
             this.SuspendLayout();
-            this.fpKlienci_Sheet1.ColumnCount = 500;
             this.InitializeComponentPart2();
             this.InitializeComponentPart3();
+            // After Part3, whose Reset() returns the sheet to its default 26 columns: Part4 styles up to column 316.
+            this.fpKlienci_Sheet1.ColumnCount = 500;
             this.InitializeComponentPart4();
             this.InitializeComponentPart5();
         }
