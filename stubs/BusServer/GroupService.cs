@@ -18,19 +18,19 @@ namespace Taltebex.BusServer
         public GlobalGroupListResponse1 GlobalGroupList(GlobalGroupListRequest1 request)
         {
             GlobalGroupListRequest r = In<GlobalGroupListRequest>(request);
-            List<GlobalGroup> groups = Data.Groups.Where(g => g.ForIdOd == r.ForIdOd && g.IdGroupType == r.IdGroupType).Select(g => g.Group).ToList();
+            List<GlobalGroup> groups = Data.Groups.Where(g => g.ForIdOd == r.ForIdOd && g.IdGroupType == r.IdGroupType).Select(g => NoNulls(g.Group)).ToList();
             List<IntervalGroup> periods = Data.GroupPeriods.Where(p => groups.Any(g => g.GIDGlobalGroup == p.GIDGroup)).OrderBy(p => p.GIDGroup).ThenBy(p => p.DateFrom).ToList();
             HashSet<int> ids = new HashSet<int>(periods.Select(p => p.IDGroup));
             return Out<GlobalGroupListResponse1>(new GlobalGroupListResponse
             {
                 GlobalGroupList = groups.ToArray(),
                 IntervalGroupList = periods.ToArray(),
-                DefinitionLineGroupList = Data.GroupLines.Where(d => ids.Contains(d.IdGroup)).ToArray(),
-                DefinitionAgentGroupList = Data.GroupAgents.Where(d => ids.Contains(d.IdGroup)).ToArray(),
-                DefinitionUserLocalGroupList = Data.GroupUsers.Where(d => ids.Contains(d.IdGroup)).ToArray(),
-                DefinitionTariffGroupList = Data.GroupTariffs.Where(d => ids.Contains(d.IdGroup)).ToArray(),
-                DefinitionCarrierGroupList = Data.GroupCarriers.Where(d => ids.Contains(d.IdGroup)).ToArray(),
-                DefinitionAntennaGroupList = Data.GroupAntennas.Where(d => ids.Contains(d.IdGroup)).ToArray()
+                DefinitionLineGroupList = Data.GroupLines.Where(d => ids.Contains(d.IdGroup)).Select(NoNulls).ToArray(),
+                DefinitionAgentGroupList = Data.GroupAgents.Where(d => ids.Contains(d.IdGroup)).Select(NoNulls).ToArray(),
+                DefinitionUserLocalGroupList = Data.GroupUsers.Where(d => ids.Contains(d.IdGroup)).Select(NoNulls).ToArray(),
+                DefinitionTariffGroupList = Data.GroupTariffs.Where(d => ids.Contains(d.IdGroup)).Select(NoNulls).ToArray(),
+                DefinitionCarrierGroupList = Data.GroupCarriers.Where(d => ids.Contains(d.IdGroup)).Select(NoNulls).ToArray(),
+                DefinitionAntennaGroupList = Data.GroupAntennas.Where(d => ids.Contains(d.IdGroup)).Select(NoNulls).ToArray()
             });
         }
 
