@@ -135,7 +135,7 @@ namespace FarPoint.Win.Spread
         #endregion
 
         #region layout
-        private int RowHeaderWidth { get { return ActiveSheet != null && ActiveSheet.RowHeader.Visible ? (int)ActiveSheet.RowHeader.Columns[0].Width : 0; } }
+        private int RowHeaderWidth { get { return ActiveSheet != null && ActiveSheet.RowHeader.Visible && ActiveSheet.RowHeader.Columns.Count > 0 ? (int)ActiveSheet.RowHeader.Columns[0].Width : 0; } }
         private int ColumnHeaderHeight { get { return ActiveSheet != null && ActiveSheet.ColumnHeader.Visible ? HeaderHeight : 0; } }
         private int Border { get { return borderStyle == BorderStyle.None ? 0 : borderStyle == BorderStyle.Fixed3D ? 2 : 1; } }
 
