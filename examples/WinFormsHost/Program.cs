@@ -1,23 +1,22 @@
+// Example host of the ProfileWin screens: it does the host's part and no more. It signs in
+// through 023 (FrmLogin), then shows in a Form the control that the factory or plug-in named on
+// the command line creates, passing it its parameters and initializing it as the shell would.
+//   WinFormsHost.exe Agenci | ProfileII | StaliKlienci | ZarzGr | Uprawnienia [Name=Value ...]
+// Factory screens (Agenci = factory "Profile", ProfileII, StaliKlienci) go through 024's Loader
+// and ControlLoader; ZarzGr and Uprawnienia are created as PluginGrupy/PluginUprawnienia create
+// them (ZarzGr takes IdGroupType=Line|Agents|Users|Tariff|Carriers|Antenns, Line by default).
 using System;
 using System.Collections.Generic;
-using System.IO;
+using System.Drawing;
 using System.Windows.Forms;
+using Taltebex.Bus.PrismSupport;
 using Taltebex.Common.Loader;
 using Taltebex.Internal;
 using Taltebex.Library;
-using Taltebex.Library.Entities;
-using Taltebex.Library.Login;
-using Taltebex.Profile.Win.Controls;
+using Taltebex.Loader;
 
-namespace Taltebex.Examples.WinFormsHost
+namespace Taltebex.WinFormsHost
 {
-    /// <summary>
-    /// Signs in through FrmLogin (the server the DataCenters.xml beside Taltebex.Library.dll names,
-    /// e.g. stubs/BusServer), then shows one ProfileWin screen in a window through 024's
-    /// ControlLoader, with the parameters its factory or plug-in gives it.
-    /// Usage: WinFormsHost Profile|ProfileII|StaliKlienci|Uprawnienia|Grupy [IdGroupType]
-    /// Under Mono the screens stop at their agent chooser (frmChooseAgent_EVO2 hosts a WPF combo).
-    /// </summary>
     public static class Program
     {
         [STAThread]
@@ -25,99 +24,121 @@ namespace Taltebex.Examples.WinFormsHost
         {
             if (args.Length == 0)
             {
-                Console.WriteLine("WinFormsHost Profile|ProfileII|StaliKlienci|Uprawnienia|Grupy [Line|Agents|Users|Tariff|Carriers|Antenns]");
-                return 1;
+                Console.Error.WriteLine("WinFormsHost.exe Agenci|ProfileII|StaliKlienci|ZarzGr|Uprawnienia [Name=Value ...]");
+                return 2;
             }
             Application.EnableVisualStyles();
-            SignIn();
-            if (ManagerServices.Manager.ServiceContextAuthentication == null)
-                return 2;
-
-            // The factories the shell's loader finds in the ProfileWin assembly, and the two
-            // screens the ribbon plug-ins create (PluginUprawnienia, PluginGrupy).
-            ControlManager.RegisterControl(new ProfileFactory());
-            ControlManager.RegisterControl(new ProfileFactoryII());
-            ControlManager.RegisterControl(new StaliKlienciFactory());
-            ControlManager.RegisterControl(new PluginScreen("Uprawnienia", () => new Uprawnienia()));
-            ControlManager.RegisterControl(new PluginScreen("Grupy", () => new ZarzGr()));
-
+            Application.SetCompatibleTextRenderingDefault(false);
             Dictionary<string, object> parameters = new Dictionary<string, object>();
-            if (args[0] == "Grupy")
-                parameters.Add("IdGroupType", args.Length > 1 ? args[1] : "Line");
-            Application.Run(new HostForm(args[0], parameters));
-            return 0;
-        }
+            for (int i = 1; i < args.Length; i++)
+            {
+                string[] pair = args[i].Split(new[] { '=' }, 2);
+                bool flag;
+                parameters[pair[0]] = pair.Length < 2 ? "" : bool.TryParse(pair[1], out flag) ? (object)flag : pair[1];
+            }
 
-        /// <summary>
-        /// The sign-in the host does before any screen: FrmLogin asks for the user and password.
-        /// </summary>
-        private static void SignIn()
-        {
+            // The context values a host gives (ILoader.AddContextValue in the native host).
+            Taltebex.Bus.CommonLibrary.ApplicationContext.Instance.AddValue("Application.Name", Application.ProductName);
+            Taltebex.Bus.CommonLibrary.ApplicationContext.Instance.AddValue("Application.Version", Application.ProductVersion);
+            Taltebex.Bus.CommonLibrary.ApplicationContext.Instance.AddValue("IdHost", Environment.MachineName);
+
+            // What the shell's module catalog does first: the endpoint finder, error handler and
+            // sign-in service of 023, then the sign-in itself.
+            new EndPointFinderRegister(UnityManager.Instance.UnityContainer, null).Initialize();
             ManagerServices.Manager.Config.Bus4Autentication = false;
             ManagerServices.Manager.Config.WindowsIdenty = false;
-            ((Configurations)ManagerServices.Manager.Config).EndpointFinder = new ConfigurationXML();
-            Directory.CreateDirectory(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "Taltebex.com", "Taltebex.Bus.CrossRoad"));
-            if (LocalStorageMgr.Storage.Read(LocalStorageItems.Language) == null)
-                LocalStorageMgr.Storage.Write(LocalStorageItems.Language, "PL");
-            new TaltebexAuthenticationService().Authenticate();
+            ManagerServices.Manager.AuthenticationService.AuthenticateRequest();
+            Taltebex.Bus.CommonLibrary.ApplicationContext.Instance.AddValue("IdAgent", ManagerServices.Manager.ServiceContextAuthentication.IdAkwizytor);
+            Taltebex.Bus.CommonLibrary.ApplicationContext.Instance.AddValue("AgentName", ManagerServices.Manager.ServiceContextAuthentication.AgentName);
+
+            using (HostForm form = new HostForm(args[0], parameters))
+            {
+                Application.Run(form);
+            }
+            ManagerServices.Manager.AuthenticationService.LogoutRequest(ManagerServices.Manager.ServiceContextAuthentication.IdSessionPublic);
+            return 0;
         }
     }
 
-    /// <summary>
-    /// A ribbon plug-in's screen made available to the loader under the plug-in's name.
-    /// </summary>
-    public class PluginScreen : IGalridexControlFactory
-    {
-        private readonly string name;
-        private readonly Func<IGalridexControl> create;
-
-        public PluginScreen(string name, Func<IGalridexControl> create)
-        {
-            this.name = name;
-            this.create = create;
-        }
-
-        public string SystemName { get { return name; } }
-
-        public IGalridexControl GetInstance() { return create(); }
-    }
-
-    /// <summary>
-    /// The window holding the loader: it asks the screen before closing and finalizes it after.
-    /// </summary>
+    /// <summary>The window holding the screen; for ControlLoader it is the container it reports to.</summary>
     public class HostForm : Form, IControlLoaderEvents
     {
-        private readonly ControlLoader loader = new ControlLoader();
+        private readonly string _screen;
+        private readonly Dictionary<string, object> _parameters;
+        private ControlLoader _loader;
+        private IGalridexControl _control;
 
-        public HostForm(string systemName, Dictionary<string, object> parameters)
+        public HostForm(string screen, Dictionary<string, object> parameters)
         {
-            ClientSize = new System.Drawing.Size(1200, 700);
-            loader.Dock = DockStyle.Fill;
-            Controls.Add(loader);
-            loader.SetContainer(this);
-            loader.LoadControl(systemName);
-            loader.BeginParameterInitialize();
-            foreach (KeyValuePair<string, object> parameter in parameters)
-                loader.AddParameter(parameter.Key, parameter.Value);
-            loader.EndParameterInitialize();
+            _screen = screen;
+            _parameters = parameters;
+            Text = screen;
+            Size = new Size(1200, 800);
+            StartPosition = FormStartPosition.CenterScreen;
         }
 
         protected override void OnShown(EventArgs e)
         {
             base.OnShown(e);
-            loader.SubControlInitialize();
-            Text = loader.DisplayName;
+            string factory = _screen == "Agenci" ? "Profile" : _screen;
+            if (_screen == "ZarzGr" || _screen == "Uprawnienia")
+            {
+                // PluginGrupy.Init / PluginUprawnienia.Init create the control; the shell passes
+                // the ExpectedParameters, then calls Initialize.
+                _control = _screen == "ZarzGr" ? (IGalridexControl)new Taltebex.Profile.Win.Controls.ZarzGr() : new Taltebex.Profile.Win.Controls.Uprawnienia();
+                if (_screen == "ZarzGr" && !_parameters.ContainsKey("IdGroupType"))
+                {
+                    _parameters["IdGroupType"] = "Line";
+                }
+                ((Control)_control).Dock = DockStyle.Fill;
+                Controls.Add((Control)_control);
+                foreach (KeyValuePair<string, object> pair in _parameters)
+                {
+                    _control.AddParameter(pair.Key, pair.Value);
+                }
+                _control.Initialize();
+            }
+            else
+            {
+                ((ILoader)new Taltebex.Loader.Loader()).LoadModules();
+                _loader = new ControlLoader { Dock = DockStyle.Fill };
+                Controls.Add(_loader);
+                _loader.SetContainer(this);
+                _loader.LoadControl(factory);
+                _loader.BeginParameterInitialize();
+                foreach (KeyValuePair<string, object> pair in _parameters)
+                {
+                    _loader.AddParameter(pair.Key, pair.Value);
+                }
+                _loader.EndParameterInitialize();
+                _loader.SubControlInitialize();
+                if (_loader.DisplayName == null)
+                {
+                    MessageBox.Show("No factory for " + factory);
+                    Close();
+                    return;
+                }
+            }
+            Text = _screen + " - " + (_loader != null ? _loader.DisplayName : _control.DisplayName);
         }
 
         protected override void OnFormClosing(FormClosingEventArgs e)
         {
-            e.Cancel = !loader.FormClosingQuery((byte)e.CloseReason, false);
+            bool canClose = _loader != null ? _loader.FormClosingQuery(0, false) : _control == null || _control.FormClosingQuery(0, false);
+            e.Cancel = !canClose;
             base.OnFormClosing(e);
         }
 
         protected override void OnFormClosed(FormClosedEventArgs e)
         {
-            loader.SubControlFinalize();
+            if (_loader != null)
+            {
+                _loader.SubControlFinalize();
+            }
+            else if (_control != null)
+            {
+                _control.GalridexControlFinalize();
+            }
             base.OnFormClosed(e);
         }
 
@@ -126,10 +147,10 @@ namespace Taltebex.Examples.WinFormsHost
             BeginInvoke(new MethodInvoker(Close));
         }
 
+        /// <summary>What the screen hands back (for example CardType and CardNo in select-card mode).</summary>
         public void SetContainerProperty(string propertyName, object value)
         {
-            if (propertyName == "ErrorParam")
-                Console.WriteLine(value);
+            Console.WriteLine("{0}={1}", propertyName, value);
         }
     }
 }
