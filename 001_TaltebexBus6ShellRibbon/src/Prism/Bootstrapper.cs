@@ -32,7 +32,9 @@ namespace Taltebex.Bus6.ShellRibbon.Prism
         }
 
         /// <summary>
-        /// The splash first, then the services the plug-ins use, then the plug-in loaders.
+        /// The splash first, then the services the plug-ins use, then the plug-in loaders. Of 016's
+        /// two loaders of the same three buttons, the national one (the shell is the national
+        /// program) is taken; LoaderInt would put each button on the ribbon twice.
         /// </summary>
         protected override void ConfigureModuleCatalog()
         {
@@ -48,6 +50,7 @@ namespace Taltebex.Bus6.ShellRibbon.Prism
             catalog.AddModule(typeof(Taltebex.Bus.TariffLimitsCore.Loader));
             catalog.AddModule(typeof(Taltebex.Bus.TicketReportsNational.Loader));
             catalog.AddModule(typeof(Taltebex.Bus.WebModule.Loader));
+            catalog.AddModule(typeof(Taltebex.Bus6.Proxy.Loader));
             catalog.AddModule(typeof(Taltebex.Profile.Win.LoaderGrupy));
             catalog.AddModule(typeof(Taltebex.Profile.Win.LoaderUprawnienia));
         }
