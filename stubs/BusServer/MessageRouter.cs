@@ -54,7 +54,8 @@ namespace Taltebex.BusServer
             {
                 if (session == null || !_service.Data.Sessions.ContainsKey(session.IdSessionPublic))
                 {
-                    throw new FaultException("Sesja wygasła lub nie istnieje");
+                    // The text the clients' WebServiceErrorHandler recognises: it signs in again and repeats the call.
+                    throw new FaultException("Taltebex.Web.Common.WebSessionExpiredException: Sesja wygasła lub nie istnieje");
                 }
                 try
                 {

@@ -37,12 +37,6 @@ namespace Taltebex.BusServer
 
         public BusServerHost(int port, BusServerData data)
         {
-            // System.Web's cache, used by Mono's WCF HTTP listener, needs these outside ASP.NET.
-            if (AppDomain.CurrentDomain.GetData(".appVPath") == null)
-            {
-                AppDomain.CurrentDomain.SetData(".appVPath", "/");
-                AppDomain.CurrentDomain.SetData(".appPath", AppDomain.CurrentDomain.BaseDirectory);
-            }
             Data = data;
             string root = "http://127.0.0.1:" + port + "/";
             _hosts = new[]

@@ -1,9 +1,10 @@
 using System;
+using System.Diagnostics;
 using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using Taltebex.BusServer;
+using Taltebex.Bus.PrismSupport;
 using Taltebex.Internal;
 using Taltebex.Library;
 using Taltebex.Library.Entities;
@@ -12,58 +13,134 @@ using Taltebex.Library.Login;
 namespace Taltebex.Tests.ProfileWin
 {
     /// <summary>
-    /// stubs/BusServer started in the test process at the address DataCenters.xml gives, on its
-    /// shipped data, and the user jan signed in through FrmLogin as the host does it.
+    /// stubs/BusServer started by the test as its own process (in this process its HTTP hosting
+    /// would keep Mono's WCF clients from reading their endpoints from the .config), at the port
+    /// DataCenters.xml gives, on its shipped data; and the user jan signed in through FrmLogin as
+    /// examples/WinFormsHost does it.
     /// </summary>
     public class ServerFixture : IDisposable
     {
-        public readonly BusServerHost Host;
+        private readonly Process _server;
 
         public ServerFixture()
         {
-            int port = new Uri(new ConfigurationXML().GetEndpointUrl("Authentication")).Port;
-            Host = new BusServerHost(port, BusServerData.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "BusServerData.xml")));
-            SignIn();
+            int port = new Uri(Url("Authentication")).Port;
+            _server = Process.Start(new ProcessStartInfo(Process.GetCurrentProcess().MainModule.FileName, "\"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "BusServer.exe") + "\" " + port)
+            {
+                UseShellExecute = false,
+                RedirectStandardOutput = true
+            });
+            try
+            {
+                string line;
+                while ((line = _server.StandardOutput.ReadLine()) != null && !line.StartsWith("BusServer on"))
+                {
+                }
+                if (line == null)
+                {
+                    throw new InvalidOperationException("BusServer did not start (port " + port + " taken?)");
+                }
+                new System.Threading.Thread(() => _server.StandardOutput.ReadToEnd()) { IsBackground = true }.Start();
+                // The agents' data layer makes its client (endpoint read from the .config) on first
+                // use; here that is before the sign-in, whose ASMX client leaves Mono reading
+                // configuration through System.Web in this test domain. The call itself stops at
+                // the missing session.
+                new EndPointFinderRegister(UnityManager.Instance.UnityContainer, null).Initialize();
+                try
+                {
+                    new Taltebex.Profile.Win.Presenters.Agenci_Presenter().LoadSubAgentsList("A001");
+                }
+                catch (NullReferenceException)
+                {
+                }
+                SignIn();
+            }
+            catch
+            {
+                Dispose();
+                throw;
+            }
         }
 
+        /// <summary>What examples/WinFormsHost does before it shows a screen.</summary>
         private static void SignIn()
         {
+            Taltebex.Bus.CommonLibrary.ApplicationContext context = Taltebex.Bus.CommonLibrary.ApplicationContext.Instance;
+            context.AddValue("Application.Name", "Taltebex.Tests");
+            context.AddValue("Application.Version", "1.0.0.0");
+            context.AddValue("IdHost", Environment.MachineName);
+            context.AddValue("IdLanguage", "");
             ManagerServices.Manager.ServiceContextAuthentication = null;
             ManagerServices.Manager.Config.Bus4Autentication = false;
             ManagerServices.Manager.Config.WindowsIdenty = false;
-            Taltebex.Bus.CommonLibrary.ApplicationContext.Instance.AddValue("IdLanguage", "");
-            ((Configurations)ManagerServices.Manager.Config).EndpointFinder = new ConfigurationXML();
+            TaltebexAuthenticationService.SetAuthenticationCount(0);
             string localAppData = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
             Directory.CreateDirectory(Path.Combine(localAppData, "Taltebex.com", "Taltebex.Bus.CrossRoad"));
             LocalStorageMgr.Storage.Write(LocalStorageItems.Language, "PL");
             CultureInfo culture = Application.CurrentCulture;
-            using (var timer = new Timer { Interval = 50 })
+            using (TypeInLogin())
             {
-                timer.Tick += (sender, e) =>
-                {
-                    FrmLogin form = Application.OpenForms.OfType<FrmLogin>().FirstOrDefault();
-                    if (form != null && form.Visible && form.Controls["tbPassword"].Enabled)
-                    {
-                        form.Controls["tbLogin"].Text = "jan";
-                        form.Controls["tbPassword"].Text = "tajne";
-                        form.AcceptButton.PerformClick();
-                    }
-                };
-                timer.Start();
                 try
                 {
-                    new TaltebexAuthenticationService().Authenticate();
+                    ManagerServices.Manager.AuthenticationService.AuthenticateRequest();
                 }
                 finally
                 {
                     Application.CurrentCulture = culture;
                 }
             }
+            context.AddValue("IdAgent", ManagerServices.Manager.ServiceContextAuthentication.IdAkwizytor);
+        }
+
+        /// <summary>Types jan / tajne into FrmLogin whenever it is open, until disposed.</summary>
+        public static IDisposable TypeInLogin()
+        {
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (sender, e) =>
+            {
+                FrmLogin form = Application.OpenForms.OfType<FrmLogin>().FirstOrDefault();
+                if (form != null && form.Visible && form.Controls["tbPassword"].Enabled)
+                {
+                    form.Controls["tbLogin"].Text = "jan";
+                    form.Controls["tbPassword"].Text = "tajne";
+                    form.AcceptButton.PerformClick();
+                }
+            };
+            timer.Start();
+            return timer;
+        }
+
+        /// <summary>Waits as the screens do: the event, with the message loop running meanwhile.</summary>
+        public static void Wait(System.Threading.WaitHandle done)
+        {
+            DateTime end = DateTime.Now.AddSeconds(30);
+            while (!done.WaitOne(10))
+            {
+                Application.DoEvents();
+                if (DateTime.Now > end)
+                {
+                    throw new TimeoutException("no answer from BusServer");
+                }
+            }
+        }
+
+        public static Taltebex.Profile.Win.WebService.Session Session
+        {
+            get { return new Taltebex.Profile.Win.WebService.Session { IdSessionPublic = ManagerServices.Manager.ServiceContextAuthentication.IdSessionPublic }; }
+        }
+
+        public static string Url(string service)
+        {
+            return new ConfigurationXML().GetEndpointUrl(service);
         }
 
         public void Dispose()
         {
-            Host.Dispose();
+            if (!_server.HasExited)
+            {
+                _server.Kill();
+            }
+            _server.WaitForExit();
         }
     }
 }
