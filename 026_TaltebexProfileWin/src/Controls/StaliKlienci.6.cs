@@ -6,7 +6,7 @@ namespace Taltebex.Profile.Win.Controls
     {
         /// <summary>
         /// Creates the controls, then Part2 to Part5 set them up; Part5 places them and resumes
-        /// the layout. The customers sheet has 500 columns (Part4 and Part5 reach column 499).
+        /// the layout.
         /// </summary>
         private void InitializeComponent()
         {
@@ -55,7 +55,7 @@ namespace Taltebex.Profile.Win.Controls
             this.SuspendLayout();
             this.InitializeComponentPart2();
             this.InitializeComponentPart3();
-            // After Part3, whose Reset() returns the sheet to its default 26 columns: Part4 styles up to column 316.
+            // Part3 resets the sheet and sets columns 0 to 13; Part4 and Part5 go on to column 499.
             this.fpKlienci_Sheet1.ColumnCount = 500;
             this.InitializeComponentPart4();
             this.InitializeComponentPart5();
