@@ -41,18 +41,7 @@ namespace Taltebex.Tests.ProfileWin
                     throw new InvalidOperationException("BusServer did not start (port " + port + " taken?)");
                 }
                 new System.Threading.Thread(() => _server.StandardOutput.ReadToEnd()) { IsBackground = true }.Start();
-                // The agents' data layer makes its client (endpoint read from the .config) on first
-                // use; here that is before the sign-in, whose ASMX client leaves Mono reading
-                // configuration through System.Web in this test domain. The call itself stops at
-                // the missing session.
                 new EndPointFinderRegister(UnityManager.Instance.UnityContainer, null).Initialize();
-                try
-                {
-                    new Taltebex.Profile.Win.Presenters.Agenci_Presenter().LoadSubAgentsList("A001");
-                }
-                catch (NullReferenceException)
-                {
-                }
                 SignIn();
             }
             catch

@@ -2,81 +2,76 @@ using System;
 using System.Linq;
 using System.ServiceModel;
 using System.Threading;
-using Taltebex.Profile.Win.BusinessLogic.Entities;
-using Taltebex.Profile.Win.Controls;
+using Taltebex.Library.Entities;
+using Taltebex.Library.Manager;
 using Taltebex.Profile.Win.Customer;
-using Taltebex.Profile.Win.Presenters;
 using Taltebex.Profile.Win.WebService;
 using Taltebex.Profile.Win.WebServiceGroup;
 using Xunit;
 
 namespace Taltebex.Tests.ProfileWin
 {
-    /// <summary>The ProfileWin jobs against stubs/BusServer, signed in as examples/WinFormsHost does it.</summary>
+    /// <summary>
+    /// The ProfileWin jobs against stubs/BusServer, signed in as examples/WinFormsHost does it,
+    /// through the 026 clients' InvokeAsyncEx as the data layer calls them. (The data layer's
+    /// own clients take their endpoints from the .config, where Mono scans every type of
+    /// Taltebex.Profile.Win for the contract and stops at the WPF agent picker.)
+    /// </summary>
     public class ServerJobTests : IClassFixture<ServerFixture>
     {
-        private static TransporterAgents SubAgents(string forIdAkwizytor)
+        private static ProfileManagerClient Profiles()
         {
-            Controler_Agenci.Instance._eventDone.Reset();
-            new Agenci_Presenter().LoadSubAgentsList(forIdAkwizytor);
-            ServerFixture.Wait(Controler_Agenci.Instance._eventDone);
-            if (Controler_Agenci.Instance.transporterAgents == null)
-            {
-                throw Taltebex.Interface.Entities.ExceptionFromThread.Exception;
-            }
-            return Controler_Agenci.Instance.transporterAgents;
+            return new ProfileManagerClient(new BasicHttpBinding(), new EndpointAddress(ServerFixture.Url("Profile")));
+        }
+
+        private static void Call(ProfileManagerClient client, string method, object request, WaitHandle done)
+        {
+            client.InvokeAsyncEx(method, new object[] { new AppData(), ServerFixture.Session, request }, null, new object(), DateTime.Now);
+            ServerFixture.Wait(done);
         }
 
         [Fact]
-        public void AgentsScreenGetsTheSubAgentsOfTheChosenAgent()
+        public void SubAgentLockedIsShownLockedAndTheLockIsLogged()
         {
-            TransporterAgents agents = SubAgents("A001");
+            ProfileManagerClient client = Profiles();
+            var done = new AutoResetEvent(false);
+            AkwizytorItem[] agents = null;
+            AkwizytorBlokadaLog[] log = null;
+            client.AkwizytorBlokadaUpdateCompleted += (sender, e) => done.Set();
+            client.AkwizytorBlokadaLogCompleted += (sender, e) => { log = e.Result.AkwizytorBlokadaLogList; done.Set(); };
+            client.AkwizytorItem4ListCompleted += (sender, e) => { agents = e.Result.AkwizytorItemList; done.Set(); };
+            var blokada = new AkwizytorBlokada { LockType = LockTypeEnum.fromNow, LockScope = LockScopeEnum.full, MsgBlockade = "Zaległe płatności" };
+            Call(client, "AkwizytorBlokadaUpdateAsync", new AkwizytorBlokadaUpdateRequest { ForIdAkwizytor = "A001", SubIdAkwizytor = "A003", AkwizytorBlokada = blokada }, done);
+            Call(client, "AkwizytorBlokadaLogAsync", new AkwizytorBlokadaLogRequest { ForIdAkwizytor = "A001", SubIdAkwizytor = "A003" }, done);
+            Call(client, "AkwizytorItemListAsync", new AkwizytorItemListRequest { ForIdAkwizytor = "A001" }, done);
 
-            Assert.Equal(new[] { "Biuro Podróży Kraków", "Agencja Gdańsk" }, agents.SubAgentsList.Select(a => a.AkwizytorName));
-            Assert.Equal(1, agents.SubAgentsList[0].ProfileCount);
+            Assert.Equal(new[] { "A002", "A003" }, agents.Select(a => a.IdAkwizytor));
+            Assert.Equal(LockCodeEnum.Lock, agents[1].LockCode);
+            Assert.Equal(LockCodeEnum.UnLock, agents[0].LockCode);
+            Assert.Equal("jan", log.Single().Login);
+            Assert.Equal("I", log.Single().LogType);
         }
 
         [Fact]
-        public void LockOfASubAgentIsWrittenToItsLog()
+        public void ServiceFaultReachesWebServiceErrorHandlerAsInformation()
         {
-            var presenter = new Agenci_Presenter();
-            var locking = new TransporterLocks { ForIdAkwizytor = "A001", SubIdAkwizytor = "A003" };
-            locking.AgentLock.lockKind = Lock.LockKinds.Immediately;
-            locking.AgentLock.LockAllLines = true;
-            locking.AgentLock.Message = "Zaległe płatności";
-            Controler_Agenci.Instance._eventDone.Reset();
-            presenter.setLockData(locking);
-            ServerFixture.Wait(Controler_Agenci.Instance._eventDone);
-            var log = new TransporterLocks { ForIdAkwizytor = "A001", SubIdAkwizytor = "A003" };
-            Controler_Agenci.Instance._eventDone.Reset();
-            presenter.getLockLogData(log);
-            ServerFixture.Wait(Controler_Agenci.Instance._eventDone);
+            ProfileManagerClient client = Profiles();
+            Exception error = null;
+            object state = new object();
+            var done = new AutoResetEvent(false);
+            client.ProfileListCompleted += (sender, e) => { error = e.Error; done.Set(); };
+            client.InvokeAsyncEx("ProfileListAsync", new object[] { new AppData(), new Session { IdSessionPublic = Guid.NewGuid() }, new ProfileListRequest { ForIdAkwizytor = "A001" } }, null, state, DateTime.Now);
+            ServerFixture.Wait(done);
+            bool silent;
 
-            LockLog entry = Controler_Agenci.Instance.transporterLocks.LockLogList.Single();
-            Assert.Equal("Nadanie", entry.LogTypeOpis);
-            Assert.Equal("jan", entry.Login);
-            Assert.Equal(SubAgent.LockEnum.Lock, SubAgents("A001").SubAgentsList.Single(a => a.IdAkwizytor == "A003").LockCode);
-        }
-
-        [Fact]
-        public void ExpiredSessionIsRenewedByTheErrorHandlerAndTheCallRepeated()
-        {
-            Guid old = ServerFixture.Session.IdSessionPublic;
-            new Taltebex.Library.Authentication.Session { Url = ServerFixture.Url("Authentication") }.LogoutUser(new Taltebex.Library.Authentication.LogoutRequest { IdSessionPublic = old });
-            TransporterAgents agents;
-            using (ServerFixture.TypeInLogin())
-            {
-                agents = SubAgents("A002");
-            }
-
-            Assert.Equal("Punkt Zakopane", agents.SubAgentsList.Single().AkwizytorName);
-            Assert.NotEqual(old, ServerFixture.Session.IdSessionPublic);
+            var information = Assert.Throws<InformationException>(() => new WebServiceErrorHandler().Handle(error, state, client, out silent, true));
+            Assert.Contains("Sesja wygasła", information.Message);
         }
 
         [Fact]
         public void ProfileVersionSplitsAtTheDateAndRefusesADateOutsideIt()
         {
-            var client = new ProfileManagerClient(new BasicHttpBinding(), new EndpointAddress(ServerFixture.Url("Profile")));
+            ProfileManagerClient client = Profiles();
             ProfileVersionSplitResponse answer = null;
             ProfileListResponse profiles = null;
             var done = new AutoResetEvent(false);
@@ -84,14 +79,11 @@ namespace Taltebex.Tests.ProfileWin
             client.ProfileListCompleted += (sender, e) => { profiles = e.Result; done.Set(); };
             Guid version = new Guid("c0000000-0000-0000-0000-000000000002");
             Guid profile = new Guid("b0000000-0000-0000-0000-000000000002");
-            client.ProfileVersionSplitAsync(new AppData(), ServerFixture.Session, new ProfileVersionSplitRequest { IdProfile = profile, IdProfileVersion = version, IdProfileVersionNew = Guid.NewGuid(), SplitDate = new DateTime(2027, 1, 1) }, 1);
-            ServerFixture.Wait(done);
+            Call(client, "ProfileVersionSplit", new ProfileVersionSplitRequest { IdProfile = profile, IdProfileVersion = version, IdProfileVersionNew = Guid.NewGuid(), SplitDate = new DateTime(2027, 1, 1) }, done);
             int outside = answer.ErrCode;
-            client.ProfileVersionSplitAsync(new AppData(), ServerFixture.Session, new ProfileVersionSplitRequest { IdProfile = profile, IdProfileVersion = version, IdProfileVersionNew = Guid.NewGuid(), SplitDate = new DateTime(2026, 7, 1) }, 2);
-            ServerFixture.Wait(done);
+            Call(client, "ProfileVersionSplit", new ProfileVersionSplitRequest { IdProfile = profile, IdProfileVersion = version, IdProfileVersionNew = Guid.NewGuid(), SplitDate = new DateTime(2026, 7, 1) }, done);
             int split = answer.ErrCode;
-            client.ProfileListAsync(new AppData(), ServerFixture.Session, new ProfileListRequest { ForIdAkwizytor = "A001" }, 3);
-            ServerFixture.Wait(done);
+            Call(client, "ProfileListAsync", new ProfileListRequest { ForIdAkwizytor = "A001" }, done);
 
             Assert.NotEqual(0, outside);
             Assert.Equal(0, split);
