@@ -70,6 +70,7 @@ namespace Taltebex.Bus6.ShellRibbon.Prism
             }
             Container.RegisterInstance<IShell>(shell);
             Container.RegisterInstance<IHost>(shell.vm);
+            shell.vm.RegisterPlugin(new Views.ServicePlugin(Container));
             return shell;
         }
 

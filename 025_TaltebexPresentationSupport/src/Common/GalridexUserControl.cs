@@ -16,12 +16,13 @@ namespace Taltebex.PresentationSupport.Common
     /// dispatcher, translations and the progress bar, and lets it close, size and finalise itself
     /// through the host it sits in (an IServiceHostWindow such as UcHost or HostWindow).
     /// </summary>
-    public class GalridexUserControl : UserControl, IDisposable
+    public class GalridexUserControl : UserControl, IDisposable, IGalridexControl, IView
     {
         protected ITranslationService _translationControler;
         protected IControlLoaderEvents _containterEvent;
         protected string _formCaption;
         private IProgressBarService _progressService;
+        private Window _host;
 
         /// <summary>
         /// The translation service is taken when the shell has registered one; a screen built
@@ -96,6 +97,33 @@ namespace Taltebex.PresentationSupport.Common
         {
         }
 
+        public string DisplayName
+        {
+            get { return Title; }
+        }
+
+        public virtual void AddParameter(string name, object value)
+        {
+        }
+
+        /// <summary>The container form of a Windows Forms host, which DoClose closes.</summary>
+        public void SetContainterEvent(object containterEvent)
+        {
+            _containterEvent = containterEvent as IControlLoaderEvents;
+        }
+
+        /// <summary>The window a host puts this screen in; DoClose closes through it.</summary>
+        public void SetHost(Window host)
+        {
+            _host = host;
+        }
+
+        /// <summary>The host asks before it closes the screen: the screen's own closing query.</summary>
+        public bool? DoClose4Host()
+        {
+            return FormClosingQuery(0, false);
+        }
+
         public virtual bool FormClosingQuery(byte closeReason, bool isCritical)
         {
             return true;
@@ -142,6 +170,8 @@ namespace Taltebex.PresentationSupport.Common
 
         private IServiceHostWindow FindHost()
         {
+            if (_host is IServiceHostWindow)
+                return (IServiceHostWindow)_host;
             DependencyObject parent = VisualTreeHelper.GetParent(this) ?? LogicalTreeHelper.GetParent(this);
             while (parent != null && !(parent is IServiceHostWindow))
                 parent = VisualTreeHelper.GetParent(parent) ?? LogicalTreeHelper.GetParent(parent);
