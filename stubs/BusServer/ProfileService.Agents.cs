@@ -3,6 +3,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using Taltebex.Profile.Win.WebService;
 using WsGroup = Taltebex.Profile.Win.WebService.Group;
 
@@ -32,7 +33,12 @@ namespace Taltebex.BusServer
         public AkwizytorItem4ListResponse AkwizytorItem4List(AkwizytorItem4ListRequest request)
         {
             AkwizytorItemListRequest r = In<AkwizytorItemListRequest>(request);
-            return Out<AkwizytorItem4ListResponse>(new AkwizytorItemListResponse { AkwizytorItemList = SubAgents(r.ForIdAkwizytor).ToArray() });
+            // The signed-in agent's own sub-agents come with no ParentIdOd (the screen lets only
+            // those be changed or unlinked); another agent's show the agent they hang under.
+            bool own = Data.Sessions[request.Session.IdSessionPublic].IdAkwizytor == r.ForIdAkwizytor;
+            MethodInfo copy = typeof(object).GetMethod("MemberwiseClone", BindingFlags.NonPublic | BindingFlags.Instance);
+            return Out<AkwizytorItem4ListResponse>(new AkwizytorItemListResponse { AkwizytorItemList = SubAgents(r.ForIdAkwizytor)
+                .Select(a => { AkwizytorItem item = (AkwizytorItem)copy.Invoke(a, null); item.ParentIdOd = own ? "" : a.ParentIdOd; return item; }).ToArray() });
         }
 
         public AkwizytorSystem2ListResponse AkwizytorSystem2List(AkwizytorSystem2ListRequest request)
