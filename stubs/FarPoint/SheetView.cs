@@ -132,8 +132,10 @@ namespace FarPoint.Win.Spread
 
         public void AddRows(int row, int count)
         {
+            // The active cell keeps its index, as in Spread; on a sheet with none the first added row
+            // becomes active (026 adds at 0 and then writes to ActiveRow).
             for (int i = 0; i < count; i++) rows.Insert(row + i, new Row(this));
-            if (activeRow >= row) activeRow += count;
+            if (activeRow < 0 && count > 0) activeRow = row;
             ShiftSelections(row, count);
             Renumber();
         }
@@ -142,7 +144,7 @@ namespace FarPoint.Win.Spread
         {
             rows.RemoveRange(row, count);
             if (activeRow >= row + count) activeRow -= count;
-            else if (activeRow >= row) activeRow = Math.Min(row, rows.Count - 1);
+            else if (activeRow >= row) activeRow = Math.Max(0, Math.Min(row, rows.Count - 1));
             ShiftSelections(row, -count);
             Renumber();
         }
