@@ -273,7 +273,8 @@ namespace FarPoint.Win.Spread
 
         public CellRange[] GetSelections()
         {
-            return selections.ToArray();
+            // Only ranges on rows the sheet holds (a range added on an empty sheet points at none).
+            return selections.Where(r => r.RowCount < 0 || (r.Row >= 0 && r.Row + r.RowCount <= rows.Count)).ToArray();
         }
 
         public CellRange GetSelection(int index)
