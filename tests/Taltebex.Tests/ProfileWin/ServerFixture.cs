@@ -5,6 +5,7 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Taltebex.Bus.PrismSupport;
+using Taltebex.Interface.Entities;
 using Taltebex.Internal;
 using Taltebex.Library;
 using Taltebex.Library.Entities;
@@ -110,6 +111,24 @@ namespace Taltebex.Tests.ProfileWin
                 {
                     throw new TimeoutException("no answer from BusServer");
                 }
+            }
+        }
+
+        /// <summary>
+        /// Calls a presenter (or DataLayer_X) as a screen does, waits for the controller's
+        /// _eventDone as Wait does, and throws what the completion handler left in ExceptionFromThread.
+        /// The event is reset first: a test that ran a completion handler by hand leaves it set,
+        /// and a second call on the data layer's one client before the first answers never ends.
+        /// </summary>
+        public static void Run(Action call, System.Threading.EventWaitHandle done)
+        {
+            done.Reset();
+            ExceptionFromThread.Exception = null;
+            call();
+            Wait(done);
+            if (ExceptionFromThread.Exception != null)
+            {
+                throw new InvalidOperationException("the completion handler failed", ExceptionFromThread.Exception);
             }
         }
 

@@ -1,10 +1,14 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.ServiceModel;
 using System.Threading;
 using Taltebex.Library.Entities;
 using Taltebex.Library.Manager;
+using Taltebex.Profile.Win.BusinessLogic.Entities;
+using Taltebex.Profile.Win.Controls;
 using Taltebex.Profile.Win.Customer;
+using Taltebex.Profile.Win.Presenters;
 using Taltebex.Profile.Win.WebService;
 using Taltebex.Profile.Win.WebServiceGroup;
 using Xunit;
@@ -33,21 +37,20 @@ namespace Taltebex.Tests.ProfileWin
         [Fact]
         public void SubAgentLockedIsShownLockedAndTheLockIsLogged()
         {
-            ProfileManagerClient client = Profiles();
-            var done = new AutoResetEvent(false);
-            AkwizytorItem[] agents = null;
-            AkwizytorBlokadaLog[] log = null;
-            client.AkwizytorBlokadaUpdateCompleted += (sender, e) => done.Set();
-            client.AkwizytorBlokadaLogCompleted += (sender, e) => { log = e.Result.AkwizytorBlokadaLogList; done.Set(); };
-            client.AkwizytorItem4ListCompleted += (sender, e) => { agents = e.Result.AkwizytorItemList; done.Set(); };
-            var blokada = new AkwizytorBlokada { LockType = LockTypeEnum.fromNow, LockScope = LockScopeEnum.full, MsgBlockade = "Zaległe płatności" };
-            Call(client, "AkwizytorBlokadaUpdateAsync", new AkwizytorBlokadaUpdateRequest { ForIdAkwizytor = "A001", SubIdAkwizytor = "A003", AkwizytorBlokada = blokada }, done);
-            Call(client, "AkwizytorBlokadaLogAsync", new AkwizytorBlokadaLogRequest { ForIdAkwizytor = "A001", SubIdAkwizytor = "A003" }, done);
-            Call(client, "AkwizytorItemListAsync", new AkwizytorItemListRequest { ForIdAkwizytor = "A001" }, done);
+            var presenter = new Agenci_Presenter();
+            EventWaitHandle done = Controler_Agenci.Instance._eventDone;
+            var locks = new TransporterLocks { ForIdAkwizytor = "A001", SubIdAkwizytor = "A003" };
+            locks.AgentLock.lockKind = Lock.LockKinds.Immediately;
+            locks.AgentLock.LockAllLines = true;
+            ServerFixture.Run(() => presenter.setLockData(locks), done);
+            ServerFixture.Run(() => presenter.getLockLogData(locks), done);
+            List<LockLog> log = Controler_Agenci.Instance.transporterLocks.LockLogList;
+            ServerFixture.Run(() => presenter.LoadSubAgentsList("A001"), done);
+            List<SubAgent> agents = Controler_Agenci.Instance.transporterAgents.SubAgentsList;
 
             Assert.Equal(new[] { "A002", "A003" }, agents.Select(a => a.IdAkwizytor));
-            Assert.Equal(LockCodeEnum.Lock, agents[1].LockCode);
-            Assert.Equal(LockCodeEnum.UnLock, agents[0].LockCode);
+            Assert.Equal(SubAgent.LockEnum.Lock, agents[1].LockCode);
+            Assert.Equal(SubAgent.LockEnum.UnLock, agents[0].LockCode);
             Assert.Equal("jan", log.Single().Login);
             Assert.Equal("I", log.Single().LogType);
         }
