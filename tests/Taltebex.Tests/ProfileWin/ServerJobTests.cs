@@ -8,6 +8,7 @@ using Taltebex.Library.Manager;
 using Taltebex.Profile.Win.BusinessLogic.Entities;
 using Taltebex.Profile.Win.Controls;
 using Taltebex.Profile.Win.Customer;
+using Taltebex.Profile.Win.DataLayer;
 using Taltebex.Profile.Win.Presenters;
 using Taltebex.Profile.Win.WebService;
 using Taltebex.Profile.Win.WebServiceGroup;
@@ -17,9 +18,14 @@ namespace Taltebex.Tests.ProfileWin
 {
     /// <summary>
     /// The ProfileWin jobs against stubs/BusServer, signed in as examples/WinFormsHost does it,
-    /// through the 026 clients' InvokeAsyncEx as the data layer calls them. (The data layer's
-    /// own clients take their endpoints from the .config, where Mono scans every type of
-    /// Taltebex.Profile.Win for the contract and stops at the WPF agent picker.)
+    /// called as the screens call them: a transporter filled as the form fills it, the presenter
+    /// (X_Presenter; its internal members are open to the tests), then ServerFixture.Run, which
+    /// resets the event the completion handler sets, calls, pumps messages until it is set and
+    /// throws what the handler left in ExceptionFromThread. The event and the answer are where the
+    /// form reads them: Controler_Agenci/Controler_Profile/Controler_Uprawnienia.Instance._eventDone
+    /// and .transporterX, Controler_StalyKlient.Instance(id) (id: the window's handle, any IntPtr),
+    /// ZarzGr's transporter.EVENTDone and its GrupyDS. The data layers' clients take their endpoints
+    /// from App.config and the addresses from DataCenters.xml, as in the host.
     /// </summary>
     public class ServerJobTests : IClassFixture<ServerFixture>
     {
@@ -74,60 +80,51 @@ namespace Taltebex.Tests.ProfileWin
         [Fact]
         public void ProfileVersionSplitsAtTheDateAndRefusesADateOutsideIt()
         {
-            ProfileManagerClient client = Profiles();
-            ProfileVersionSplitResponse answer = null;
-            ProfileListResponse profiles = null;
-            var done = new AutoResetEvent(false);
-            client.ProfileVersionSplitCompleted += (sender, e) => { answer = e.Result; done.Set(); };
-            client.ProfileListCompleted += (sender, e) => { profiles = e.Result; done.Set(); };
+            var presenter = new Profile_Presenter();
+            EventWaitHandle done = Controler_Profile.Instance._eventDone;
             Guid version = new Guid("c0000000-0000-0000-0000-000000000002");
             Guid profile = new Guid("b0000000-0000-0000-0000-000000000002");
-            Call(client, "ProfileVersionSplit", new ProfileVersionSplitRequest { IdProfile = profile, IdProfileVersion = version, IdProfileVersionNew = Guid.NewGuid(), SplitDate = new DateTime(2027, 1, 1) }, done);
-            int outside = answer.ErrCode;
-            Call(client, "ProfileVersionSplit", new ProfileVersionSplitRequest { IdProfile = profile, IdProfileVersion = version, IdProfileVersionNew = Guid.NewGuid(), SplitDate = new DateTime(2026, 7, 1) }, done);
-            int split = answer.ErrCode;
-            Call(client, "ProfileListAsync", new ProfileListRequest { ForIdAkwizytor = "A001" }, done);
+            ServerFixture.Run(() => presenter.RozdzielWersjeProfilu(new TransporterProfile { IdOd = "A001", IdProfile = profile, IdProfileVersion = version, IdProfileVersionNew = Guid.NewGuid(), SplitDate = new DateTime(2027, 1, 1) }), done);
+            int outside = Controler_Profile.Instance.transporterProfile.ErrCode;
+            ServerFixture.Run(() => presenter.RozdzielWersjeProfilu(new TransporterProfile { IdOd = "A001", IdProfile = profile, IdProfileVersion = version, IdProfileVersionNew = Guid.NewGuid(), SplitDate = new DateTime(2026, 7, 1) }), done);
+            int split = Controler_Profile.Instance.transporterProfile.ErrCode;
+            ServerFixture.Run(() => presenter.PobierzProfile(new TransporterProfile { ForIdAkwizytor = "A001" }), done);
+            TransporterProfile profiles = Controler_Profile.Instance.transporterProfile;
 
             Assert.NotEqual(0, outside);
             Assert.Equal(0, split);
-            var versions = profiles.ProfileVersionList.Where(v => v.IdProfile == profile).OrderBy(v => v.DateFrom).ToList();
+            var versions = profiles.ProfilWersjaLista.Where(v => v.IdProfile == profile).OrderBy(v => v.DateFrom).ToList();
             Assert.Equal(new DateTime(2026, 6, 30), versions[0].DateTo);
             Assert.Equal(new DateTime(2026, 12, 31), versions[1].DateTo);
-            Assert.Equal(2, profiles.ProfileVersionDetailList.Count(d => versions.Any(v => v.IdProfileVersion == d.IdProfileVersion)));
+            Assert.Equal(2, profiles.ProfilWersjaSzczegolyLista.Count(d => versions.Any(v => v.IdProfileVersion == d.IdProfileVersion)));
         }
 
         [Fact]
         public void GroupPeriodIsSeparatedWithItsMembersCopied()
         {
-            var client = new GroupManagerClient(new BasicHttpBinding(), new EndpointAddress(ServerFixture.Url("Group")));
-            var done = new AutoResetEvent(false);
-            IntervalGroupSeparateResponse separated = null;
-            GlobalGroupListResponse groups = null;
-            client.IntervalGroupSeparateCompleted += (sender, e) => { separated = e.Result; done.Set(); };
-            client.GlobalGroupListCompleted += (sender, e) => { groups = e.Result; done.Set(); };
-            client.IntervalGroupSeparateAsync(new AppData(), ServerFixture.Session, new IntervalGroupSeparateRequest { ForIdOd = "A001", IDGroup = 101, DateFrom = new DateTime(2026, 9, 1) }, 1);
-            ServerFixture.Wait(done);
-            client.GlobalGroupListAsync(new AppData(), ServerFixture.Session, new GlobalGroupListRequest { ForIdOd = "A001", IdGroupType = Taltebex.Profile.Win.WebServiceGroup.IdGroupTypeEnum.Line }, 2);
-            ServerFixture.Wait(done);
+            var presenter = new ZarzGr_Presenter();
+            var separate = new TransporterGrupy { ForIdAkwizytor = "A001", IdGroup = 101, DateFrom = new DateTime(2026, 9, 1) };
+            ServerFixture.Run(() => presenter.RozdzielOkresWaznosciGrupy(separate), separate.EVENTDone);
+            var groups = new TransporterGrupy { ForIdAkwizytor = "A001", IdGroupType = Taltebex.Profile.Win.WebServiceGroup.IdGroupTypeEnum.Line };
+            ServerFixture.Run(() => presenter.GlobalGroupList(groups), groups.EVENTDone);
+            GroupsDataSet data = groups.GrupyDS.groupsDataSet;
 
-            Assert.Equal(0, separated.ErrCode);
-            Assert.Equal(new DateTime(2026, 8, 31), groups.IntervalGroupList.Single(p => p.IDGroup == 101).DateTo);
-            IntervalGroup second = groups.IntervalGroupList.Single(p => p.GIDGroup == 1 && p.IDGroup != 101);
-            Assert.Equal("T01", groups.DefinitionLineGroupList.Single(d => d.IdGroup == second.IDGroup).IdTrasa);
+            Assert.Equal(0, separate.ErrCode);
+            Assert.Equal(new DateTime(2026, 8, 31), data.IntervalGroup.Single(p => p.IDGroup == 101).DateTo);
+            GroupsDataSet.IntervalGroupRow second = data.IntervalGroup.Single(p => p.GIDGroup == 1 && p.IDGroup != 101);
+            Assert.Equal("T01", data.DefinitionLineGroup.Single(d => d.IdGroup == second.IDGroup).IdTrasa);
         }
 
         [Fact]
         public void CustomersAreFilteredByTheStartOfTheSurnameAndSorted()
         {
-            var client = new CustomerManagerClient(new BasicHttpBinding(), new EndpointAddress(ServerFixture.Url("CustomerManager")));
-            CustomerParamListResponse page = null;
-            var done = new AutoResetEvent(false);
-            client.CustomerParamListCompleted += (sender, e) => { page = e.Result; done.Set(); };
-            client.CustomerParamListAsync(new AppData(), ServerFixture.Session, new CustomerParamListRequest { ForIdOd = "A001", PageNo = 1, Surname = "lis", Sort1Col = Taltebex.Profile.Win.Customer.SortColumnNameEnum.Surname, Sort1ColDesc = true }, 1);
-            ServerFixture.Wait(done);
+            IntPtr window = new IntPtr(1);
+            Controler_StalyKlient controler = Controler_StalyKlient.Instance(window);
+            controler.stalyKlientFilterData = new StalyKlientFilterData { ForIdOd = "A001", Surname = "lis", Sort1Col = _SortColumnNameEnum.Surname, Sort1ColDesc = true };
+            ServerFixture.Run(() => new StalyKlient_Presenter().PobierzStalychKlientow(new TransporterStalyKlient { id = window, PAGE = 1 }), controler._eventDone);
 
-            Assert.Equal(new[] { "Lisowska", "Lis" }, page.CustomerList.Select(c => c.Surname));
-            Assert.Equal(2, page.FilterAllRows);
+            Assert.Equal(new[] { "Lisowska", "Lis" }, controler.StaliKlienciDataSet.Customer.Select(c => c.Surname));
+            Assert.Equal(2, controler.FilterAllRows);
         }
     }
 }
