@@ -86,7 +86,7 @@ namespace Taltebex.Profile.Win.WebService {
             RequestDictionary.Add(userState, new Taltebex.Interface.Entities.WebServiceInvoke(methodName, parameters, callback, callTime));
             try
             {
-                Invoke((MethodNameEnum)System.Enum.Parse(typeof(MethodNameEnum), methodName), (AppData)parameters[0], (Session)parameters[1], parameters[2], userState);
+                Invoke((MethodNameEnum)System.Enum.Parse(typeof(MethodNameEnum), methodName), (AppData)parameters[0], this.GetSession(), parameters[2], userState);
             }
             catch
             {

@@ -3,15 +3,15 @@ using System.Collections.Generic;
 using System.Linq;
 using System.ServiceModel;
 using System.Threading;
+using Taltebex.Common;
+using Taltebex.Internal;
 using Taltebex.Library.Entities;
 using Taltebex.Library.Manager;
 using Taltebex.Profile.Win.BusinessLogic.Entities;
 using Taltebex.Profile.Win.Controls;
-using Taltebex.Profile.Win.Customer;
 using Taltebex.Profile.Win.DataLayer;
 using Taltebex.Profile.Win.Presenters;
 using Taltebex.Profile.Win.WebService;
-using Taltebex.Profile.Win.WebServiceGroup;
 using Xunit;
 
 namespace Taltebex.Tests.ProfileWin
@@ -62,6 +62,20 @@ namespace Taltebex.Tests.ProfileWin
         }
 
         [Fact]
+        public void ExpiredSessionIsRenewedByTheErrorHandlerAndTheCallRepeated()
+        {
+            Guid old = ServerFixture.Session.IdSessionPublic;
+            new Taltebex.Library.Authentication.Session { Url = ServerFixture.Url("Authentication") }.LogoutUser(new Taltebex.Library.Authentication.LogoutRequest { IdSessionPublic = old });
+            using (ServerFixture.TypeInLogin())
+            {
+                ServerFixture.Run(() => new Agenci_Presenter().LoadSubAgentsList("A002"), Controler_Agenci.Instance._eventDone);
+            }
+
+            Assert.Equal("Punkt Zakopane", Controler_Agenci.Instance.transporterAgents.SubAgentsList.Single().AkwizytorName);
+            Assert.NotEqual(old, ServerFixture.Session.IdSessionPublic);
+        }
+
+        [Fact]
         public void ServiceFaultReachesWebServiceErrorHandlerAsInformation()
         {
             ProfileManagerClient client = Profiles();
@@ -69,8 +83,18 @@ namespace Taltebex.Tests.ProfileWin
             object state = new object();
             var done = new AutoResetEvent(false);
             client.ProfileListCompleted += (sender, e) => { error = e.Error; done.Set(); };
-            client.InvokeAsyncEx("ProfileListAsync", new object[] { new AppData(), new Session { IdSessionPublic = Guid.NewGuid() }, new ProfileListRequest { ForIdAkwizytor = "A001" } }, null, state, DateTime.Now);
-            ServerFixture.Wait(done);
+            var context = (ServiceContext)ManagerServices.Manager.ServiceContextAuthentication;
+            Guid signedIn = context.IdSessionPublic;
+            context.IdSessionPublic = Guid.NewGuid();
+            try
+            {
+                client.InvokeAsyncEx("ProfileListAsync", new object[] { new AppData(), client.GetSession(), new ProfileListRequest { ForIdAkwizytor = "A001" } }, null, state, DateTime.Now);
+                ServerFixture.Wait(done);
+            }
+            finally
+            {
+                context.IdSessionPublic = signedIn;
+            }
             bool silent;
 
             var information = Assert.Throws<InformationException>(() => new WebServiceErrorHandler().Handle(error, state, client, out silent, true));
