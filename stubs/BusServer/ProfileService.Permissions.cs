@@ -120,7 +120,7 @@ namespace Taltebex.BusServer
             ParPrzewoznikTrasaListRequest r = In<ParPrzewoznikTrasaListRequest>(request);
             return Out<ParPrzewoznikTrasaListResponse1>(new ParPrzewoznikTrasaListResponse
             {
-                ParPrzewoznikTrasaList = Data.Routes.Select(t => new ParPrzewoznikTrasa { IdPrzewoznik = t.IdPrzewoznik, IdTrasa = t.IdTrasa, MiastoZ = t.MiastoZ, MiastoDo = t.MiastoDo, PrzewoznikName = CarrierName(t.IdPrzewoznik) }).ToArray(),
+                ParPrzewoznikTrasaList = Data.Routes.Select(t => new ParPrzewoznikTrasa { IdPrzewoznik = t.IdPrzewoznik, IdTrasa = t.IdTrasa, MiastoZ = t.MiastoZ, MiastoDo = t.MiastoDo, PrzewoznikName = CarrierName(t.IdPrzewoznik), Kierunek = PermissionDirectionEnum.DepartureAndReturn }).ToArray(),
                 ParPrzewoznikTrasaGroupList = OwnGroups(r.ForIdAkwizytor, GroupType.Line).Select(g => new ParPrzewoznikTrasaGroup { IdPrzewoznikTrasaGroup = g.GIDGlobalGroup, PrzewoznikTrasaGroupName = g.GlobalGroupName, IdAkwizytor = r.ForIdAkwizytor }).ToArray()
             });
         }

@@ -8,7 +8,8 @@ namespace Taltebex.Profile.Win.Controls
     public partial class ZarzGr : galridexUserControl, IGalridexControl, ITaltebexStyleControl
     {
         /// <summary>
-        /// Grid of groups: rows are GlobalGroupRow, keyed by GIDGlobalGroup.
+        /// Grid of groups: rows are GlobalGroupRow, keyed by GlobalGroupName (the control sets
+        /// selectedItem to a group name and reads it back as a string).
         /// </summary>
         public class fpSpread1_galridexFpSpreadCommunication : IvoyFpSpreadCommunication
         {
@@ -17,7 +18,7 @@ namespace Taltebex.Profile.Win.Controls
                 object ret = null;
                 if (o is GroupsDataSet.GlobalGroupRow)
                 {
-                    ret = (o as GroupsDataSet.GlobalGroupRow).GIDGlobalGroup;
+                    ret = (o as GroupsDataSet.GlobalGroupRow).GlobalGroupName;
                 }
                 return ret;
             }
@@ -29,7 +30,8 @@ namespace Taltebex.Profile.Win.Controls
         }
 
         /// <summary>
-        /// Grid of validity periods: rows are IntervalGroupRow, keyed by IDGroup.
+        /// Grid of validity periods: rows are IntervalGroupRow, keyed by DateFrom (the control sets
+        /// selectedItem to a period's start and reads it back as DateTime?).
         /// </summary>
         public class fpSpread1_galridexFpSpreadCommunication2 : IvoyFpSpreadCommunication
         {
@@ -38,7 +40,7 @@ namespace Taltebex.Profile.Win.Controls
                 object ret = null;
                 if (o is GroupsDataSet.IntervalGroupRow)
                 {
-                    ret = (o as GroupsDataSet.IntervalGroupRow).IDGroup;
+                    ret = (o as GroupsDataSet.IntervalGroupRow).DateFrom;
                 }
                 return ret;
             }

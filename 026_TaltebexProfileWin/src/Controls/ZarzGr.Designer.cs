@@ -88,7 +88,6 @@ namespace Taltebex.Profile.Win.Controls
             this.fpGrupy.Sheets.AddRange(new SheetView[] { this.fpGrupy_Sheet1 });
             this.fpGrupy.TabIndex = 0;
             this.fpGrupy.EnterCell += new EnterCellEventHandler(this.fpGrupy_EnterCell);
-            this.fpGrupy.CellClick += new CellClickEventHandler(this._CellClick);
             this.fpGrupy.CellDoubleClick += new CellClickEventHandler(this.fpGrupy_CellDoubleClick);
             this.fpGrupy.AutoSortingColumn += new AutoSortingColumnEventHandler(this._AutoSortingColumn);
             this.fpGrupy_Sheet1.SheetName = "Sheet1";
@@ -147,7 +146,6 @@ namespace Taltebex.Profile.Win.Controls
             this.fpCzas.Sheets.AddRange(new SheetView[] { this.fpCzas_Sheet1 });
             this.fpCzas.TabIndex = 0;
             this.fpCzas.EnterCell += new EnterCellEventHandler(this.fpCzas_EnterCell);
-            this.fpCzas.CellClick += new CellClickEventHandler(this._CellClick);
             this.fpCzas.CellDoubleClick += new CellClickEventHandler(this.fpCzas_CellDoubleClick);
             this.fpCzas.AutoSortingColumn += new AutoSortingColumnEventHandler(this._AutoSortingColumn);
             this.fpCzas_Sheet1.SheetName = "Sheet1";
@@ -168,7 +166,8 @@ namespace Taltebex.Profile.Win.Controls
             this.fpDane.Name = "fpDane";
             this.fpDane.Sheets.AddRange(new SheetView[] { this.fpDane_Sheet1 });
             this.fpDane.TabIndex = 0;
-            this.fpDane.CellClick += new CellClickEventHandler(this._CellClick);
+            // A double click on a member edits the period, as on a period (fpCzas_CellDoubleClick).
+            this.fpDane.CellDoubleClick += new CellClickEventHandler(this._CellClick);
             this.fpDane.AutoSortingColumn += new AutoSortingColumnEventHandler(this._AutoSortingColumn);
             this.fpDane_Sheet1.SheetName = "Sheet1";
             this.fpDane_Sheet1.ColumnCount = 3;

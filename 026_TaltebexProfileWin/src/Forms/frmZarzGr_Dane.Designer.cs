@@ -366,8 +366,13 @@ namespace Taltebex.Profile.Win.Forms {
             // Page_1
             // 
             this.Page_1.AutoSize = true;
-            this.Page_1.Controls.Add(this.Page_2);
-            this.Page_1.Controls.Add(this.pFiltr);
+            // The wizard shows one page at a time (WyswietlStrone): the period dates on Page_1,
+            // the lists with the agents' filter on Page_2, side by side in Komponenty.
+            this.Komponenty.Controls.Add(this.Page_2);
+            this.Page_2.Controls.Add(this.pFiltr);
+            this.Page_1.Controls.Add(this.dtStart);
+            this.Page_1.Controls.Add(this.cbDataStop);
+            this.Page_1.Controls.Add(this.dtStop);
             this.Page_1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.Page_1.Location = new System.Drawing.Point(0, 0);
             this.Page_1.Name = "Page_1";
@@ -482,6 +487,8 @@ namespace Taltebex.Profile.Win.Forms {
             this.ClientSize = new System.Drawing.Size(1469, 1200);
             this.Controls.Add(this.Komponenty);
             this.Controls.Add(this.panel1);
+            // In front of the base form's pBackgroundMain, which fills the form too.
+            this.Controls.SetChildIndex(this.Komponenty, 0);
             this.DocumentsWindows = null;
             this.GloballyDisableShowWindowOnMouseHover = false;
             this.Margin = new System.Windows.Forms.Padding(4);

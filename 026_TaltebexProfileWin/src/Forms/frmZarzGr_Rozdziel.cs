@@ -20,6 +20,9 @@ namespace Taltebex.Profile.Win.Forms
             this.AcceptButton = this.commonOkCancel1.bOK;
             this.CancelButton = this.commonOkCancel1.bAnuluj;
             commonOkCancel1.bOK.Click += new EventHandler(this.Ok_Click);
+            // OK closes the dialog only when Ok_Click says so: under Mono a button's DialogResult
+            // runs the form's closing events before its Click handlers, too early for DoClose.
+            commonOkCancel1.bOK.DialogResult = DialogResult.None;
             commonOkCancel1.bAnuluj.Click += new EventHandler(this.Anuluj_Click);
             cltAktualnyPrzedzialCzasowy.txValue.Text = DateTime.Now.ToString("yyyy.MM.dd-*");
             cltAktualnyPrzedzialCzasowy.txValue.ReadOnly = true;
@@ -64,13 +67,14 @@ namespace Taltebex.Profile.Win.Forms
                 {
                     // Keeps the dialog open after a failed request. FormClosing reads this flag
                     // once and then resets it, so each refusal to close has to set it again.
-                    DoClose = false;
+                    DialogResult = DialogResult.None;
                     return;
                 }
+                DialogResult = DialogResult.OK;
             }
             else
             {
-                DoClose = false;
+                DialogResult = DialogResult.None;
                 Taltebex.FormSupport.frmError.Call(error);
             }
             
