@@ -152,7 +152,8 @@ namespace Taltebex.BusServer
             return Out<DefinitionAgentGroupUpdateResponse1>(new DefinitionAgentGroupUpdateResponse { ErrCode = error == null ? 0 : 1, ErrMsg = error });
         }
 
-        public DefinitionUserLocalGroupUpdateResponse1 DefinitionUserLocalGroupUpdate(DefinitionUserLocalGroupUpdateRequest1 request)
+        /// <summary>Served under the contract's action name, DefinitionUserLocalUpdate.</summary>
+        public DefinitionUserLocalGroupUpdateResponse1 DefinitionUserLocalUpdate(DefinitionUserLocalGroupUpdateRequest1 request)
         {
             DefinitionUserLocalGroupUpdateRequest r = In<DefinitionUserLocalGroupUpdateRequest>(request);
             foreach (DefinitionUserLocalGroup user in r.DefinitionUserLocalGroupListInsert ?? new DefinitionUserLocalGroup[0])
