@@ -118,6 +118,11 @@ namespace Taltebex.BusServer
         public ParPrzewoznikTrasaListResponse1 ParPrzewoznikTrasaList(ParPrzewoznikTrasaListRequest1 request)
         {
             ParPrzewoznikTrasaListRequest r = In<ParPrzewoznikTrasaListRequest>(request);
+            if (r.IdGroupType == IdGroupTypeEnum.Carriers)
+            {
+                // Asked for a carriers' group (frmZarzGr_Dane): the carriers, one row each.
+                return Out<ParPrzewoznikTrasaListResponse1>(new ParPrzewoznikTrasaListResponse { ParPrzewoznikTrasaList = Data.Carriers.Select(c => new ParPrzewoznikTrasa { IdPrzewoznik = c.IdPrzewoznik, PrzewoznikName = c.PrzewoznikName, Kierunek = PermissionDirectionEnum.DepartureAndReturn }).ToArray() });
+            }
             return Out<ParPrzewoznikTrasaListResponse1>(new ParPrzewoznikTrasaListResponse
             {
                 ParPrzewoznikTrasaList = Data.Routes.Select(t => new ParPrzewoznikTrasa { IdPrzewoznik = t.IdPrzewoznik, IdTrasa = t.IdTrasa, MiastoZ = t.MiastoZ, MiastoDo = t.MiastoDo, PrzewoznikName = CarrierName(t.IdPrzewoznik), Kierunek = PermissionDirectionEnum.DepartureAndReturn }).ToArray(),
