@@ -489,6 +489,8 @@ namespace Taltebex.Profile.Win.Forms {
             this.Controls.Add(this.panel1);
             // In front of the base form's pBackgroundMain, which fills the form too.
             this.Controls.SetChildIndex(this.Komponenty, 0);
+            // A refused save keeps the wizard open (doClose, read here).
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmZarzGr_Dane_FormClosing);
             this.DocumentsWindows = null;
             this.GloballyDisableShowWindowOnMouseHover = false;
             this.Margin = new System.Windows.Forms.Padding(4);
