@@ -56,6 +56,7 @@ namespace Taltebex.BusServer
             {
                 position.Parameters.RemoveAll(row => deletedRows.Contains(RowId(row).GetValueOrDefault()));
             }
+            List<object> catalog = Catalog(r.ForIdAkwizytor, r.IdSubGroup);
             foreach (PropertyInfo list in typeof(PositionUpdateRequest).GetProperties().Where(p => p.Name.EndsWith("ListInsert") && p.PropertyType != typeof(Position[])))
             {
                 foreach (object row in (Array)list.GetValue(r) ?? new object[0])
@@ -67,6 +68,7 @@ namespace Taltebex.BusServer
                         return Out<PositionUpdateResponse1>(new PositionUpdateResponse { ErrCode = 2, ErrMsg = "Nie ma pozycji " + idPosition });
                     }
                     RowIdProperty(row.GetType()).SetValue(row, ++_lastParameterId, null);
+                    Describe(row, catalog);
                     position.Parameters.Add(row);
                 }
             }
@@ -120,7 +122,7 @@ namespace Taltebex.BusServer
             ParPrzewoznikTrasaListRequest r = In<ParPrzewoznikTrasaListRequest>(request);
             return Out<ParPrzewoznikTrasaListResponse1>(new ParPrzewoznikTrasaListResponse
             {
-                ParPrzewoznikTrasaList = Data.Routes.Select(t => new ParPrzewoznikTrasa { IdPrzewoznik = t.IdPrzewoznik, IdTrasa = t.IdTrasa, MiastoZ = t.MiastoZ, MiastoDo = t.MiastoDo, PrzewoznikName = CarrierName(t.IdPrzewoznik) }).ToArray(),
+                ParPrzewoznikTrasaList = Data.Routes.Select(t => new ParPrzewoznikTrasa { IdPrzewoznik = t.IdPrzewoznik, IdTrasa = t.IdTrasa, MiastoZ = t.MiastoZ, MiastoDo = t.MiastoDo, PrzewoznikName = CarrierName(t.IdPrzewoznik), Kierunek = PermissionDirectionEnum.DepartureAndReturn }).ToArray(),
                 ParPrzewoznikTrasaGroupList = OwnGroups(r.ForIdAkwizytor, GroupType.Line).Select(g => new ParPrzewoznikTrasaGroup { IdPrzewoznikTrasaGroup = g.GIDGlobalGroup, PrzewoznikTrasaGroupName = g.GlobalGroupName, IdAkwizytor = r.ForIdAkwizytor }).ToArray()
             });
         }
@@ -204,6 +206,62 @@ namespace Taltebex.BusServer
         private string CarrierName(string idPrzewoznik)
         {
             return Data.Carriers.Where(c => c.IdPrzewoznik == idPrzewoznik).Select(c => c.PrzewoznikName).FirstOrDefault();
+        }
+
+        /// <summary>
+        /// What the wizard pages choose from (the answers of the Par...List operations for the
+        /// agent) and the subgroup's permissions: the rows that give a sent row its names.
+        /// </summary>
+        private List<object> Catalog(string owner, int idSubGroup)
+        {
+            List<object> items = new List<object>();
+            foreach (MethodInfo operation in GetType().GetMethods().Where(m => m.Name.StartsWith("Par") && m.Name.EndsWith("List") && m.GetParameters().Length == 1))
+            {
+                Type wrapper = operation.GetParameters()[0].ParameterType;
+                FieldInfo bodyField = wrapper.GetFields().First(f => f.GetCustomAttributes(typeof(System.ServiceModel.MessageBodyMemberAttribute), false).Length > 0);
+                object body = Activator.CreateInstance(bodyField.FieldType);
+                PropertyInfo forAgent = bodyField.FieldType.GetProperty("ForIdAkwizytor");
+                if (forAgent != null)
+                {
+                    forAgent.SetValue(body, owner, null);
+                }
+                object request = Activator.CreateInstance(wrapper);
+                bodyField.SetValue(request, body);
+                object response = operation.Invoke(this, new[] { request });
+                object answer = response.GetType().GetFields().Select(f => f.GetValue(response)).First(v => v != null);
+                foreach (PropertyInfo list in answer.GetType().GetProperties().Where(p => p.PropertyType.IsArray))
+                {
+                    items.AddRange(((Array)list.GetValue(answer, null) ?? new object[0]).Cast<object>());
+                }
+            }
+            SubGroup subGroup = Data.SubGroups.FirstOrDefault(s => s.IdSubGroup == idSubGroup);
+            items.AddRange((subGroup.PermissionCollection ?? new PermissionKind[0]).Select(k => new ParPermission { IdPermission = (short)k.IdPermission, PermissionName = k.PermissionName }));
+            return items;
+        }
+
+        /// <summary>
+        /// Gives a row the screen sent only ids the names it is shown with, as the database joins
+        /// them: from the catalog row of its type whose ids (those both hold) are the same.
+        /// </summary>
+        private static void Describe(object row, List<object> catalog)
+        {
+            PropertyInfo[] ids = row.GetType().GetProperties().Where(p => p.Name.StartsWith("Id") && p != RowIdProperty(row.GetType()) && p.Name != "IdPosition").ToArray();
+            object source = catalog.FirstOrDefault(item => item.GetType() == row.GetType()
+                && ids.Any(p => !IsEmpty(p.GetValue(row, null)) && !IsEmpty(p.GetValue(item, null)))
+                && ids.All(p => IsEmpty(p.GetValue(row, null)) || IsEmpty(p.GetValue(item, null)) || p.GetValue(row, null).Equals(p.GetValue(item, null))));
+            if (source == null)
+            {
+                return;
+            }
+            foreach (PropertyInfo name in row.GetType().GetProperties().Where(p => (p.Name.Contains("Name") || p.Name.Contains("Nazw")) && p.PropertyType == typeof(string) && p.CanWrite && string.IsNullOrEmpty((string)p.GetValue(row, null))))
+            {
+                name.SetValue(row, name.GetValue(source, null), null);
+            }
+        }
+
+        private static bool IsEmpty(object value)
+        {
+            return value == null || value as string == "";
         }
 
         /// <summary>Each array of the answer gets the stored rows of its element type.</summary>

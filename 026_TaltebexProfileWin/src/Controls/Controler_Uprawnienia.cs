@@ -15,6 +15,9 @@ namespace Taltebex.Profile.Win.Controls {
 
         private Controler_Uprawnienia() {
             ParKomponenty = Controler_StalyKlient.Instance(IntPtr.Zero).ParKomponenty;
+            // The limit pages, which the template fills as parameters 25 and 26 (Wizard_*Limity).
+            ParKomponenty[25] = typeof(Forms.Wizard_ProfileLimity);
+            ParKomponenty[26] = typeof(Forms.Wizard_Limity);
         }
 
         private static Controler_Uprawnienia _Instance = null;

@@ -182,7 +182,6 @@ namespace Taltebex.Profile.Win.Controls
         /// </summary>
         private void Wczytaj()
         {
-            PierwszeWyswietlenie = true;
             if (PobierzUprawnienia(true, false) && PobierzUzytkownikow(false, true))
                 WyswietlUprawnienia();
             else
@@ -506,6 +505,7 @@ namespace Taltebex.Profile.Win.Controls
             {
                 rozwinieteNody.Clear();
                 Zaznaczenie = new ZaznaczenieStruct(true, -1);
+                PierwszeWyswietlenie = true;
                 Wczytaj();
             }
         }

@@ -158,7 +158,7 @@ namespace Taltebex.Profile.Win.DataLayer {
                 Columns.Add("IdParPrzewoznikTrasa", typeof(int));
                 Columns.Add("IdPozycji", typeof(Guid));
                 Columns.Add("IdPrzewoznik", typeof(string));
-                Columns.Add("IdPrzewoznikTrasaGroup", typeof(int));
+                Columns.Add("IdPrzewoznikTrasaGroup", typeof(int)).DefaultValue = -1;
                 Columns.Add("IdTrasa", typeof(string));
                 Columns.Add("IsLocked", typeof(bool));
                 Columns.Add("Kierunek", typeof(int));
@@ -278,7 +278,7 @@ namespace Taltebex.Profile.Win.DataLayer {
                 Columns.Add("AkwizytorGroupName", typeof(string));
                 Columns.Add("AkwizytorName", typeof(string));
                 Columns.Add("IdAkwizytor", typeof(string));
-                Columns.Add("IdAkwizytorGroup", typeof(int));
+                Columns.Add("IdAkwizytorGroup", typeof(int)).DefaultValue = -1;
                 Columns.Add("IdParAkwizytor", typeof(int));
                 Columns.Add("IdPozycji", typeof(Guid));
                 Columns.Add("IsLocked", typeof(bool));
@@ -370,7 +370,7 @@ namespace Taltebex.Profile.Win.DataLayer {
                 Columns.Add("IdPosition", typeof(Guid));
                 Columns.Add("IdPrzewoznik", typeof(string));
                 Columns.Add("IdTaryfa", typeof(string));
-                Columns.Add("IdTaryfaGroup", typeof(int));
+                Columns.Add("IdTaryfaGroup", typeof(int)).DefaultValue = -1;
                 Columns.Add("IsLocked", typeof(bool));
                 Columns.Add("OpisTaryfy", typeof(string));
                 Columns.Add("PrzewoznikName", typeof(string));
@@ -406,7 +406,7 @@ namespace Taltebex.Profile.Win.DataLayer {
                 Columns.Add("IdAkwizytor", typeof(string));
                 Columns.Add("IdParUserAkwizytor", typeof(int));
                 Columns.Add("IdPozycji", typeof(Guid));
-                Columns.Add("IdUserAkwizytorGroup", typeof(int));
+                Columns.Add("IdUserAkwizytorGroup", typeof(int)).DefaultValue = -1;
                 Columns.Add("IsLocked", typeof(bool));
                 Columns.Add("UserAkwizytorGroupName", typeof(string));
             }
@@ -437,7 +437,7 @@ namespace Taltebex.Profile.Win.DataLayer {
                 Columns.Add("IdParUserAkwizytorPos", typeof(int));
                 Columns.Add("IdPosition", typeof(Guid));
                 Columns.Add("IdUserLocal", typeof(string));
-                Columns.Add("IdUserLocalGroup", typeof(int));
+                Columns.Add("IdUserLocalGroup", typeof(int)).DefaultValue = -1;
                 Columns.Add("IsLocked", typeof(bool));
                 Columns.Add("Name", typeof(string));
                 Columns.Add("Surname", typeof(string));

@@ -20,7 +20,8 @@ namespace Taltebex.Profile.Win.DataLayer {
                 Columns.Add("IdPosition", typeof(Guid));
                 Columns.Add("IdPrzewoznik", typeof(string));
                 Columns.Add("IdTaryfa", typeof(string));
-                Columns.Add("IdTaryfaGroup", typeof(int));
+                // -1 marks a single tariff (Wizard_Taryfy), which the data layer leaves unset.
+                Columns.Add("IdTaryfaGroup", typeof(int)).DefaultValue = -1;
                 Columns.Add("IsLocked", typeof(bool));
                 Columns.Add("OpisTaryfy", typeof(string));
                 Columns.Add("PrzewoznikName", typeof(string));
