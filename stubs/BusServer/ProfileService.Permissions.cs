@@ -94,7 +94,7 @@ namespace Taltebex.BusServer
             List<PositionResult> results = new List<PositionResult>();
             foreach (SubGroup subGroup in Data.SubGroups.Where(s => s.IdGroup == r.IdGroup))
             {
-                foreach (BusServerData.OwnedPosition position in Data.Positions.Where(p => p.ForIdAkwizytor == r.ForIdAkwizytor && p.IdSubGroup == subGroup.IdSubGroup))
+                foreach (BusServerData.OwnedPosition position in Data.Positions.Where(p => p.ForIdAkwizytor == r.ForIdAkwizytor && p.IdSubGroup == subGroup.IdSubGroup && ForUser(p, r.IdUserLocal)))
                 {
                     List<object> rows = position.Parameters;
                     results.Add(new PositionResult
@@ -115,6 +115,16 @@ namespace Taltebex.BusServer
                 }
             }
             return Out<PositionResultListResponse1>(new PositionResultListResponse { PositionResultList = results.ToArray() });
+        }
+
+        /// <summary>
+        /// Whether a position reaches the user: every position when no user is asked for, else one
+        /// that names no users of the sale point or names this one.
+        /// </summary>
+        private static bool ForUser(BusServerData.OwnedPosition position, string idUserLocal)
+        {
+            List<ParUserAkwizytorPos> users = position.Parameters.OfType<ParUserAkwizytorPos>().ToList();
+            return string.IsNullOrEmpty(idUserLocal) || users.Count == 0 || users.Any(u => u.IdUserLocal == idUserLocal);
         }
 
         public ParPrzewoznikTrasaListResponse1 ParPrzewoznikTrasaList(ParPrzewoznikTrasaListRequest1 request)
@@ -253,7 +263,7 @@ namespace Taltebex.BusServer
             {
                 return;
             }
-            foreach (PropertyInfo name in row.GetType().GetProperties().Where(p => (p.Name.Contains("Name") || p.Name.Contains("Nazw")) && p.PropertyType == typeof(string) && p.CanWrite && string.IsNullOrEmpty((string)p.GetValue(row, null))))
+            foreach (PropertyInfo name in row.GetType().GetProperties().Where(p => (p.Name.EndsWith("name", StringComparison.OrdinalIgnoreCase) || p.Name.Contains("Nazw")) && p.PropertyType == typeof(string) && p.CanWrite && string.IsNullOrEmpty((string)p.GetValue(row, null))))
             {
                 name.SetValue(row, name.GetValue(source, null), null);
             }

@@ -231,7 +231,8 @@ namespace Taltebex.Profile.Win.DataLayer {
             public bool IsLocked { get { return Get<bool>("IsLocked"); } set { this["IsLocked"] = value; } }
             public int Kierunek { get { return Get<int>("Kierunek"); } set { this["Kierunek"] = value; } }
             public string PrzewoznikName { get { return Get<string>("PrzewoznikName"); } set { this["PrzewoznikName"] = value; } }
-            public string _AntenaName { get { return Get<string>("_AntenaName"); } set { this["_AntenaName"] = value; } }
+            // A group row is given its name here; a single antenna shows its own name.
+            public string _AntenaName { get { return IsNull("_AntenaName") ? (IsNull("AntenaName") ? "" : AntenaName) : this["_AntenaName"].ToString(); } set { this["_AntenaName"] = value; } }
             public bool IsGIDGroupNull() { return IsNull("GIDGroup"); }
             public void SetGIDGroupNull() { this["GIDGroup"] = DBNull.Value; }
             public void SetIdAkwizytorNull() { this["IdAkwizytor"] = DBNull.Value; }
