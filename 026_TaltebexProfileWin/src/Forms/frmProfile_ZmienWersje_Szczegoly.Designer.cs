@@ -79,7 +79,7 @@ namespace Taltebex.Profile.Win.Forms
             // panel1: Next and Cancel
             // 
             this.panel1.Dock = DockStyle.Bottom;
-            this.panel1.Height = 36;
+            this.panel1.Size = new System.Drawing.Size(800, 36);
             this.panel1.Name = "panel1";
             this.bAnuluj.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.bAnuluj.Location = new System.Drawing.Point(676, 5);
@@ -217,7 +217,7 @@ namespace Taltebex.Profile.Win.Forms
             // frmProfile_ZmienWersje_Szczegoly
             // 
             this.ClientSize = new System.Drawing.Size(800, 560);
-            this.Controls.Add(this.tabControl1);
+            this.pBackgroundMain.Controls.Add(this.tabControl1);
             this.Controls.Add(this.panel1);
             this.Controls.Add(this.dialogDescr1);
             this.Name = "frmProfile_ZmienWersje_Szczegoly";

@@ -83,7 +83,7 @@ namespace Taltebex.Profile.Win.DataLayer {
                 Columns.Add("IdProfileVersionDetail", typeof(Guid));
                 Columns.Add("PermissionVector", typeof(int));
                 Columns.Add("ProwizjaWartosc", typeof(decimal));
-                Columns.Add("RESET", typeof(bool));
+                Columns.Add("RESET", typeof(bool)).DefaultValue = false;
                 Columns.Add("RodzajProwizjiEnum", typeof(int));
             }
 
