@@ -198,8 +198,22 @@ namespace FarPoint.Win.Spread
 
         public void SetViewportTopRow(int rowViewportIndex, int row)
         {
-            topRow = Math.Max(0, Math.Min(row, (ActiveSheet?.RowCount ?? 1) - 1));
+            topRow = Math.Max(0, Math.Min(row, Math.Min(MaxTopRow(), (ActiveSheet?.RowCount ?? 1) - 1)));
             SheetChanged();
+        }
+
+        /// <summary>The top row at which the last rows fill the view: the view does not scroll past the end (ScrollBarMaxAlign).</summary>
+        private int MaxTopRow()
+        {
+            SheetView s = ActiveSheet;
+            int y = 0, h = DataArea.Height;
+            for (int r = (s?.RowCount ?? 0) - 1; r >= 0; r--)
+            {
+                if (!RowShown(s, r)) continue;
+                y += (int)s.rows[r].Height;
+                if (y > h) return r + 1;
+            }
+            return 0;
         }
 
         /// <summary>Last row wholly inside the view.</summary>
