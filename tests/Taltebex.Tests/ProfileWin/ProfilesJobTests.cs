@@ -1,0 +1,257 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.ServiceModel;
+using System.Windows.Forms;
+using Taltebex.FormSupport;
+using Taltebex.Profile.Win.BusinessLogic.Entities;
+using Taltebex.Profile.Win.Controls;
+using Taltebex.Profile.Win.DataLayer;
+using Taltebex.Profile.Win.Forms;
+using Taltebex.Profile.Win.Presenters;
+using Taltebex.Profile.Win.WebService;
+using Xunit;
+using static Taltebex.Profile.Win.DataLayer.Profile;
+using ProfileData = Taltebex.Profile.Win.DataLayer.Profile;
+
+namespace Taltebex.Tests.ProfileWin
+{
+    /// <summary>
+    /// The ProfileII jobs against stubs/BusServer, through the forms and the presenter the screen
+    /// uses, with the agent A001 chosen and its profiles loaded as ProfileII loads them. The data
+    /// layer's one client is made as ServerJobTests makes theirs (its own route through the
+    /// .config stops under Mono), with the handlers its Service property gives it.
+    /// </summary>
+    public class ProfilesJobTests : IClassFixture<ServerFixture>
+    {
+        private static readonly Guid Standard = new Guid("b0000000-0000-0000-0000-000000000001");
+        private static readonly Guid Zagranica = new Guid("b0000000-0000-0000-0000-000000000002");
+        private static readonly Guid StandardVersion = new Guid("c0000000-0000-0000-0000-000000000001");
+        private static readonly Guid ZagranicaVersion = new Guid("c0000000-0000-0000-0000-000000000002");
+
+        public ProfilesJobTests()
+        {
+            var client = new ProfileManagerClient(new BasicHttpBinding(), new EndpointAddress(ServerFixture.Url("Profile")));
+            foreach (string[] handler in new[]
+            {
+                new[] { "ProfileListCompleted", "PobierzProfile_Gotowe" }, new[] { "ProfileUpdate2Completed", "AktualizujProfil_Gotowe" },
+                new[] { "CommisionTypeListCompleted", "PobierzSlownikTypowProwizji_Gotowe" }, new[] { "PermissionVectorListCompleted", "PobierzUprawnienia_Gotowe" },
+                new[] { "ProfileRelationListCompleted", "PobierzUzytkownikowNalezacychDoProfilu_Gotowe" },
+                new[] { "ProfileVersionCopyCompleted", "KopiujWersjeProfilu_Gotowe" }, new[] { "ProfileVersionSplitCompleted", "RozdzielWersjeProfilu_Gotowe" }
+            })
+            {
+                EventInfo completed = typeof(ProfileManagerClient).GetEvent(handler[0]);
+                completed.AddEventHandler(client, Delegate.CreateDelegate(completed.EventHandlerType, typeof(DataLayer_Profile).GetMethod(handler[1], BindingFlags.Static | BindingFlags.NonPublic)));
+            }
+            typeof(DataLayer_Profile).GetField("_service", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, client);
+            Controler_Profile.Instance.AgentID = "A001";
+            DataLayer_Profile.PobierzSlownikTypowProwizji(new TransporterProfile());
+            ServerFixture.Wait(Controler_Profile.Instance._eventDone);
+            Reload();
+        }
+
+        /// <summary>What ProfileII.PobierzListeProfili does: the agent's profiles into the screen's DataSet.</summary>
+        private static ProfileData Reload()
+        {
+            new Profile_Presenter().PobierzProfile(new TransporterProfile { ForIdAkwizytor = "A001", forProfile = true });
+            ServerFixture.Wait(Controler_Profile.Instance._eventDone);
+            return DataSetControler.Me.ProfileDataSet;
+        }
+
+        /// <summary>The pending changes of the DataSet to the server, as the forms send them.</summary>
+        private static TransporterProfile Save()
+        {
+            var transporter = new TransporterProfile { ForIdAkwizytor = "A001" };
+            new Profile_Presenter().AktualizujProfil(transporter);
+            ServerFixture.Wait(Controler_Profile.Instance._eventDone);
+            return transporter;
+        }
+
+        private static ProfilGlownyRow ProfileRow(ProfileData ds, Func<ProfilGlownyRow, bool> which)
+        {
+            return ds.ProfilGlowny.Rows.Cast<ProfilGlownyRow>().FirstOrDefault(which);
+        }
+
+        private static ProfilWersjaRow[] Versions(ProfileData ds, Guid profile)
+        {
+            return ds.ProfilWersja.Rows.Cast<ProfilWersjaRow>().Where(v => v.RowState != System.Data.DataRowState.Deleted && v.IdProfile == profile).ToArray();
+        }
+
+        private static ProfilWersjaRow Version(ProfileData ds, Guid version)
+        {
+            return ds.ProfilWersja.Rows.Cast<ProfilWersjaRow>().FirstOrDefault(v => v.RowState != System.Data.DataRowState.Deleted && v.IdProfileVersion == version);
+        }
+
+        private static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+        }
+
+        private static object Call(object target, string name, params object[] args)
+        {
+            Type type = target as Type ?? target.GetType();
+            return type.GetMethod(name, BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic).Invoke(target is Type ? null : target, args);
+        }
+
+        [Fact]
+        public void ProfileIsChangedThroughTheProfileForm()
+        {
+            ProfilGlownyRow row = ProfileRow(DataSetControler.Me.ProfileDataSet, p => p.IdProfile == Standard);
+            using (var form = new frmProfile_DodajProfil((byte)frmDodajProfil_Command.ZmianaProfilu, row))
+            {
+                Field<ComonLabelText>(form, "cltNazwaProfilu").txValue.Text = "Krajowy 2027";
+                Field<TextBox>(form, "tbOpisProfilu").Text = "Linie krajowe po zmianie";
+                Call(form, "bDalej_Click", form, EventArgs.Empty);
+            }
+
+            ProfilGlownyRow after = ProfileRow(Reload(), p => p.IdProfile == Standard);
+            Assert.Equal("Krajowy 2027", after.ProfileName);
+            Assert.Equal("Linie krajowe po zmianie", after.ProfileDescription);
+        }
+
+        [Fact]
+        public void ProfileIsCopiedWithItsVersionsThroughTheProfileForm()
+        {
+            ProfilGlownyRow row = ProfileRow(DataSetControler.Me.ProfileDataSet, p => p.IdProfile == Zagranica);
+            using (var form = new frmProfile_DodajProfil((byte)frmDodajProfil_Command.KopiujProfil, row))
+            {
+                Field<ComonLabelText>(form, "cltNazwaProfilu").txValue.Text = " Zagranica kopia ";
+                Call(form, "bDalej_Click", form, EventArgs.Empty);
+            }
+
+            ProfilGlownyRow copy = ProfileRow(Reload(), p => p.ProfileName == "Zagranica kopia");
+            Assert.Equal("Linie zagraniczne", copy.ProfileDescription);
+            ProfilWersjaRow version = Versions(DataSetControler.Me.ProfileDataSet, copy.IdProfile).Single(v => v.DateFrom == new DateTime(2026, 3, 1));
+            ProfilWersjaSzczegolyRow detail = Assert.Single((ProfilWersjaSzczegolyRow[])version.GetChildRows("FK_ProfilWersja_ProfilWersjaSzczegoly"));
+            Assert.Equal("EUR", detail.IdCurrency);
+            Assert.Equal("T10", Assert.Single((ProfilWersjaSzczegolyLinieRow[])detail.GetChildRows("FK_ProfilWersjaSzczegoly_ProfilWersjaSzczegolyLinie")).IdTrasa);
+        }
+
+        /// <summary>The end date set on the form, and the commission its entry form leaves in the changed entry.</summary>
+        [Fact]
+        public void VersionEndAndCommissionAreChangedThroughTheVersionForm()
+        {
+            using (var form = new frmProfile_ZmienWersje(StandardVersion, "Standard krajowy", false, false))
+            {
+                ProfilWersjaSzczegolyRow entry = (ProfilWersjaSzczegolyRow)Version(DataSetControler.Me.ProfileDataSet, StandardVersion).GetChildRows("FK_ProfilWersja_ProfilWersjaSzczegoly")[0];
+                entry.ProwizjaWartosc = 7;
+                Field<CheckBox>(form, "cbDataStop").Checked = true;
+                Field<DateTimePicker>(form, "dtStop").Value = new DateTime(2026, 5, 31);
+                Call(form, "bDalej_Click", form, EventArgs.Empty);
+            }
+
+            ProfilWersjaRow version = Version(Reload(), StandardVersion);
+            Assert.Equal(new DateTime(2026, 5, 31), version.DateTo);
+            Assert.Equal(7m, ((ProfilWersjaSzczegolyRow)version.GetChildRows("FK_ProfilWersja_ProfilWersjaSzczegoly")[0]).ProwizjaWartosc);
+        }
+
+        [Fact]
+        public void VersionIsCopiedToNewDatesThroughTheVersionForm()
+        {
+            using (var form = new frmProfile_ZmienWersje(ZagranicaVersion, "Zagranica", true, false))
+            {
+                Field<DateTimePicker>(form, "dtStart").Value = new DateTime(2027, 1, 1);
+                Field<CheckBox>(form, "cbDataStop").Checked = true;
+                Field<DateTimePicker>(form, "dtStop").Value = new DateTime(2027, 12, 31);
+                Call(form, "bDalej_Click", form, EventArgs.Empty);
+            }
+
+            ProfilWersjaRow copy = Versions(Reload(), Zagranica).Single(v => v.DateFrom == new DateTime(2027, 1, 1));
+            Assert.Equal(new DateTime(2027, 12, 31), copy.DateTo);
+            Assert.Equal("EUR", Assert.Single((ProfilWersjaSzczegolyRow[])copy.GetChildRows("FK_ProfilWersja_ProfilWersjaSzczegoly")).IdCurrency);
+        }
+
+        [Fact]
+        public void VersionIsSplitThroughTheSplitForm()
+        {
+            using (var form = new frmProfile_RozdzielWersje(Version(DataSetControler.Me.ProfileDataSet, ZagranicaVersion)))
+            {
+                Field<DateTimePicker>(form, "dtDataRozdzielajaca").Value = new DateTime(2026, 7, 1);
+                Call(form, "Ok_Click", form, EventArgs.Empty);
+            }
+
+            ProfileData ds = Reload();
+            Assert.Equal(new DateTime(2026, 6, 30), Version(ds, ZagranicaVersion).DateTo);
+            Assert.Equal(new DateTime(2026, 12, 31), Versions(ds, Zagranica).Single(v => v.DateFrom == new DateTime(2026, 7, 1)).DateTo);
+        }
+
+        /// <summary>A version added for the test, then deleted as ProfileII deletes one.</summary>
+        [Fact]
+        public void VersionIsDeletedAsTheScreenDeletesIt()
+        {
+            ProfileData ds = DataSetControler.Me.ProfileDataSet;
+            ProfilWersjaRow added = ds.ProfilWersja.NewProfilWersjaRow();
+            added.IdProfileVersion = Guid.NewGuid();
+            added.IdProfile = Zagranica;
+            added.DateFrom = new DateTime(2030, 1, 1);
+            added.DateTo = new DateTime(2030, 12, 31);
+            ds.ProfilWersja.AddProfilWersjaRow(added);
+            Assert.Equal(0, Save().ErrCode);
+            Guid id = added.IdProfileVersion;
+            ds = Reload();
+
+            ds.AcceptChanges();
+            Version(ds, id).Delete();
+            using (var screen = new ProfileII())
+            {
+                Assert.True((bool)Call(screen, "AktualizujProfil"));
+                progressBar.Instance.Hide(screen);
+            }
+
+            Assert.Null(Version(Reload(), id));
+        }
+
+        [Fact]
+        public void ContentShowsTheAgentsGivenTheProfile()
+        {
+            using (var form = new frmProfile_PokazZawartosc(ProfileRow(DataSetControler.Me.ProfileDataSet, p => p.IdProfile == Standard)))
+            {
+                var users = Field<Taltebex.ComponentsSupport.Control.galridexFpSpread>(form, "fpUzytkownicy").ActiveSheet;
+                Assert.Equal(1, users.RowCount);
+                Assert.Equal("Biuro Podróży Kraków", users.Cells[0, 0].Value);
+            }
+        }
+
+        /// <summary>
+        /// The form's own check of the dates returns its translated message, empty without a
+        /// language library, so the server's refusal is what reaches the screen.
+        /// </summary>
+        [Fact]
+        public void VersionEndingBeforeItStartsIsRefusedWithTheServersMessage()
+        {
+            Version(DataSetControler.Me.ProfileDataSet, StandardVersion).DateTo = new DateTime(2025, 12, 15);
+
+            TransporterProfile answer = Save();
+
+            Assert.NotEqual(0, answer.ErrCode);
+            Assert.Equal("Data do przed datą od", answer.ErrMsg);
+            Assert.Same(answer, Controler_Profile.Instance.transporterProfile);
+            ProfilWersjaRow kept = Version(Reload(), StandardVersion);
+            Assert.True(kept.IsDateToNull() || kept.DateTo != new DateTime(2025, 12, 15));
+        }
+
+        /// <summary>
+        /// A changed entry goes out as an update (its RESET flag unset); one the version form resets
+        /// for a foreign profile goes out only as the pair to reset, not as an update.
+        /// </summary>
+        [Fact]
+        public void ChangedEntryIsSentAsAnUpdateAndAResetOneOnlyAsAReset()
+        {
+            ProfileData ds = DataSetControler.Me.ProfileDataSet;
+            ProfilWersjaSzczegolyRow changed = (ProfilWersjaSzczegolyRow)Version(ds, StandardVersion).GetChildRows("FK_ProfilWersja_ProfilWersjaSzczegoly")[0];
+            ProfilWersjaSzczegolyRow reset = (ProfilWersjaSzczegolyRow)Version(ds, ZagranicaVersion).GetChildRows("FK_ProfilWersja_ProfilWersjaSzczegoly")[0];
+            changed.ProwizjaWartosc = 9;
+            reset.RodzajProwizjiEnum = -1;
+            reset.ProwizjaWartosc = decimal.Zero;
+            reset.RESET = true;
+
+            var request = (ProfileUpdateRequest)Call(typeof(LayerTranslator_Profile), "BusinessToData11", new TransporterProfile { ForIdAkwizytor = "A001" });
+            ds.RejectChanges();
+
+            ProfileVersionDetail update = Assert.Single(request.PVDUpdate);
+            Assert.Equal(changed.IdProfileVersionDetail, update.IdProfileVersionDetail);
+            Assert.Equal(9m, update.Commission);
+            Assert.Equal(reset.IdProfileVersionDetail, Assert.Single(request.PVDSADelete).IdProfileVersionDetail);
+        }
+    }
+}
