@@ -65,8 +65,7 @@ namespace Taltebex.Profile.Win.Forms
             {
                 if (this.Aktualizuj(true, true) == false)
                 {
-                    // Keeps the dialog open after a failed request. FormClosing reads this flag
-                    // once and then resets it, so each refusal to close has to set it again.
+                    // Keeps the dialog open after a failed request.
                     DialogResult = DialogResult.None;
                     return;
                 }
