@@ -736,10 +736,11 @@ namespace Taltebex.Profile.Win.Forms
             {
 
                 // DialogResult is set before validation. CloseForm false stops any close the
-                // button triggers while on page 1.
+                // button triggers while on page 1 (Mono raises FormClosing as soon as DialogResult
+                // is set, so it is cleared first).
+                CloseForm = false;
                 DialogResult = DialogResult.Cancel;
                 string WalidacjaNeutralna = WalidacjaStrony();
-                CloseForm = false;
                 if (!WalidacjaNeutralna.Equals(string.Empty))
                 {
                     frmError.Call(WalidacjaNeutralna);
@@ -752,6 +753,7 @@ namespace Taltebex.Profile.Win.Forms
             }
             else
             {
+                CloseForm = false;
                 DialogResult = DialogResult.OK;
                 string WalidacjaSzczegolowa = WalidacjaStrony();
                 if (!WalidacjaSzczegolowa.Equals(string.Empty))

@@ -32,6 +32,9 @@ namespace Taltebex.Profile.Win.Forms
 
         private void frmProfile_DodajWersje_Szczegoly_Load(object sender, EventArgs e)
         {
+            // The form's panels lie on the form itself: the base's empty background panel, docked
+            // over them in front, would hide them.
+            pBackgroundMain.Visible = false;
         }
 
         private void frmProfile_DodajWersje_Szczegoly_Shown(object sender, EventArgs e)

@@ -146,11 +146,14 @@ namespace Taltebex.Profile.Win.Forms
             // 
             resources.ApplyResources(this.lvOperacje, "lvOperacje");
             this.lvOperacje.CheckBoxes = true;
+            this.lvOperacje.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
+            this.columnHeader1});
             this.lvOperacje.FullRowSelect = true;
             this.lvOperacje.GridLines = true;
             this.lvOperacje.Name = "lvOperacje";
             this.lvOperacje.UseCompatibleStateImageBehavior = false;
             this.lvOperacje.View = System.Windows.Forms.View.Details;
+            this.lvOperacje.ItemChecked += new System.Windows.Forms.ItemCheckedEventHandler(this.lvOperacje_ItemChecked);
             // 
             // columnHeader1
             // 
@@ -422,6 +425,7 @@ namespace Taltebex.Profile.Win.Forms
             this.Controls.Add(this.tableLayoutPanel3);
             this.Controls.Add(this.dialogDescr1);
             this.Name = "frmProfile_DodajWersje_Szczegoly";
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmDodajTraseDoWersjiProfilu_FormClosing);
             this.Load += new System.EventHandler(this.frmProfile_DodajWersje_Szczegoly_Load);
             this.Shown += new System.EventHandler(this.frmProfile_DodajWersje_Szczegoly_Shown);
             ((System.ComponentModel.ISupportInitialize)(this.fpDostepne)).EndInit();

@@ -126,8 +126,10 @@ namespace Taltebex.Profile.Win.DataLayer {
             public int GidGroup { get { return Get<int>("GidGroup"); } set { this["GidGroup"] = value; } }
             public Guid IdProfileVersionDetail { get { return Get<Guid>("IdProfileVersionDetail"); } set { this["IdProfileVersionDetail"] = value; } }
             public Guid IdProfileVersionDetailLine { get { return Get<Guid>("IdProfileVersionDetailLine"); } set { this["IdProfileVersionDetailLine"] = value; } }
-            public string IdPrzewoznik { get { return Get<string>("IdPrzewoznik"); } set { this["IdPrzewoznik"] = value; } }
-            public string IdTrasa { get { return Get<string>("IdTrasa"); } set { this["IdTrasa"] = value; } }
+            // A group line has no carrier and route; they read as empty (the version list and the
+            // update request read them unchecked).
+            public string IdPrzewoznik { get { return IsNull("IdPrzewoznik") ? "" : Get<string>("IdPrzewoznik"); } set { this["IdPrzewoznik"] = value; } }
+            public string IdTrasa { get { return IsNull("IdTrasa") ? "" : Get<string>("IdTrasa"); } set { this["IdTrasa"] = value; } }
             public bool IsGidGroupNull() { return IsNull("GidGroup"); }
             public bool IsIdTrasaNull() { return IsNull("IdTrasa"); }
         }
