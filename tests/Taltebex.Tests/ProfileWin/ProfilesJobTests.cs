@@ -37,7 +37,8 @@ namespace Taltebex.Tests.ProfileWin
                 new[] { "ProfileListCompleted", "PobierzProfile_Gotowe" }, new[] { "ProfileUpdate2Completed", "AktualizujProfil_Gotowe" },
                 new[] { "CommisionTypeListCompleted", "PobierzSlownikTypowProwizji_Gotowe" }, new[] { "PermissionVectorListCompleted", "PobierzUprawnienia_Gotowe" },
                 new[] { "ProfileRelationListCompleted", "PobierzUzytkownikowNalezacychDoProfilu_Gotowe" },
-                new[] { "ProfileVersionCopyCompleted", "KopiujWersjeProfilu_Gotowe" }, new[] { "ProfileVersionSplitCompleted", "RozdzielWersjeProfilu_Gotowe" }
+                new[] { "ProfileVersionCopyCompleted", "KopiujWersjeProfilu_Gotowe" }, new[] { "ProfileVersionSplitCompleted", "RozdzielWersjeProfilu_Gotowe" },
+                new[] { "CurrencyListCompleted", "PobierzSlownikWalut_Gotowe" }, new[] { "TrasaItemListCompleted", "Service_TrasaItemListCompleted" }
             })
             {
                 EventInfo completed = typeof(ProfileManagerClient).GetEvent(handler[0]);
@@ -228,6 +229,34 @@ namespace Taltebex.Tests.ProfileWin
             Assert.Same(answer, Controler_Profile.Instance.transporterProfile);
             ProfilWersjaRow kept = Version(Reload(), StandardVersion);
             Assert.True(kept.IsDateToNull() || kept.DateTo != new DateTime(2025, 12, 15));
+        }
+
+        /// <summary>
+        /// An entry added to a version through the entry form the version forms open: a route and
+        /// a group, a commission and any operation, kept by the server and back in the version.
+        /// </summary>
+        [Fact]
+        public void EntryIsAddedToAVersionThroughTheEntryForm()
+        {
+            using (var form = new frmProfile_DodajWersje_Szczegoly(false, Version(DataSetControler.Me.ProfileDataSet, StandardVersion), "Standard krajowy"))
+            {
+                var routes = Field<Taltebex.ComponentsSupport.Control.galridexFpSpread>(form, "fpDostepne").ActiveSheet;
+                routes.SetActiveCell(Enumerable.Range(0, routes.RowCount).Single(r => (routes.Rows[r].Tag as Route).IdTrasa == "T10"), 0);
+                Call(form, "bDodajTrase_Click", form, EventArgs.Empty);
+                Field<Taltebex.ComponentsSupport.Control.galridexFpSpread>(form, "fpGrupyDost").ActiveSheet.SetActiveCell(0, 0);
+                Call(form, "button2_Click", form, EventArgs.Empty);
+                Call(form, "bDalej_Click", form, EventArgs.Empty);
+                Field<ComonLabelText>(form, "cltWartosc").txValue.Text = "4";
+                Field<ListView>(form, "lvOperacje").Items[0].Checked = true;
+                Call(form, "bDalej_Click", form, EventArgs.Empty);
+            }
+            Assert.Equal(0, Save().ErrCode);
+
+            ProfilWersjaSzczegolyRow entry = ((ProfilWersjaSzczegolyRow[])Version(Reload(), StandardVersion).GetChildRows("FK_ProfilWersja_ProfilWersjaSzczegoly")).Single(d => d.ProwizjaWartosc == 4);
+            var lines = (ProfilWersjaSzczegolyLinieRow[])entry.GetChildRows("FK_ProfilWersjaSzczegoly_ProfilWersjaSzczegolyLinie");
+            Assert.Equal("T10", lines.Single(l => l.IsGidGroupNull()).IdTrasa);
+            Assert.Equal(1, lines.Single(l => !l.IsGidGroupNull()).GidGroup);
+            Assert.NotEqual(0, entry.PermissionVector);
         }
 
         /// <summary>
