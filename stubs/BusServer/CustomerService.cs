@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
+using System.Text.RegularExpressions;
 using Taltebex.Profile.Win.Customer;
 using Customer = Taltebex.Profile.Win.Customer.Customer;
 using CustomerAddRequest = Taltebex.Profile.Win.Customer.CustomerAddRequest;
@@ -60,7 +61,7 @@ namespace Taltebex.BusServer
             IEnumerable<Customer> found = Data.Customers.Where(c =>
                 (!r.IdCardType.HasValue || c.IdCardType == r.IdCardType) &&
                 (!r.CardNoFrom.HasValue || c.CardNo >= r.CardNoFrom) && (!r.CardNoTo.HasValue || c.CardNo <= r.CardNoTo) &&
-                StartsWith(c.Surname, r.Surname) && StartsWith(c.Name, r.Name) && StartsWith(c.CityName, r.CityName) &&
+                Like(c.Surname, r.Surname) && Like(c.Name, r.Name) && Like(c.CityName, r.CityName) &&
                 (!r.TicketCountFrom.HasValue || c.TicketCount >= r.TicketCountFrom) && (!r.TicketCountTo.HasValue || c.TicketCount <= r.TicketCountTo) &&
                 Is(c.AddressProcess, r.AddressProcess) && Is(c.CardActive, r.CardActive) && Is(c.CardSent, r.CardSent) && Is(c.ContactRequest, r.ContactRequest) && Is(c.ApplicationReceived, r.ApplicationReceived) &&
                 Is(c.ZgodaMUW, r.ZgodaMUW) && Is(c.ZgodaWUW, r.ZgodaWUW) && Is(c.ZgodaMPO, r.ZgodaMPO) && Is(c.ZgodaWPO, r.ZgodaWPO) &&
@@ -252,9 +253,10 @@ namespace Taltebex.BusServer
             return BitConverter.GetBytes(version);
         }
 
-        private static bool StartsWith(string value, string pattern)
+        /// <summary>The start of the value, where '%' (the search form's "contains" mode sends "%text%") stands for any text.</summary>
+        private static bool Like(string value, string pattern)
         {
-            return string.IsNullOrWhiteSpace(pattern) || (value != null && value.StartsWith(pattern.Trim(), StringComparison.CurrentCultureIgnoreCase));
+            return string.IsNullOrWhiteSpace(pattern) || (value != null && Regex.IsMatch(value, "^" + string.Join(".*", pattern.Trim().Split('%').Select(Regex.Escape)), RegexOptions.IgnoreCase));
         }
 
         private static bool Is(bool? value, bool? wanted)
