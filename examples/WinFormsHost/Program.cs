@@ -112,9 +112,6 @@ namespace Taltebex.WinFormsHost
                 }
                 _loader.EndParameterInitialize();
                 _loader.SubControlInitialize();
-                // The shell shows the screen in its tab once initialized (StaliKlienci's first search starts then).
-                _loader.Hide();
-                _loader.Show();
                 if (_loader.DisplayName == null)
                 {
                     MessageBox.Show("No factory for " + factory);

@@ -160,6 +160,7 @@ namespace Taltebex.BusServer
                 }
                 customer.InsertUser = User(request.Session).Login;
                 customer.InsAgentName = User(request.Session).AgentName;
+                customer.ValidTo = customer.ValidTo ?? r.ValidTo;
                 if (existing != null)
                 {
                     customer.RowNumber = existing.RowNumber;
@@ -207,7 +208,7 @@ namespace Taltebex.BusServer
             return null;
         }
 
-        /// <summary>Sets one field read from the file; a card type or country may be given by name.</summary>
+        /// <summary>Sets one field read from the file; a card type or country may be given by name, a flag as 1/0.</summary>
         private bool Set(Customer customer, string name, string value)
         {
             if (name == "IdCardType")
@@ -227,6 +228,7 @@ namespace Taltebex.BusServer
                 return true;
             }
             Type type2 = Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType;
+            value = type2 == typeof(bool) && (value == "1" || value == "0") ? (value == "1").ToString() : value;
             try
             {
                 property.SetValue(customer, type2 == typeof(string) ? value : type2.IsEnum ? Enum.Parse(type2, value) : Convert.ChangeType(value, type2, System.Globalization.CultureInfo.InvariantCulture), null);
