@@ -208,7 +208,8 @@ namespace Taltebex.BusServer
             return null;
         }
 
-        /// <summary>Sets one field read from the file; a card type or country may be given by name, a flag as 1/0.</summary>
+        /// <summary>Sets one field read from the file; a card type or country may be given by name, a flag as 1/0;
+        /// a code no enum value has (the export's 2: no sex given) leaves the field empty.</summary>
         private bool Set(Customer customer, string name, string value)
         {
             if (name == "IdCardType")
@@ -229,6 +230,11 @@ namespace Taltebex.BusServer
             }
             Type type2 = Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType;
             value = type2 == typeof(bool) && (value == "1" || value == "0") ? (value == "1").ToString() : value;
+            int code;
+            if (type2.IsEnum && int.TryParse(value, out code) && !Enum.IsDefined(type2, code))
+            {
+                return true;
+            }
             try
             {
                 property.SetValue(customer, type2 == typeof(string) ? value : type2.IsEnum ? Enum.Parse(type2, value) : Convert.ChangeType(value, type2, System.Globalization.CultureInfo.InvariantCulture), null);

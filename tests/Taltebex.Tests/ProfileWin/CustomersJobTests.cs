@@ -1,0 +1,397 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.ServiceModel;
+using System.Text;
+using System.Windows.Forms;
+using FarPoint.Win.Spread;
+using Taltebex.Common.Loader;
+using Taltebex.FormSupport;
+using Taltebex.Interface.Entities;
+using Taltebex.Profile.Win.BusinessLogic;
+using Taltebex.Profile.Win.BusinessLogic.Entities;
+using Taltebex.Profile.Win.Controls;
+using Taltebex.Profile.Win.Customer;
+using Taltebex.Profile.Win.DataLayer;
+using Taltebex.Profile.Win.Forms;
+using Taltebex.Profile.Win.Presenters;
+using Xunit;
+
+namespace Taltebex.Tests.ProfileWin
+{
+    /// <summary>
+    /// The regular-customers jobs (026 StaliKlienci, its forms, presenter and data layer) against
+    /// stubs/BusServer on its shipped data. The data layer's shared client is made with the
+    /// address DataCenters.xml gives (see ServerJobTests for why not from the .config) and gets the
+    /// data layer's own completion handlers. Each test uses its own cards: 1001-1004 and 2001 are
+    /// the seed's (1003 inactive, 2001 a senior card).
+    /// </summary>
+    public class CustomersJobTests : IClassFixture<ServerFixture>
+    {
+        private static readonly IntPtr Window = new IntPtr(0x8741);
+
+        private static void Connect()
+        {
+            var client = new CustomerManagerClient(new BasicHttpBinding(), new EndpointAddress(ServerFixture.Url("CustomerManager")));
+            foreach (EventInfo completed in typeof(CustomerManagerClient).GetEvents())
+            {
+                MethodInfo handler = typeof(DataLayer_StalyKlient).GetMethods(BindingFlags.Static | BindingFlags.NonPublic)
+                    .FirstOrDefault(m => m.Name.EndsWith("_Gotowe") && m.GetParameters()[1].ParameterType == completed.EventHandlerType.GetGenericArguments()[0]);
+                if (handler != null)
+                {
+                    completed.AddEventHandler(client, Delegate.CreateDelegate(completed.EventHandlerType, handler));
+                }
+            }
+            typeof(DataLayer_StalyKlient).GetField("_service2", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, client);
+        }
+
+        /// <summary>A presenter call for the controller of Window, waited for as the screens wait.</summary>
+        private static Controler_StalyKlient Call(string job, TransporterStalyKlient transporter)
+        {
+            Connect();
+            transporter.id = Window;
+            Controler_StalyKlient.Instance(Window).AgentID = "A001";
+            typeof(StalyKlient_Presenter).GetMethod(job, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(new StalyKlient_Presenter(), new object[] { transporter });
+            ServerFixture.Wait(Controler_StalyKlient.Instance(Window)._eventDone);
+            Assert.Null(ExceptionFromThread.Exception);
+            return Controler_StalyKlient.Instance(Window);
+        }
+
+        /// <summary>The card types and countries the forms list, as the screen loads them first.</summary>
+        private static Controler_StalyKlient Dictionaries()
+        {
+            Call("PobierzSlownikTypowKart", new TransporterStalyKlient());
+            return Call("SynchronizujKraje", new TransporterStalyKlient());
+        }
+
+        private static StaliKlienciDataSet.CustomerRow[] Cards(int from, int to)
+        {
+            Controler_StalyKlient.Instance(Window).stalyKlientFilterData = new StalyKlientFilterData { ForIdOd = "A001", CardNoFrom = from, CardNoTo = to };
+            return Call("PobierzStalychKlientow", new TransporterStalyKlient { PAGE = 1 }).StaliKlienciDataSet.Customer.ToArray();
+        }
+
+        private static TransporterStalyKlient Import(string file)
+        {
+            return Call("ImportStalychKlientow", new TransporterStalyKlient { ForIdAkwizytor = "A001", ImportContent = file }).transporterStalyKlient;
+        }
+
+        private static object Invoke(object target, string method, params object[] args)
+        {
+            return target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(target, args);
+        }
+
+        private static object Field(object target, string name)
+        {
+            return target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(target);
+        }
+
+        private static void Type(Control form, string field, string text)
+        {
+            ((ComonLabelText)form.Controls.Find(field, true)[0]).TextValue = text;
+        }
+
+        /// <summary>Answers each dialog of type T as it opens, until disposed.</summary>
+        private static IDisposable Answer<T>(Action<T> answer) where T : Form
+        {
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (sender, e) =>
+            {
+                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (form != null)
+                {
+                    timer.Stop();
+                    answer(form);
+                    timer.Start();
+                }
+            };
+            timer.Start();
+            return timer;
+        }
+
+        /// <summary>The screen as the host has it after the agent is picked, its card types loaded.</summary>
+        private static StaliKlienci Screen(StalyKlientFilterData filter)
+        {
+            var screen = new StaliKlienci();
+            Connect();
+            Controler_StalyKlient.Instance(screen.Handle).AgentID = "A001";
+            Controler_StalyKlient.Instance(screen.Handle).stalyKlientFilterData = filter;
+            Invoke(screen, "PobierzSlownikTypowKart", true, true);
+            return screen;
+        }
+
+        private static int[] Grid(StaliKlienci screen)
+        {
+            SheetView sheet = ((FpSpread)Field(screen, "fpKlienci")).ActiveSheet;
+            return Enumerable.Range(0, sheet.RowCount).Select(row => (int)sheet.Cells[row, 1].Value).ToArray();
+        }
+
+        private static string Page(StaliKlienci screen)
+        {
+            return ((Label)Field(screen, "lNavi")).Text;
+        }
+
+        private class Host : IControlLoaderEvents
+        {
+            public readonly Dictionary<string, object> Properties = new Dictionary<string, object>();
+            public bool Closed;
+
+            public void CloseContainerForm()
+            {
+                Closed = true;
+            }
+
+            public void SetContainerProperty(string propertyName, object value)
+            {
+                Properties[propertyName] = value;
+            }
+        }
+
+        [Fact]
+        public void SearchWithTheDialogsDefaultsListsTheActiveCardsOfTheFirstCardType()
+        {
+            using (StaliKlienci screen = Screen(null))
+            using (Answer<frmStaliKlienci_Szukaj>(dialog => dialog.AcceptButton.PerformClick()))
+            {
+                Invoke(screen, "bSzukaj_Click", null, EventArgs.Empty);
+
+                Assert.Subset(new HashSet<int>(Grid(screen)), new HashSet<int> { 1001, 1002, 1004 });
+                Assert.DoesNotContain(1003, Grid(screen));
+                Assert.DoesNotContain(2001, Grid(screen));
+            }
+        }
+
+        [Fact]
+        public void PagesGoFirstNextPreviousAndLast()
+        {
+            Import("IdCardType;CardNo;Surname\n" + string.Join("\n", Enumerable.Range(4000, 60).Select(no => "2;" + no + ";Senior" + no)));
+            using (StaliKlienci screen = Screen(new StalyKlientFilterData { ForIdOd = "A001", IdCardType = 2 }))
+            {
+                Invoke(screen, "bFirst_Click", null, EventArgs.Empty);
+                Assert.Equal("1/2", Page(screen));
+                Assert.Equal(50, Grid(screen).Length);
+
+                Invoke(screen, "bNext_Click", null, EventArgs.Empty);
+                Assert.Equal("2/2", Page(screen));
+                Assert.Equal(Enumerable.Range(4049, 11), Grid(screen));
+
+                Invoke(screen, "bPrev_Click", null, EventArgs.Empty);
+                Assert.Equal(new[] { 2001, 4000 }, Grid(screen).Take(2));
+
+                Invoke(screen, "bLast_Click", null, EventArgs.Empty);
+                Assert.Equal("2/2", Page(screen));
+            }
+        }
+
+        [Fact]
+        public void AddedCustomerReachesTheServerWithAnActiveCard()
+        {
+            using (StaliKlienci screen = Screen(new StalyKlientFilterData { ForIdOd = "A001", CardNoFrom = 1101, CardNoTo = 1101 }))
+            using (Answer<frmStaliKlienci_Dodaj>(form =>
+            {
+                Type(form, "cltName", "Zofia");
+                Type(form, "cltSurname", "Nowicka");
+                Type(form, "cltCardNo", "1101");
+                form.AcceptButton.PerformClick();
+            }))
+            {
+                Invoke(screen, "SynchronizujKraje", false, false);
+                Invoke(screen, "bDodaj_Click", null, EventArgs.Empty);
+
+                Assert.Equal(new[] { 1101 }, Grid(screen));
+            }
+            StaliKlienciDataSet.CustomerRow added = Assert.Single(Cards(1101, 1101));
+            Assert.Equal("Nowicka", added.Surname);
+            Assert.True(added.CardActive);
+        }
+
+        [Fact]
+        public void EditedAddressReachesTheServer()
+        {
+            using (StaliKlienci screen = Screen(new StalyKlientFilterData { ForIdOd = "A001", CardNoFrom = 1004, CardNoTo = 1004 }))
+            using (Answer<frmStaliKlienci_Dodaj>(form =>
+            {
+                Type(form, "cltAddress", "ul. Długa 7");
+                form.AcceptButton.PerformClick();
+            }))
+            {
+                Invoke(screen, "SynchronizujKraje", false, false);
+                Invoke(screen, "bFirst_Click", null, EventArgs.Empty);
+                Invoke(screen, "bZmien_Click", null, EventArgs.Empty);
+            }
+            StaliKlienciDataSet.CustomerRow edited = Assert.Single(Cards(1004, 1004));
+            Assert.Equal("ul. Długa 7", edited.Address);
+            Assert.Equal("Lisowska", edited.Surname);
+        }
+
+        [Fact]
+        public void DeletedCustomerLeavesTheList()
+        {
+            using (StaliKlienci screen = Screen(new StalyKlientFilterData { ForIdOd = "A001", CardNoFrom = 1003, CardNoTo = 1003 }))
+            using (Answer<frmDialog>(dialog => dialog.DialogResult = DialogResult.OK))
+            {
+                Invoke(screen, "bFirst_Click", null, EventArgs.Empty);
+                Assert.Equal(new[] { 1003 }, Grid(screen));
+
+                Invoke(screen, "bUsun_Click", null, EventArgs.Empty);
+
+                Assert.Empty(Grid(screen));
+            }
+            Assert.Empty(Cards(1003, 1003));
+        }
+
+        [Fact]
+        public void ImportAddsNewCardsAndUpdatesKnownOnes()
+        {
+            string file = Path.GetTempFileName();
+            File.WriteAllText(file, "IdCardType;CardNo;Name;Surname;CityName\r\nKarta Stałego Klienta;1201;Anna;Kowalczyk;Poznań\r\nKarta Stałego Klienta;1202;Piotr;Wójcik;Łódź\r\n1;1201;Anna;Kowalczyk-Nowak;Poznań\r\n", Encoding.GetEncoding("ISO-8859-2"));
+            try
+            {
+                using (var form = new frmStaliKlienci_Import(Window))
+                using (Answer<frmInfo>(info => info.DialogResult = DialogResult.OK))
+                {
+                    Connect();
+                    Controler_StalyKlient.Instance(Window).AgentID = "A001";
+                    Type(form, "cltSciezka", file);
+                    Invoke(form, "Importuj", null, EventArgs.Empty);
+                }
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+            TransporterStalyKlient result = Controler_StalyKlient.Instance(Window).transporterStalyKlient;
+            Assert.Equal(new[] { 3, 0, 2, 1 }, new[] { result.ImportCount, result.ErrorCount, result.InsertCount, result.UpdateCount });
+            Assert.Equal(new[] { "Kowalczyk-Nowak", "Wójcik" }, Cards(1201, 1202).Select(c => c.Surname));
+        }
+
+        [Fact]
+        public void ExportWritesAHeaderAndALinePerCustomerWithTheCardTypeAndCountryNames()
+        {
+            Dictionaries();
+            Cards(1001, 1001);
+            Controler_StalyKlient controler = Controler_StalyKlient.Instance(Window);
+            var eksport = new EksportKSK(controler.SlownikTypowKart);
+            eksport.AddCustomer(controler.StaliKlienciDataSet, controler.SlownikKrajow);
+
+            string[] lines = eksport.ToString().Split('\n');
+            Assert.StartsWith("IdCardType;CardNo;Name;SecondName;Surname;", lines[0]);
+            Assert.StartsWith("Karta Stałego Klienta;1001;Adam;;Malinowski;;Warszawa;ul. Prosta 10;00-850;Polska;", lines[1]);
+            Assert.Equal("", lines[2]);
+        }
+
+        [Fact]
+        public void SelectCardModeHandsTheChosenCardBackToTheLoader()
+        {
+            var host = new Host();
+            var loader = new ControlLoader();
+            loader.SetContainer(host);
+            var screen = new StaliKlienci();
+            Connect();
+            loader.Controls.Add(screen);
+            screen.SetContainterEvent(host);
+            screen.AddParameter("SelectionMode", "1");
+            screen.AddParameter("AvailableCardTypes", "1;2");
+            screen.AddParameter("CardType", "1");
+            screen.AddParameter("CardNo", "1002");
+            screen.AddParameter("AgentId", "A001");
+            using (loader)
+            {
+                screen.Initialize();
+                Assert.Equal(new[] { 1002 }, Grid(screen));
+
+                Invoke(screen, "bWybierz_Click", null, EventArgs.Empty);
+            }
+            Assert.Equal("1", host.Properties["CardType"]);
+            Assert.Equal("1002", host.Properties["CardNo"]);
+            Assert.True(host.Closed);
+        }
+
+        [Fact]
+        public void AddWithoutNamesIsRefusedBeforeTheServerAndTheFormStaysOpen()
+        {
+            Dictionaries();
+            using (var form = new frmStaliKlienci_Dodaj(frmStaliKlienci_Dodaj.tryb.dodawanie, null, Window))
+            using (Answer<frmError>(error => error.DialogResult = DialogResult.OK))
+            {
+                Type(form, "cltCardNo", "1301");
+                Invoke(form, "bOK_Click", null, EventArgs.Empty);
+                Assert.False((bool)Field(form, "doClose"));
+            }
+            Assert.Empty(Cards(1301, 1301));
+        }
+
+        [Fact]
+        public void CardAlreadyIssuedComesBackAsTheServersError()
+        {
+            Dictionaries();
+            string shown = null;
+            using (var form = new frmStaliKlienci_Dodaj(frmStaliKlienci_Dodaj.tryb.dodawanie, null, Window))
+            using (Answer<frmError>(error => { shown = error.Controls.Find("lError", true)[0].Text; error.DialogResult = DialogResult.OK; }))
+            {
+                Type(form, "cltName", "Adam");
+                Type(form, "cltSurname", "Drugi");
+                Type(form, "cltCardNo", "1001");
+                Invoke(form, "bOK_Click", null, EventArgs.Empty);
+                Assert.False((bool)Field(form, "doClose"));
+            }
+            Assert.Equal("Karta numer 1001 jest już wydana", shown);
+            Assert.Equal("Malinowski", Assert.Single(Cards(1001, 1001)).Surname);
+        }
+
+        [Fact]
+        public void SurnameSearchFindsThePartAnywhereByDefault()
+        {
+            IntPtr window = new IntPtr(0x8742);
+            using (var dialog = new frmStaliKlienci_Szukaj(window))
+            {
+                ((CheckBox)dialog.Controls.Find("cbWgDanychAdresowych", true)[0]).Checked = true;
+                ((ComonLabelText)dialog.Controls.Find("cltNazwisko", true)[0]).txValue.Text = "owsk";
+                Invoke(dialog, "bOK_Click", null, EventArgs.Empty);
+            }
+            StalyKlientFilterData filter = Controler_StalyKlient.Instance(window).stalyKlientFilterData;
+            Assert.Equal("%owsk%", filter.Surname);
+            filter.ForIdOd = "A001";
+            Controler_StalyKlient.Instance(Window).stalyKlientFilterData = filter;
+
+            StaliKlienciDataSet.CustomerRow[] found = Call("PobierzStalychKlientow", new TransporterStalyKlient { PAGE = 1 }).StaliKlienciDataSet.Customer.ToArray();
+
+            Assert.Equal(new[] { "Lisowska", "Malinowski" }, found.Select(c => c.Surname).OrderBy(s => s));
+        }
+
+        [Fact]
+        public void SelectCardModeWithoutAllowedCardTypesClosesWithAnError()
+        {
+            var host = new Host();
+            var loader = new ControlLoader();
+            var screen = new StaliKlienci();
+            loader.Controls.Add(screen);
+            screen.SetContainterEvent(host);
+            screen.AddParameter("SelectionMode", "1");
+            screen.AddParameter("CardNo", "1002");
+            screen.AddParameter("AgentId", "A001");
+            using (loader)
+            using (Answer<frmError>(error => error.DialogResult = DialogResult.OK))
+            {
+                screen.Initialize();
+            }
+            Assert.True(host.Closed);
+        }
+
+        [Fact]
+        public void ExportedFileImportsBackWithoutErrors()
+        {
+            Dictionaries();
+            Cards(1001, 1002);
+            Controler_StalyKlient controler = Controler_StalyKlient.Instance(Window);
+            var eksport = new EksportKSK(controler.SlownikTypowKart);
+            eksport.AddCustomer(controler.StaliKlienciDataSet, controler.SlownikKrajow);
+
+            TransporterStalyKlient result = Import(eksport.ToString());
+
+            Assert.Equal(new[] { 2, 0, 2 }, new[] { result.ImportCount, result.ErrorCount, result.UpdateCount });
+            Assert.Equal("ul. Prosta 10", Cards(1001, 1001)[0].Address);
+        }
+    }
+}
