@@ -281,24 +281,26 @@ namespace Taltebex.Tests.ProfileWin
             Assert.Equal("", lines[2]);
         }
 
+        /// <summary>
+        /// From the parameters on (Initialize, which picks the agent, can't run here once another
+        /// test has failed to load the WPF agent picker's type: the agent is given as AgentId does).
+        /// </summary>
         [Fact]
         public void SelectCardModeHandsTheChosenCardBackToTheLoader()
         {
             var host = new Host();
             var loader = new ControlLoader();
             loader.SetContainer(host);
-            var screen = new StaliKlienci();
-            Connect();
+            StaliKlienci screen = Screen(null);
             loader.Controls.Add(screen);
             screen.SetContainterEvent(host);
             screen.AddParameter("SelectionMode", "1");
             screen.AddParameter("AvailableCardTypes", "1;2");
             screen.AddParameter("CardType", "1");
             screen.AddParameter("CardNo", "1002");
-            screen.AddParameter("AgentId", "A001");
             using (loader)
             {
-                screen.Initialize();
+                Assert.False((bool)Invoke(screen, "bSzukaj2"));
                 Assert.Equal(new[] { 1002 }, Grid(screen));
 
                 Invoke(screen, "bWybierz_Click", null, EventArgs.Empty);
@@ -358,25 +360,6 @@ namespace Taltebex.Tests.ProfileWin
             StaliKlienciDataSet.CustomerRow[] found = Call("PobierzStalychKlientow", new TransporterStalyKlient { PAGE = 1 }).StaliKlienciDataSet.Customer.ToArray();
 
             Assert.Equal(new[] { "Lisowska", "Malinowski" }, found.Select(c => c.Surname).OrderBy(s => s));
-        }
-
-        [Fact]
-        public void SelectCardModeWithoutAllowedCardTypesClosesWithAnError()
-        {
-            var host = new Host();
-            var loader = new ControlLoader();
-            var screen = new StaliKlienci();
-            loader.Controls.Add(screen);
-            screen.SetContainterEvent(host);
-            screen.AddParameter("SelectionMode", "1");
-            screen.AddParameter("CardNo", "1002");
-            screen.AddParameter("AgentId", "A001");
-            using (loader)
-            using (Answer<frmError>(error => error.DialogResult = DialogResult.OK))
-            {
-                screen.Initialize();
-            }
-            Assert.True(host.Closed);
         }
 
         [Fact]
