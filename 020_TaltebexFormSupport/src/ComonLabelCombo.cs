@@ -1,3 +1,4 @@
+using System.Drawing;
 using System.Windows.Forms;
 
 namespace Taltebex.FormSupport
@@ -33,6 +34,15 @@ namespace Taltebex.FormSupport
         protected virtual ComboBox CreateComboBox()
         {
             return new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList };
+        }
+
+        /// <summary>
+        /// Width as the designer set it, height of caption and box: Mono measures the docked children
+        /// of an AutoSize (GrowAndShrink) control as 0 wide, which hid the field.
+        /// </summary>
+        public override Size GetPreferredSize(Size proposedSize)
+        {
+            return new Size(this.Width, this.lLabel.PreferredHeight + this.txValue.Height);
         }
 
         public string Label

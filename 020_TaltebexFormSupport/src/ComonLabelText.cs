@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Windows.Forms;
 
 namespace Taltebex.FormSupport
@@ -33,6 +34,15 @@ namespace Taltebex.FormSupport
             this.Height = this.lLabel.PreferredHeight + this.txValue.Height;
             this.ResumeLayout(false);
             this.PerformLayout();
+        }
+
+        /// <summary>
+        /// Width as the designer set it, height of caption and box: Mono measures the docked children
+        /// of an AutoSize (GrowAndShrink) control as 0 wide, which hid the field.
+        /// </summary>
+        public override Size GetPreferredSize(Size proposedSize)
+        {
+            return new Size(this.Width, this.lLabel.PreferredHeight + this.txValue.Height);
         }
 
         public string Label

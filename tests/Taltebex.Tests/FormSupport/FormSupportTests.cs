@@ -128,5 +128,21 @@ namespace Taltebex.Tests.FormSupport
             Assert.Equal(DialogResult.OK, Answer(true));
             Assert.Equal(DialogResult.No, Answer(false));
         }
+
+        [Fact]
+        public void LabelText_AutoSizeGrowAndShrink_KeepsDesignerWidth()
+        {
+            using (Form f = new Form())
+            {
+                ComonLabelText field = new ComonLabelText { Label = "Nr karty" };
+                field.AutoSize = true;
+                field.AutoSizeMode = AutoSizeMode.GrowAndShrink;
+                field.Size = new System.Drawing.Size(100, 45);
+                f.Controls.Add(field);
+                f.Show();
+                Assert.Equal(100, field.Width);
+                Assert.Equal(field.lLabel.PreferredHeight + field.txValue.Height, field.Height);
+            }
+        }
     }
 }
