@@ -54,7 +54,8 @@ namespace Taltebex.BusServer
                     found = Data.Agents.Where(a => string.Equals(a.IdAkwizytor, (r.IdAkwizytor ?? "").Trim(), StringComparison.OrdinalIgnoreCase));
                     break;
                 default:
-                    found = Data.Agents.Where(a => Like(a.AkwizytorName, r.AkwizytorName) && Like(a.CityName, r.CityName));
+                    // The screen sends name and city as "*text*" patterns.
+                    found = Data.Agents.Where(a => Like(a.AkwizytorName, (r.AkwizytorName ?? "").Trim('*')) && Like(a.CityName, (r.CityName ?? "").Trim('*')));
                     break;
             }
             return Out<AkwizytorSystem2ListResponse>(new AkwizytorSystemListResponse { AkwizytorSystemList = found.Select(SystemItem).ToArray() });

@@ -18,8 +18,8 @@ namespace Taltebex.Profile.Win.Forms
         }
 
         /// <summary>
-        /// OK when every agent got a profile; Cancel as soon as the user cancels one wizard (the
-        /// agents after it are skipped); Ignore when a wizard asks the screen to close.
+        /// Each agent gets its wizard, which closes with Cancel whether it saved or was cancelled;
+        /// Ignore, when a wizard asks the screen to close, skips the agents after it.
         /// </summary>
         public DialogResult ShowDialog()
         {
@@ -28,7 +28,7 @@ namespace Taltebex.Profile.Win.Forms
             {
                 frmAgenci_NadajProfil_Dodaj frm = new frmAgenci_NadajProfil_Dodaj(agent);
                 wynik = frm.ShowDialog();
-                if (wynik != DialogResult.OK)
+                if (wynik == DialogResult.Ignore)
                     break;
             }
             return wynik;
