@@ -1,3 +1,4 @@
+using System;
 using System.Windows.Forms;
 using Taltebex.FormSupport.Interface;
 
@@ -19,7 +20,7 @@ namespace Taltebex.FormSupport
 
         public CommonOkCancel()
         {
-            this.bOK = new Button();
+            this.bOK = new OkButton();
             this.bAnuluj = new Button();
             this.sp_OK = new ShortCutSupport();
             this.sp_Cancel = new ShortCutSupport();
@@ -61,6 +62,43 @@ namespace Taltebex.FormSupport
             this.Name = "CommonOkCancel";
             this.Height = 40;
             this.ResumeLayout(false);
+        }
+
+        /// <summary>
+        /// Under Mono a modal form runs its closing events as soon as its DialogResult is set, so a
+        /// button handing its DialogResult to the form before its Click handlers (as Button does)
+        /// closes the form before a handler can refuse. There the handlers run first, as on .NET,
+        /// and the result goes to the form after them unless they set its result or closed it themselves.
+        /// </summary>
+        class OkButton : Button
+        {
+            protected override void OnClick(EventArgs e)
+            {
+                Form form = FindForm();
+                if (form == null || Type.GetType("Mono.Runtime") == null)
+                {
+                    base.OnClick(e);
+                    return;
+                }
+                DialogResult result = DialogResult;
+                bool closing = false;
+                FormClosingEventHandler seen = (sender, args) => closing = true;
+                DialogResult = DialogResult.None;
+                form.FormClosing += seen;
+                try
+                {
+                    base.OnClick(e);
+                }
+                finally
+                {
+                    DialogResult = result;
+                    form.FormClosing -= seen;
+                }
+                if (!closing && form.DialogResult == DialogResult.None)
+                {
+                    form.DialogResult = result;
+                }
+            }
         }
 
         /// <summary>

@@ -82,9 +82,6 @@ namespace Taltebex.Profile.Win.Forms
             this.AcceptButton = this.commonOkCancel1.bOK;
             this.CancelButton = this.commonOkCancel1.bAnuluj;
             this.commonOkCancel1.bOK.Click += new EventHandler(this.Ok_Click);
-            // OK closes the dialog only when Ok_Click says so: under Mono a button's DialogResult
-            // runs the form's closing events before its Click handlers, too early for DoClose.
-            this.commonOkCancel1.bOK.DialogResult = DialogResult.None;
             this.commonOkCancel1.bAnuluj.Click += new EventHandler(this.Anuluj_Click);
             // set values
             if (TRYB == miUserControl.TrybEnum.DODAWANIE) 
@@ -136,7 +133,7 @@ namespace Taltebex.Profile.Win.Forms
             if (cltNazwaGrupy.TextValue.Trim() == String.Empty)
             {
                 frmError.Call(Text2Translate.text_6114);
-                DialogResult = DialogResult.None;
+                DoClose = false;
                 return;
             }
 
@@ -145,7 +142,7 @@ namespace Taltebex.Profile.Win.Forms
                 case miUserControl.TrybEnum.DODAWANIE:
                     if (!Aktualizuj_Dodaj(true, true))
                     {
-                        DialogResult = DialogResult.None;
+                        DoClose = false;
                         cltNazwaGrupy.txValue.Focus();
                         return;
                     }
@@ -154,7 +151,7 @@ namespace Taltebex.Profile.Win.Forms
                 case miUserControl.TrybEnum.MODYFIKACJA:
                     if (!Aktualizuj_Zmien(true, true))
                     {
-                        DialogResult = DialogResult.None;
+                        DoClose = false;
                         cltNazwaGrupy.txValue.Focus();
                         return;
                     }
@@ -163,7 +160,7 @@ namespace Taltebex.Profile.Win.Forms
                 case miUserControl.TrybEnum.KOPIOWANIE:
                 if(!Aktualizuj_Kopiuj(true, true))
                     {
-                        DialogResult = DialogResult.None;
+                        DoClose = false;
                         cltNazwaGrupy.txValue.Focus();
                         return;
                     }
@@ -171,7 +168,6 @@ namespace Taltebex.Profile.Win.Forms
                     break;
                 default: return;
             }
-            DialogResult = DialogResult.OK;
         }
 
         /// <summary>

@@ -20,9 +20,6 @@ namespace Taltebex.Profile.Win.Forms
             this.AcceptButton = this.commonOkCancel1.bOK;
             this.CancelButton = this.commonOkCancel1.bAnuluj;
             commonOkCancel1.bOK.Click += new EventHandler(this.Ok_Click);
-            // OK closes the dialog only when Ok_Click says so: under Mono a button's DialogResult
-            // runs the form's closing events before its Click handlers, too early for DoClose.
-            commonOkCancel1.bOK.DialogResult = DialogResult.None;
             commonOkCancel1.bAnuluj.Click += new EventHandler(this.Anuluj_Click);
             cltAktualnyPrzedzialCzasowy.txValue.Text = DateTime.Now.ToString("yyyy.MM.dd-*");
             cltAktualnyPrzedzialCzasowy.txValue.ReadOnly = true;
@@ -65,15 +62,15 @@ namespace Taltebex.Profile.Win.Forms
             {
                 if (this.Aktualizuj(true, true) == false)
                 {
-                    // Keeps the dialog open after a failed request.
-                    DialogResult = DialogResult.None;
+                    // Keeps the dialog open after a failed request. FormClosing reads this flag
+                    // once and then resets it, so each refusal to close has to set it again.
+                    DoClose = false;
                     return;
                 }
-                DialogResult = DialogResult.OK;
             }
             else
             {
-                DialogResult = DialogResult.None;
+                DoClose = false;
                 Taltebex.FormSupport.frmError.Call(error);
             }
             

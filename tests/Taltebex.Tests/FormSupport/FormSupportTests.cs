@@ -128,5 +128,26 @@ namespace Taltebex.Tests.FormSupport
             Assert.Equal(DialogResult.OK, Answer(true));
             Assert.Equal(DialogResult.No, Answer(false));
         }
+
+        [Fact]
+        public void OkCancel_OkRefusedByItsClickHandler_KeepsModalFormOpen()
+        {
+            using (Form f = new Form())
+            using (Timer t = new Timer { Interval = 50 })
+            {
+                CommonOkCancel okCancel = new CommonOkCancel();
+                f.Controls.Add(okCancel);
+                bool doClose = true;
+                int clicks = 0;
+                // The first OK is refused the way the 026 dialogs do it: the Click handler clears
+                // a flag and FormClosing cancels on it.
+                okCancel.bOK.Click += (s, e) => doClose = ++clicks > 1;
+                f.FormClosing += (s, e) => e.Cancel = !doClose;
+                t.Tick += (s, e) => okCancel.bOK.PerformClick();
+                f.Shown += (s, e) => t.Start();
+                Assert.Equal(DialogResult.OK, f.ShowDialog());
+                Assert.Equal(2, clicks);
+            }
+        }
     }
 }
