@@ -68,7 +68,7 @@ namespace Taltebex.FormSupport
         /// Under Mono a modal form runs its closing events as soon as its DialogResult is set, so a
         /// button handing its DialogResult to the form before its Click handlers (as Button does)
         /// closes the form before a handler can refuse. There the handlers run first, as on .NET,
-        /// and the result goes to the form after them unless they set its result or closed it themselves.
+        /// and the result goes to the form after them unless they changed its result or closed it.
         /// </summary>
         class OkButton : Button
         {
@@ -81,6 +81,7 @@ namespace Taltebex.FormSupport
                     return;
                 }
                 DialogResult result = DialogResult;
+                DialogResult before = form.DialogResult;
                 bool closing = false;
                 FormClosingEventHandler seen = (sender, args) => closing = true;
                 DialogResult = DialogResult.None;
@@ -94,7 +95,7 @@ namespace Taltebex.FormSupport
                     DialogResult = result;
                     form.FormClosing -= seen;
                 }
-                if (!closing && form.DialogResult == DialogResult.None)
+                if (!closing && form.DialogResult == before)
                 {
                     form.DialogResult = result;
                 }
