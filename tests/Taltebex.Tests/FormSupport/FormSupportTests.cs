@@ -130,6 +130,22 @@ namespace Taltebex.Tests.FormSupport
         }
 
         [Fact]
+        public void LabelText_AutoSizeGrowAndShrink_KeepsDesignerWidth()
+        {
+            using (Form f = new Form())
+            {
+                ComonLabelText field = new ComonLabelText { Label = "Nr karty" };
+                field.AutoSize = true;
+                field.AutoSizeMode = AutoSizeMode.GrowAndShrink;
+                field.Size = new System.Drawing.Size(100, 45);
+                f.Controls.Add(field);
+                f.Show();
+                Assert.Equal(100, field.Width);
+                Assert.Equal(field.lLabel.PreferredHeight + field.txValue.Height, field.Height);
+            }
+        }
+
+        [Fact]
         public void OkCancel_OkRefusedByItsClickHandler_KeepsModalFormOpen()
         {
             using (Form f = new Form())
