@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
+using System.Text.RegularExpressions;
 using Taltebex.Profile.Win.Customer;
 using Customer = Taltebex.Profile.Win.Customer.Customer;
 using CustomerAddRequest = Taltebex.Profile.Win.Customer.CustomerAddRequest;
@@ -60,7 +61,7 @@ namespace Taltebex.BusServer
             IEnumerable<Customer> found = Data.Customers.Where(c =>
                 (!r.IdCardType.HasValue || c.IdCardType == r.IdCardType) &&
                 (!r.CardNoFrom.HasValue || c.CardNo >= r.CardNoFrom) && (!r.CardNoTo.HasValue || c.CardNo <= r.CardNoTo) &&
-                StartsWith(c.Surname, r.Surname) && StartsWith(c.Name, r.Name) && StartsWith(c.CityName, r.CityName) &&
+                Like(c.Surname, r.Surname) && Like(c.Name, r.Name) && Like(c.CityName, r.CityName) &&
                 (!r.TicketCountFrom.HasValue || c.TicketCount >= r.TicketCountFrom) && (!r.TicketCountTo.HasValue || c.TicketCount <= r.TicketCountTo) &&
                 Is(c.AddressProcess, r.AddressProcess) && Is(c.CardActive, r.CardActive) && Is(c.CardSent, r.CardSent) && Is(c.ContactRequest, r.ContactRequest) && Is(c.ApplicationReceived, r.ApplicationReceived) &&
                 Is(c.ZgodaMUW, r.ZgodaMUW) && Is(c.ZgodaWUW, r.ZgodaWUW) && Is(c.ZgodaMPO, r.ZgodaMPO) && Is(c.ZgodaWPO, r.ZgodaWPO) &&
@@ -159,6 +160,7 @@ namespace Taltebex.BusServer
                 }
                 customer.InsertUser = User(request.Session).Login;
                 customer.InsAgentName = User(request.Session).AgentName;
+                customer.ValidTo = customer.ValidTo ?? r.ValidTo;
                 if (existing != null)
                 {
                     customer.RowNumber = existing.RowNumber;
@@ -206,7 +208,8 @@ namespace Taltebex.BusServer
             return null;
         }
 
-        /// <summary>Sets one field read from the file; a card type or country may be given by name.</summary>
+        /// <summary>Sets one field read from the file; a card type or country may be given by name, a flag as 1/0;
+        /// a code no enum value has (the export's 2: no sex given) leaves the field empty.</summary>
         private bool Set(Customer customer, string name, string value)
         {
             if (name == "IdCardType")
@@ -226,6 +229,12 @@ namespace Taltebex.BusServer
                 return true;
             }
             Type type2 = Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType;
+            value = type2 == typeof(bool) && (value == "1" || value == "0") ? (value == "1").ToString() : value;
+            int code;
+            if (type2.IsEnum && int.TryParse(value, out code) && !Enum.IsDefined(type2, code))
+            {
+                return true;
+            }
             try
             {
                 property.SetValue(customer, type2 == typeof(string) ? value : type2.IsEnum ? Enum.Parse(type2, value) : Convert.ChangeType(value, type2, System.Globalization.CultureInfo.InvariantCulture), null);
@@ -252,9 +261,10 @@ namespace Taltebex.BusServer
             return BitConverter.GetBytes(version);
         }
 
-        private static bool StartsWith(string value, string pattern)
+        /// <summary>The start of the value, where '%' (the search form's "contains" mode sends "%text%") stands for any text.</summary>
+        private static bool Like(string value, string pattern)
         {
-            return string.IsNullOrWhiteSpace(pattern) || (value != null && value.StartsWith(pattern.Trim(), StringComparison.CurrentCultureIgnoreCase));
+            return string.IsNullOrWhiteSpace(pattern) || (value != null && Regex.IsMatch(value, "^" + string.Join(".*", pattern.Trim().Split('%').Select(Regex.Escape)), RegexOptions.IgnoreCase));
         }
 
         private static bool Is(bool? value, bool? wanted)
