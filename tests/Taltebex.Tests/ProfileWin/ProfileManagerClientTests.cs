@@ -83,6 +83,9 @@ namespace Taltebex.Tests.ProfileWin
             var host = new ServiceHost(EmitService());
             host.AddServiceEndpoint(typeof(ProfileManager), new BasicHttpBinding(), url);
             host.Open();
+            // InvokeAsyncEx sends the session of the user signed in.
+            Taltebex.Common.IServiceContext signedIn = Taltebex.Internal.ManagerServices.Manager.ServiceContextAuthentication;
+            Taltebex.Internal.ManagerServices.Manager.ServiceContextAuthentication = new Taltebex.Common.ServiceContext { IdSessionPublic = Guid.NewGuid() };
             try
             {
                 var client = new ProfileManagerClient(new BasicHttpBinding(), new EndpointAddress(url));
@@ -117,6 +120,7 @@ namespace Taltebex.Tests.ProfileWin
             }
             finally
             {
+                Taltebex.Internal.ManagerServices.Manager.ServiceContextAuthentication = signedIn;
                 host.Abort();
             }
         }
