@@ -14,8 +14,7 @@ using Taltebex.Library.Login;
 namespace Taltebex.Tests.ProfileWin
 {
     /// <summary>
-    /// stubs/BusServer started by the test as its own process (in this process its HTTP hosting
-    /// would keep Mono's WCF clients from reading their endpoints from the .config), at the port
+    /// stubs/BusServer started by the test as its own process, as the README starts it, at the port
     /// DataCenters.xml gives, on its shipped data; and the user jan signed in through FrmLogin as
     /// examples/WinFormsHost does it.
     /// </summary>
