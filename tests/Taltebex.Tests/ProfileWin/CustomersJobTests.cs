@@ -3,13 +3,11 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.ServiceModel;
 using System.Text;
 using System.Windows.Forms;
 using FarPoint.Win.Spread;
 using Taltebex.Common.Loader;
 using Taltebex.FormSupport;
-using Taltebex.Interface.Entities;
 using Taltebex.Profile.Win.BusinessLogic;
 using Taltebex.Profile.Win.BusinessLogic.Entities;
 using Taltebex.Profile.Win.Controls;
@@ -23,58 +21,40 @@ namespace Taltebex.Tests.ProfileWin
 {
     /// <summary>
     /// The regular-customers jobs (026 StaliKlienci, its forms, presenter and data layer) against
-    /// stubs/BusServer on its shipped data. The data layer's shared client is made with the
-    /// address DataCenters.xml gives (see ServerJobTests for why not from the .config) and gets the
-    /// data layer's own completion handlers. Each test uses its own cards: 1001-1004 and 2001 are
-    /// the seed's (1003 inactive, 2001 a senior card).
+    /// stubs/BusServer on its shipped data, called as the screen calls them (see ServerJobTests).
+    /// Each test uses its own cards: 1001-1004 and 2001 are the seed's (1003 inactive, 2001 a
+    /// senior card).
     /// </summary>
     public class CustomersJobTests : IClassFixture<ServerFixture>
     {
         private static readonly IntPtr Window = new IntPtr(0x8741);
-
-        private static void Connect()
-        {
-            var client = new CustomerManagerClient(new BasicHttpBinding(), new EndpointAddress(ServerFixture.Url("CustomerManager")));
-            foreach (EventInfo completed in typeof(CustomerManagerClient).GetEvents())
-            {
-                MethodInfo handler = typeof(DataLayer_StalyKlient).GetMethods(BindingFlags.Static | BindingFlags.NonPublic)
-                    .FirstOrDefault(m => m.Name.EndsWith("_Gotowe") && m.GetParameters()[1].ParameterType == completed.EventHandlerType.GetGenericArguments()[0]);
-                if (handler != null)
-                {
-                    completed.AddEventHandler(client, Delegate.CreateDelegate(completed.EventHandlerType, handler));
-                }
-            }
-            typeof(DataLayer_StalyKlient).GetField("_service2", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, client);
-        }
+        private static readonly StalyKlient_Presenter Presenter = new StalyKlient_Presenter();
 
         /// <summary>A presenter call for the controller of Window, waited for as the screens wait.</summary>
-        private static Controler_StalyKlient Call(string job, TransporterStalyKlient transporter)
+        private static Controler_StalyKlient Call(Action<TransporterStalyKlient> job, TransporterStalyKlient transporter)
         {
-            Connect();
             transporter.id = Window;
             Controler_StalyKlient.Instance(Window).AgentID = "A001";
-            typeof(StalyKlient_Presenter).GetMethod(job, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(new StalyKlient_Presenter(), new object[] { transporter });
-            ServerFixture.Wait(Controler_StalyKlient.Instance(Window)._eventDone);
-            Assert.Null(ExceptionFromThread.Exception);
+            ServerFixture.Run(() => job(transporter), Controler_StalyKlient.Instance(Window)._eventDone);
             return Controler_StalyKlient.Instance(Window);
         }
 
         /// <summary>The card types and countries the forms list, as the screen loads them first.</summary>
         private static Controler_StalyKlient Dictionaries()
         {
-            Call("PobierzSlownikTypowKart", new TransporterStalyKlient());
-            return Call("SynchronizujKraje", new TransporterStalyKlient());
+            Call(Presenter.PobierzSlownikTypowKart, new TransporterStalyKlient());
+            return Call(Presenter.SynchronizujKraje, new TransporterStalyKlient());
         }
 
         private static StaliKlienciDataSet.CustomerRow[] Cards(int from, int to)
         {
             Controler_StalyKlient.Instance(Window).stalyKlientFilterData = new StalyKlientFilterData { ForIdOd = "A001", CardNoFrom = from, CardNoTo = to };
-            return Call("PobierzStalychKlientow", new TransporterStalyKlient { PAGE = 1 }).StaliKlienciDataSet.Customer.ToArray();
+            return Call(Presenter.PobierzStalychKlientow, new TransporterStalyKlient { PAGE = 1 }).StaliKlienciDataSet.Customer.ToArray();
         }
 
         private static TransporterStalyKlient Import(string file)
         {
-            return Call("ImportStalychKlientow", new TransporterStalyKlient { ForIdAkwizytor = "A001", ImportContent = file }).transporterStalyKlient;
+            return Call(Presenter.ImportStalychKlientow, new TransporterStalyKlient { ForIdAkwizytor = "A001", ImportContent = file }).transporterStalyKlient;
         }
 
         private static object Invoke(object target, string method, params object[] args)
@@ -114,7 +94,6 @@ namespace Taltebex.Tests.ProfileWin
         private static StaliKlienci Screen(StalyKlientFilterData filter)
         {
             var screen = new StaliKlienci();
-            Connect();
             Controler_StalyKlient.Instance(screen.Handle).AgentID = "A001";
             Controler_StalyKlient.Instance(screen.Handle).stalyKlientFilterData = filter;
             Invoke(screen, "PobierzSlownikTypowKart", true, true);
@@ -251,7 +230,6 @@ namespace Taltebex.Tests.ProfileWin
                 using (var form = new frmStaliKlienci_Import(Window))
                 using (Answer<frmInfo>(info => info.DialogResult = DialogResult.OK))
                 {
-                    Connect();
                     Controler_StalyKlient.Instance(Window).AgentID = "A001";
                     Type(form, "cltSciezka", file);
                     Invoke(form, "Importuj", null, EventArgs.Empty);
@@ -357,7 +335,7 @@ namespace Taltebex.Tests.ProfileWin
             filter.ForIdOd = "A001";
             Controler_StalyKlient.Instance(Window).stalyKlientFilterData = filter;
 
-            StaliKlienciDataSet.CustomerRow[] found = Call("PobierzStalychKlientow", new TransporterStalyKlient { PAGE = 1 }).StaliKlienciDataSet.Customer.ToArray();
+            StaliKlienciDataSet.CustomerRow[] found = Call(Presenter.PobierzStalychKlientow, new TransporterStalyKlient { PAGE = 1 }).StaliKlienciDataSet.Customer.ToArray();
 
             Assert.Equal(new[] { "Lisowska", "Malinowski" }, found.Select(c => c.Surname).OrderBy(s => s));
         }

@@ -1,10 +1,8 @@
 using System;
 using System.Linq;
-using System.Reflection;
-using System.ServiceModel;
 using Taltebex.Profile.Win.BusinessLogic.Entities;
 using Taltebex.Profile.Win.DataLayer;
-using Taltebex.Profile.Win.WebService;
+using Taltebex.Profile.Win.Presenters;
 using Taltebex.Profile.Win.WebServiceGroup;
 using IdGroupTypeEnum = Taltebex.Profile.Win.WebServiceGroup.IdGroupTypeEnum;
 using Xunit;
@@ -12,24 +10,17 @@ using Xunit;
 namespace Taltebex.Tests.ProfileWin
 {
     /// <summary>
-    /// The group jobs of ZarzGr against stubs/BusServer: each request built by LayerTranslator_ZarzGr
-    /// from the screen's TransporterGrupy, sent through the 026 client's InvokeAsyncEx, and its
-    /// answer taken by the DataLayer_ZarzGr handler into the transporter and the screen's data set.
+    /// The group jobs of ZarzGr against stubs/BusServer, through ZarzGr_Presenter as the screen
+    /// calls it (see ServerJobTests): the answer in the transporter and the screen's data set.
     /// </summary>
     public class GroupsJobTests : IClassFixture<ServerFixture>
     {
-        private static void Send(object client, string operation, string translator, string handler, TransporterGrupy transporter)
-        {
-            EventInfo completed = client.GetType().GetEvent(operation + "Completed");
-            completed.AddEventHandler(client, Delegate.CreateDelegate(completed.EventHandlerType, typeof(DataLayer_ZarzGr).GetMethod(handler, BindingFlags.Static | BindingFlags.NonPublic)));
-            object request = typeof(LayerTranslator_ZarzGr).GetMethod(translator, BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, new object[] { transporter });
-            ((Taltebex.Interface.IInvokeAsyncExProxy)client).InvokeAsyncEx(operation + "Async", new object[] { new AppData(), ServerFixture.Session, request }, null, transporter, DateTime.Now);
-            ServerFixture.Wait(transporter.EVENTDone);
-        }
+        private static readonly ZarzGr_Presenter Presenter = new ZarzGr_Presenter();
 
-        private static TransporterGrupy Groups(string operation, string translator, string handler, TransporterGrupy transporter)
+        /// <summary>A ZarzGr_Presenter job as the screen calls it, waited for on the transporter's EVENTDone.</summary>
+        private static TransporterGrupy Groups(Action<TransporterGrupy> job, TransporterGrupy transporter)
         {
-            Send(new GroupManagerClient(new BasicHttpBinding(), new EndpointAddress(ServerFixture.Url("Group"))), operation, translator, handler, transporter);
+            ServerFixture.Run(() => job(transporter), transporter.EVENTDone);
             return transporter;
         }
 
@@ -37,13 +28,13 @@ namespace Taltebex.Tests.ProfileWin
         private static GroupsDataSet List(IdGroupTypeEnum kind, ZarzGrDS data = null)
         {
             var transporter = new TransporterGrupy { ForIdAkwizytor = "A001", IdGroupType = kind, GrupyDS = data ?? new ZarzGrDS() };
-            return Groups("GlobalGroupList", "BusinessToData30", "PobierzGlobalGroupList_Gotowe", transporter).GrupyDS.groupsDataSet;
+            return Groups(Presenter.GlobalGroupList, transporter).GrupyDS.groupsDataSet;
         }
 
         [Fact]
         public void NewGroupIsListedUnderItsKindOnly()
         {
-            TransporterGrupy added = Groups("GlobalGroupAdd", "BusinessToData38", "UtworzNowaGrupa_Gotowe", new TransporterGrupy { ForIdAkwizytor = "A001", IdGroupType = IdGroupTypeEnum.Line, GroupName = "Linie nocne" });
+            TransporterGrupy added = Groups(Presenter.UtworzNowaGrupa, new TransporterGrupy { ForIdAkwizytor = "A001", IdGroupType = IdGroupTypeEnum.Line, GroupName = "Linie nocne" });
 
             Assert.Equal(0, added.ErrCode);
             Assert.Contains("Linie nocne", List(IdGroupTypeEnum.Line).GlobalGroup.Select(g => g.GlobalGroupName));
@@ -53,7 +44,7 @@ namespace Taltebex.Tests.ProfileWin
         [Fact]
         public void RenamedGroupKeepsItsPeriod()
         {
-            Groups("GlobalGroupUpdate", "BusinessToData39", "ZmienNazweGrupy_Gotowe", new TransporterGrupy { ForIdAkwizytor = "A001", GIDGroup = 5, GroupName = "Przewoźnicy PL" });
+            Groups(Presenter.ZmienNazweGrupy, new TransporterGrupy { ForIdAkwizytor = "A001", GIDGroup = 5, GroupName = "Przewoźnicy PL" });
 
             GroupsDataSet carriers = List(IdGroupTypeEnum.Carriers);
             Assert.Equal("Przewoźnicy PL", carriers.GlobalGroup.Single(g => g.GIDGlobalGroup == 5).GlobalGroupName);
@@ -63,7 +54,7 @@ namespace Taltebex.Tests.ProfileWin
         [Fact]
         public void CopiedGroupGetsItsOwnPeriodWithTheMembers()
         {
-            Groups("GlobalGroupCopy", "BusinessToData40", "KopiujGrupe_Gotowe", new TransporterGrupy { ForIdAkwizytor = "A001", GIDGroup = 2, GroupName = "Agenci kopia" });
+            Groups(Presenter.KopiujGrupe, new TransporterGrupy { ForIdAkwizytor = "A001", GIDGroup = 2, GroupName = "Agenci kopia" });
 
             GroupsDataSet agents = List(IdGroupTypeEnum.Agents);
             int copy = agents.GlobalGroup.Single(g => g.GlobalGroupName == "Agenci kopia").GIDGlobalGroup;
@@ -76,7 +67,7 @@ namespace Taltebex.Tests.ProfileWin
         [Fact]
         public void DeletedGroupLeavesWithItsPeriodAndMembers()
         {
-            TransporterGrupy deleted = Groups("GlobalGroupDelete", "BusinessToData41", "UsunGrupe_Gotowe", new TransporterGrupy { ForIdAkwizytor = "A001", _GlobalIdGroup = 6 });
+            TransporterGrupy deleted = Groups(Presenter.UsunGrupe, new TransporterGrupy { ForIdAkwizytor = "A001", _GlobalIdGroup = 6 });
 
             Assert.Equal(0, deleted.ErrCode);
             GroupsDataSet antennas = List(IdGroupTypeEnum.Antenns);
@@ -88,7 +79,7 @@ namespace Taltebex.Tests.ProfileWin
         [Fact]
         public void DeletedPeriodTakesItsMembers()
         {
-            Groups("IntervalGroupDelete", "BusinessToData35", "UsunIntervalGroup_Gotowe", new TransporterGrupy { ForIdAkwizytor = "A001", IdGroup = 101, GrupyDS = new ZarzGrDS() });
+            Groups(Presenter.UsunIntervalGroup, new TransporterGrupy { ForIdAkwizytor = "A001", IdGroup = 101, GrupyDS = new ZarzGrDS() });
 
             GroupsDataSet lines = List(IdGroupTypeEnum.Line);
             Assert.DoesNotContain(lines.IntervalGroup, p => p.IDGroup == 101);
@@ -105,7 +96,7 @@ namespace Taltebex.Tests.ProfileWin
             tariff.IdTaryfa = "N";
             data.groupsDataSet.DefinitionTariffGroup.AddDefinitionTariffGroupRow(tariff);
 
-            TransporterGrupy sent = Groups("DefinitionTariffGroupUpdate", "BusinessToData33", "AktualizujWersjeGrupyTaryf_Gotowe", new TransporterGrupy { ForIdAkwizytor = "A001", GIDGroup = 4, DateFrom = new DateTime(2027, 1, 1), DefinitionOperation = DefinitionOperationEnum.AddIntervalChangeDetails, GrupyDS = data });
+            TransporterGrupy sent = Groups(Presenter.AktualizujWersjeGrupyTaryf, new TransporterGrupy { ForIdAkwizytor = "A001", GIDGroup = 4, DateFrom = new DateTime(2027, 1, 1), DefinitionOperation = DefinitionOperationEnum.AddIntervalChangeDetails, GrupyDS = data });
 
             Assert.Equal(0, sent.ErrCode);
             GroupsDataSet tariffs = List(IdGroupTypeEnum.Tariff);
@@ -125,7 +116,7 @@ namespace Taltebex.Tests.ProfileWin
             added.IdUserLocal = "U02";
             users.DefinitionUserLocalGroup.AddDefinitionUserLocalGroupRow(added);
 
-            TransporterGrupy sent = Groups("DefinitionUserLocalGroupUpdate", "BusinessToData34", "AktualizujWersjeGrupyUzytkownikow_Gotowe", new TransporterGrupy { ForIdAkwizytor = "A001", GIDGroup = 3, IdGroup = 103, DateFrom = new DateTime(2026, 1, 1), DefinitionOperation = DefinitionOperationEnum.UpdateIntervalChangeDetails, GrupyDS = data });
+            TransporterGrupy sent = Groups(Presenter.AktualizujWersjeGrupyUzytkownikow, new TransporterGrupy { ForIdAkwizytor = "A001", GIDGroup = 3, IdGroup = 103, DateFrom = new DateTime(2026, 1, 1), DefinitionOperation = DefinitionOperationEnum.UpdateIntervalChangeDetails, GrupyDS = data });
 
             Assert.Equal(0, sent.ErrCode);
             GroupsDataSet.DefinitionUserLocalGroupRow member = List(IdGroupTypeEnum.Users).DefinitionUserLocalGroup.Single(d => d.IdGroup == 103);
@@ -137,7 +128,7 @@ namespace Taltebex.Tests.ProfileWin
         [Fact]
         public void NameTakenInTheKindComesBackAsTheRefusal()
         {
-            TransporterGrupy added = Groups("GlobalGroupAdd", "BusinessToData38", "UtworzNowaGrupa_Gotowe", new TransporterGrupy { ForIdAkwizytor = "A001", IdGroupType = IdGroupTypeEnum.Users, GroupName = "kasjerzy " });
+            TransporterGrupy added = Groups(Presenter.UtworzNowaGrupa, new TransporterGrupy { ForIdAkwizytor = "A001", IdGroupType = IdGroupTypeEnum.Users, GroupName = "kasjerzy " });
 
             Assert.NotEqual(0, added.ErrCode);
             Assert.Contains("już istnieje", added.ErrMsg);
@@ -148,7 +139,7 @@ namespace Taltebex.Tests.ProfileWin
         [Fact]
         public void NewPeriodOnAnExistingStartIsRefused()
         {
-            TransporterGrupy sent = Groups("DefinitionCarrierGroupUpdate", "BusinessToData36", "AktualizujWersjeGrupyPrzewoznikow_Gotowe", new TransporterGrupy { ForIdAkwizytor = "A001", GIDGroup = 5, DateFrom = new DateTime(2026, 1, 1), DefinitionOperation = DefinitionOperationEnum.AddIntervalChangeDetails, GrupyDS = new ZarzGrDS() });
+            TransporterGrupy sent = Groups(Presenter.AktualizujWersjeGrupyPrzewoznikow, new TransporterGrupy { ForIdAkwizytor = "A001", GIDGroup = 5, DateFrom = new DateTime(2026, 1, 1), DefinitionOperation = DefinitionOperationEnum.AddIntervalChangeDetails, GrupyDS = new ZarzGrDS() });
 
             Assert.NotEqual(0, sent.ErrCode);
             Assert.Single(List(IdGroupTypeEnum.Carriers).IntervalGroup, p => p.GIDGroup == 5);
@@ -158,8 +149,7 @@ namespace Taltebex.Tests.ProfileWin
         [Fact]
         public void CarriersGroupIsOfferedEachCarrierOnce()
         {
-            var transporter = new TransporterGrupy { ForIdAkwizytor = "A001", _IdGroupType = 4 };
-            Send(new ProfileManagerClient(new BasicHttpBinding(), new EndpointAddress(ServerFixture.Url("Profile"))), "ParPrzewoznikTrasaList", "BusinessToData20", "PobierzTrasy_Gotowe", transporter);
+            TransporterGrupy transporter = Groups(Presenter.PobierzTrasy, new TransporterGrupy { ForIdAkwizytor = "A001", _IdGroupType = 4 });
 
             Assert.Equal(new[] { "P01", "P02" }, transporter.GrupyDS.parPrzewoznikTrasaDataSet.ParPrzewoznikTrasa.Select(r => r.IdPrzewoznik));
         }
@@ -168,8 +158,7 @@ namespace Taltebex.Tests.ProfileWin
         [Fact]
         public void SingleTariffsAreToldFromTariffGroups()
         {
-            var transporter = new TransporterGrupy { ForIdAkwizytor = "A001", _IdGroupType = 3 };
-            Send(new ProfileManagerClient(new BasicHttpBinding(), new EndpointAddress(ServerFixture.Url("Profile"))), "ParTaryfaList", "BusinessToData27", "PobierzTaryfy_Gotowe", transporter);
+            TransporterGrupy transporter = Groups(Presenter.PobierzTaryfy, new TransporterGrupy { ForIdAkwizytor = "A001", _IdGroupType = 3 });
 
             ParTaryfaDataSet.ParTaryfaRow[] rows = transporter.GrupyDS.parTaryfaDataSet.ParTaryfa.ToArray();
             Assert.Equal(3, rows.Count(r => r.IdTaryfaGroup == -1 && r.IdTaryfa != ""));

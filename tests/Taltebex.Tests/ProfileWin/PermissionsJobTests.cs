@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
-using System.ServiceModel;
 using System.Windows.Forms;
 using FarPoint.Win.Spread;
 using Taltebex.Profile.Win.BusinessLogic.Entities;
@@ -10,7 +9,6 @@ using Taltebex.Profile.Win.Controls;
 using Taltebex.Profile.Win.DataLayer;
 using Taltebex.Profile.Win.Forms;
 using Taltebex.Profile.Win.Presenters;
-using Taltebex.Profile.Win.WebService;
 using Xunit;
 
 namespace Taltebex.Tests.ProfileWin
@@ -18,37 +16,28 @@ namespace Taltebex.Tests.ProfileWin
     /// <summary>
     /// The permissions jobs of Uprawnienia against stubs/BusServer for the agent A001: the tree,
     /// and add / change / copy / delete of a position through the template wizard and its pages.
-    /// The data layer's client is the one its Service property makes, with its completion handlers,
-    /// but given the endpoint directly (see ServerJobTests for why).
+    /// Calls go through Uprawnienia_Presenter as the screen makes them (see ServerJobTests).
     /// </summary>
     public class PermissionsJobTests : IClassFixture<ServerFixture>
     {
         private const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static;
+        private static readonly Uprawnienia_Presenter Presenter = new Uprawnienia_Presenter();
 
         public PermissionsJobTests()
         {
-            var client = new ProfileManagerClient(new BasicHttpBinding(), new EndpointAddress(ServerFixture.Url("Profile")));
-            foreach (MethodInfo handler in typeof(DataLayer_Uprawnienia).GetMethods(Private).Where(m => m.Name.EndsWith("_Gotowe")))
-            {
-                Type args = handler.GetParameters()[1].ParameterType;
-                EventInfo completed = typeof(ProfileManagerClient).GetEvents().Single(ev => ev.EventHandlerType == typeof(EventHandler<>).MakeGenericType(args));
-                completed.AddEventHandler(client, Delegate.CreateDelegate(completed.EventHandlerType, handler));
-            }
-            typeof(DataLayer_Uprawnienia).GetField("_service", Private).SetValue(null, client);
             Controler_Uprawnienia.Instance.AgentID = "A001";
             Controler_Uprawnienia.Instance.Agent = new Agent { IdAkwizytor = "A001", AgentName = "Centrala Warszawa" };
-            Call("PobierzUprawnienia", new TransporterUprawnienia { ForIdAkwizytor = "A001" });
+            Call(Presenter.PobierzUprawnienia, new TransporterUprawnienia { ForIdAkwizytor = "A001" });
         }
 
-        private static void Call(string presenterMethod, TransporterUprawnienia transporter)
+        private static void Call(Action<TransporterUprawnienia> job, TransporterUprawnienia transporter)
         {
-            typeof(Uprawnienia_Presenter).GetMethod(presenterMethod, Private).Invoke(new Uprawnienia_Presenter(), new object[] { transporter });
-            ServerFixture.Wait(Controler_Uprawnienia.Instance._eventDone);
+            ServerFixture.Run(() => job(transporter), Controler_Uprawnienia.Instance._eventDone);
         }
 
         private static Grupy.PozycjeRow[] Positions(int idSubGroup)
         {
-            Call("PobierzPozycje", new TransporterUprawnienia { ForIdAkwizytor = "A001", IdSubGroup = idSubGroup });
+            Call(Presenter.PobierzPozycje, new TransporterUprawnienia { ForIdAkwizytor = "A001", IdSubGroup = idSubGroup });
             return Controler_Uprawnienia.Instance.GrupyDataSet.Pozycje.ToArray();
         }
 
@@ -183,7 +172,7 @@ namespace Taltebex.Tests.ProfileWin
             Controler_Uprawnienia.Instance.GrupyDataSet.AcceptChanges();
 
             Controler_Uprawnienia.Instance.GrupyDataSet.Pozycje.Single(p => p.IdPozycji == added).Delete();
-            Call("AktualizujPozycje", new TransporterUprawnienia { ForIdAkwizytor = "A001", IdSubGroup = 21 });
+            Call(Presenter.AktualizujPozycje, new TransporterUprawnienia { ForIdAkwizytor = "A001", IdSubGroup = 21 });
 
             Assert.Equal(0, Controler_Uprawnienia.Instance.transporterUprawnienia.ErrCode);
             Assert.DoesNotContain(Positions(21), p => p.IdPozycji == added);
@@ -193,7 +182,7 @@ namespace Taltebex.Tests.ProfileWin
         public void ChangedPermissionKeepsTheLockOfThePositionItReplaces()
         {
             Guid added = Add(22);
-            Call("NakladanieBlokady", new TransporterUprawnienia { ForIdAkwizytor = "A001", IdPosition = added, Blokada = true });
+            Call(Presenter.NakladanieBlokady, new TransporterUprawnienia { ForIdAkwizytor = "A001", IdPosition = added, Blokada = true });
             Positions(22);
 
             Wizard(22, miUserControl.TrybEnum.MODYFIKACJA, added, page => { });
@@ -211,7 +200,7 @@ namespace Taltebex.Tests.ProfileWin
             Controler_Uprawnienia.Instance.GrupyDataSet.AcceptChanges();
             Controler_Uprawnienia.Instance.GrupyDataSet.Pozycje.AddPozycjeRow(position);
 
-            Call("AktualizujPozycje", new TransporterUprawnienia { ForIdAkwizytor = "A001", IdSubGroup = 999 });
+            Call(Presenter.AktualizujPozycje, new TransporterUprawnienia { ForIdAkwizytor = "A001", IdSubGroup = 999 });
 
             Assert.Equal(1, Controler_Uprawnienia.Instance.transporterUprawnienia.ErrCode);
             Assert.Contains("999", Controler_Uprawnienia.Instance.transporterUprawnienia.ErrMsg);

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Reflection;
-using System.ServiceModel;
 using System.Windows.Forms;
 using Taltebex.FormSupport;
 using Taltebex.Profile.Win.BusinessLogic.Entities;
@@ -18,9 +17,8 @@ namespace Taltebex.Tests.ProfileWin
 {
     /// <summary>
     /// The ProfileII jobs against stubs/BusServer, through the forms and the presenter the screen
-    /// uses, with the agent A001 chosen and its profiles loaded as ProfileII loads them. The data
-    /// layer's one client is made as ServerJobTests makes theirs (its own route through the
-    /// .config stops under Mono), with the handlers its Service property gives it.
+    /// uses, with the agent A001 chosen and its profiles loaded as ProfileII loads them (see
+    /// ServerJobTests for how a call is made and waited for).
     /// </summary>
     public class ProfilesJobTests : IClassFixture<ServerFixture>
     {
@@ -31,31 +29,15 @@ namespace Taltebex.Tests.ProfileWin
 
         public ProfilesJobTests()
         {
-            var client = new ProfileManagerClient(new BasicHttpBinding(), new EndpointAddress(ServerFixture.Url("Profile")));
-            foreach (string[] handler in new[]
-            {
-                new[] { "ProfileListCompleted", "PobierzProfile_Gotowe" }, new[] { "ProfileUpdate2Completed", "AktualizujProfil_Gotowe" },
-                new[] { "CommisionTypeListCompleted", "PobierzSlownikTypowProwizji_Gotowe" }, new[] { "PermissionVectorListCompleted", "PobierzUprawnienia_Gotowe" },
-                new[] { "ProfileRelationListCompleted", "PobierzUzytkownikowNalezacychDoProfilu_Gotowe" },
-                new[] { "ProfileVersionCopyCompleted", "KopiujWersjeProfilu_Gotowe" }, new[] { "ProfileVersionSplitCompleted", "RozdzielWersjeProfilu_Gotowe" },
-                new[] { "CurrencyListCompleted", "PobierzSlownikWalut_Gotowe" }, new[] { "TrasaItemListCompleted", "Service_TrasaItemListCompleted" }
-            })
-            {
-                EventInfo completed = typeof(ProfileManagerClient).GetEvent(handler[0]);
-                completed.AddEventHandler(client, Delegate.CreateDelegate(completed.EventHandlerType, typeof(DataLayer_Profile).GetMethod(handler[1], BindingFlags.Static | BindingFlags.NonPublic)));
-            }
-            typeof(DataLayer_Profile).GetField("_service", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, client);
             Controler_Profile.Instance.AgentID = "A001";
-            DataLayer_Profile.PobierzSlownikTypowProwizji(new TransporterProfile());
-            ServerFixture.Wait(Controler_Profile.Instance._eventDone);
+            ServerFixture.Run(() => DataLayer_Profile.PobierzSlownikTypowProwizji(new TransporterProfile()), Controler_Profile.Instance._eventDone);
             Reload();
         }
 
         /// <summary>What ProfileII.PobierzListeProfili does: the agent's profiles into the screen's DataSet.</summary>
         private static ProfileData Reload()
         {
-            new Profile_Presenter().PobierzProfile(new TransporterProfile { ForIdAkwizytor = "A001", forProfile = true });
-            ServerFixture.Wait(Controler_Profile.Instance._eventDone);
+            ServerFixture.Run(() => new Profile_Presenter().PobierzProfile(new TransporterProfile { ForIdAkwizytor = "A001", forProfile = true }), Controler_Profile.Instance._eventDone);
             return DataSetControler.Me.ProfileDataSet;
         }
 
@@ -63,8 +45,7 @@ namespace Taltebex.Tests.ProfileWin
         private static TransporterProfile Save()
         {
             var transporter = new TransporterProfile { ForIdAkwizytor = "A001" };
-            new Profile_Presenter().AktualizujProfil(transporter);
-            ServerFixture.Wait(Controler_Profile.Instance._eventDone);
+            ServerFixture.Run(() => new Profile_Presenter().AktualizujProfil(transporter), Controler_Profile.Instance._eventDone);
             return transporter;
         }
 
