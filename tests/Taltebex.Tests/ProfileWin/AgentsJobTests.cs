@@ -19,8 +19,9 @@ namespace Taltebex.Tests.ProfileWin
 {
     /// <summary>
     /// The agents screen's dialogs as the screen opens them, against stubs/BusServer: their data
-    /// layer (DataLayer_Agenci) gets a client on BusServer's address with the completion handlers
-    /// its Service property attaches, since its own client reads the .config (see ServerJobTests).
+    /// layer (DataLayer_Agenci) gets a fresh client on BusServer's address for each test, with the
+    /// completion handlers its Service property attaches (on the one shared client these dialogs'
+    /// tests failed and hung in the full run; the cause is not found).
     /// </summary>
     public class AgentsJobTests : IClassFixture<ServerFixture>
     {
