@@ -44,6 +44,8 @@ namespace Taltebex.Tests.ProfileWin
             }
             service.SetValue(null, client);
             Controler_Agenci.Instance.AgentID = "A001";
+            // The dialogs wait on this event; a test that ran a completion handler by hand may have left it set.
+            Controler_Agenci.Instance._eventDone.Reset();
         }
 
         private static ProfileManagerClient Profiles()
