@@ -61,7 +61,7 @@ namespace Taltebex.BusServer
             IEnumerable<Customer> found = Data.Customers.Where(c =>
                 (!r.IdCardType.HasValue || c.IdCardType == r.IdCardType) &&
                 (!r.CardNoFrom.HasValue || c.CardNo >= r.CardNoFrom) && (!r.CardNoTo.HasValue || c.CardNo <= r.CardNoTo) &&
-                Like(c.Surname, r.Surname) && Like(c.Name, r.Name) && Like(c.CityName, r.CityName) &&
+                StartsWith(c.Surname, r.Surname) && StartsWith(c.Name, r.Name) && StartsWith(c.CityName, r.CityName) &&
                 (!r.TicketCountFrom.HasValue || c.TicketCount >= r.TicketCountFrom) && (!r.TicketCountTo.HasValue || c.TicketCount <= r.TicketCountTo) &&
                 Is(c.AddressProcess, r.AddressProcess) && Is(c.CardActive, r.CardActive) && Is(c.CardSent, r.CardSent) && Is(c.ContactRequest, r.ContactRequest) && Is(c.ApplicationReceived, r.ApplicationReceived) &&
                 Is(c.ZgodaMUW, r.ZgodaMUW) && Is(c.ZgodaWUW, r.ZgodaWUW) && Is(c.ZgodaMPO, r.ZgodaMPO) && Is(c.ZgodaWPO, r.ZgodaWPO) &&
@@ -262,7 +262,7 @@ namespace Taltebex.BusServer
         }
 
         /// <summary>The start of the value, where '%' (the search form's "contains" mode sends "%text%") stands for any text.</summary>
-        private static bool Like(string value, string pattern)
+        private static bool StartsWith(string value, string pattern)
         {
             return string.IsNullOrWhiteSpace(pattern) || (value != null && Regex.IsMatch(value, "^" + string.Join(".*", pattern.Trim().Split('%').Select(Regex.Escape)), RegexOptions.IgnoreCase));
         }
