@@ -4,10 +4,9 @@ set -euo pipefail
 cd "$(dirname "$0")"
 dotnet build Taltebex.sln -nologo -v q -clp:ErrorsOnly
 out=tests/Taltebex.Tests/bin/Debug/net48
-runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe)
 results=$(mktemp -d)
 set +e
-( cd "$out" && MONO_IOMAP=all xvfb-run -a mono "$runner" Taltebex.Tests.dll -noshadow -xml "$results/tests.xml" ) | tee "$results/tests.log"
+( cd "$out" && MONO_IOMAP=all timeout -k 10 900 xvfb-run -a mono xunit.console.exe Taltebex.Tests.dll -noshadow -appdomains denied -xml "$results/tests.xml" ) | tee "$results/tests.log"
 rc=${PIPESTATUS[0]}
 set -e
 python3 - "$results/tests.xml" <<'PY'
