@@ -121,7 +121,7 @@ namespace Taltebex.BusServer
         public AkwizytorGroupListResponse1 AkwizytorGroupList(AkwizytorGroupListRequest1 request)
         {
             AkwizytorGroupListRequest r = In<AkwizytorGroupListRequest>(request);
-            return Out<AkwizytorGroupListResponse1>(new AkwizytorGroupListResponse { GroupList = AgentGroups(r.ForIdAkwizytor).ToArray() });
+            return Out<AkwizytorGroupListResponse1>(new AkwizytorGroupListResponse { GroupList = Groups(r.ForIdAkwizytor, Taltebex.Profile.Win.WebServiceGroup.IdGroupTypeEnum.Agents).ToArray() });
         }
 
         /// <summary>The sub-agents below the deepest of the given context agents (or below the asking agent), with their carriers.</summary>
@@ -313,9 +313,10 @@ namespace Taltebex.BusServer
             return agents;
         }
 
-        private IEnumerable<WsGroup> AgentGroups(string owner)
+        /// <summary>The owner's groups of one kind, as the profile service's messages carry them.</summary>
+        private IEnumerable<WsGroup> Groups(string owner, Taltebex.Profile.Win.WebServiceGroup.IdGroupTypeEnum type)
         {
-            return Data.Groups.Where(g => g.ForIdOd == owner && g.IdGroupType == Taltebex.Profile.Win.WebServiceGroup.IdGroupTypeEnum.Agents)
+            return Data.Groups.Where(g => g.ForIdOd == owner && g.IdGroupType == type)
                 .Select(g => new WsGroup { IdGroup = g.Group.GIDGlobalGroup, GIDGroup = g.Group.GIDGlobalGroup, GroupName = g.Group.GlobalGroupName });
         }
 

@@ -36,8 +36,7 @@ namespace Taltebex.BusServer
                 PrzewoznikList = Data.Carriers.ToArray(),
                 AkwizytorCodeList = SubAgents(r.ForIdAkwizytor).Select(Code).ToArray(),
                 // The groups a version line may name (line groups), as TrasaItemList gives them.
-                GroupList = Data.Groups.Where(g => g.ForIdOd == r.ForIdAkwizytor && g.IdGroupType == Taltebex.Profile.Win.WebServiceGroup.IdGroupTypeEnum.Line)
-                    .Select(g => new Group { IdGroup = g.Group.GIDGlobalGroup, GIDGroup = g.Group.GIDGlobalGroup, GroupName = g.Group.GlobalGroupName }).ToArray()
+                GroupList = Groups(r.ForIdAkwizytor, Taltebex.Profile.Win.WebServiceGroup.IdGroupTypeEnum.Line).ToArray()
             });
         }
 
