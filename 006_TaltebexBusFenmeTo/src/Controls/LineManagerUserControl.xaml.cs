@@ -115,8 +115,12 @@ namespace Taltebex.Bus.FenmeTo.Controls
 
         #region View model requests
 
+        // The view model raises its requests from its workers too (the carriers' load sets
+        // SelectedCarrier there): these four run on the view's dispatcher.
         public DialogResultEnum ShowMessage(object sender, string message, CommonStuff.DialogType type, bool critical)
         {
+            if (!Dispatcher.CheckAccess())
+                return Dispatcher.Invoke(() => ShowMessage(sender, message, type, critical));
             if (!Labels.Ready)
                 Labels.Instance.Initialize(Container);
             DialogResultEnum result = new HostWindow(this).ShowDialog(type, message, Labels.Instance.Dialogs[type]);
@@ -127,6 +131,11 @@ namespace Taltebex.Bus.FenmeTo.Controls
 
         public void ShowProgress(object sender)
         {
+            if (!Dispatcher.CheckAccess())
+            {
+                Dispatcher.Invoke(() => ShowProgress(sender));
+                return;
+            }
             if (progressService == null)
                 progressService = Container.Resolve<IProgressBarService>();
             progressService.ShowProgressBar("", this);
@@ -134,6 +143,11 @@ namespace Taltebex.Bus.FenmeTo.Controls
 
         public void HideProgress(object sender, bool enableOnly)
         {
+            if (!Dispatcher.CheckAccess())
+            {
+                Dispatcher.Invoke(() => HideProgress(sender, enableOnly));
+                return;
+            }
             if (progressService != null && !enableOnly)
                 progressService.HideProgressBar();
         }
@@ -193,12 +207,43 @@ namespace Taltebex.Bus.FenmeTo.Controls
             HostWindow host = new HostWindow(this);
             host.AddContent(list);
             host.Title = control.DisplayName;
+            control.SetContainterEvent(new WindowContainer(host));
             host.Closed += (s, e) => control.GalridexControlFinalize();
             host.Show();
         }
 
+        /// <summary>
+        /// The container the shell gives a control, for a control shown in a window: closing it
+        /// closes the window, and its "Text" is the window's title.
+        /// </summary>
+        private sealed class WindowContainer : IControlLoaderEvents
+        {
+            private readonly Window window;
+
+            public WindowContainer(Window window)
+            {
+                this.window = window;
+            }
+
+            public void CloseContainerForm()
+            {
+                window.Close();
+            }
+
+            public void SetContainerProperty(string propertyName, object value)
+            {
+                if (propertyName == "Text" && value != null)
+                    window.Title = value.ToString();
+            }
+        }
+
         private void SaveScroll(object sender)
         {
+            if (!Dispatcher.CheckAccess())
+            {
+                Dispatcher.Invoke(() => SaveScroll(sender));
+                return;
+            }
             ScrollViewer scroll = FindScrollViewer(_dataGrid);
             if (scroll != null)
                 savedScroll = scroll.VerticalOffset;

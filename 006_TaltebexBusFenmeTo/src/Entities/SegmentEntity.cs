@@ -82,7 +82,7 @@ namespace Taltebex.Bus.FenmeTo.Entities {
     }
 
     public static string CreateIdInternal(string IdSegment, string IdLine, string IdLineDirection, string IdLineSuffix) {
-      return EntityTypesEnum.SegmentEntity.ToString() + "_" + IdLine + "_" + IdLineDirection + "_" + IdLineSuffix + "_" + IdSegment;
+      return EntityTypesEnum.SegmentEntity.ToString() + "_" + IdSegment + "_" + IdLine + "_" + IdLineDirection + "_" + IdLineSuffix;
     }
 
     /// <summary>

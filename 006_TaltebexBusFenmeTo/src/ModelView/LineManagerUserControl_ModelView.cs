@@ -693,6 +693,9 @@ namespace Taltebex.Bus.FenmeTo.ModelView
 
         public void DoClose()
         {
+            // The closed tab's countdown must not call the LM service again.
+            if (refershTimer != null)
+                refershTimer.Stop();
             Authentication.FinaliseForm();
         }
 
@@ -1304,6 +1307,12 @@ namespace Taltebex.Bus.FenmeTo.ModelView
             // Each tick is one second (see the Interval set in the constructor). The text shows
             // the value before the decrement, so 125 shows "2:05" and the counter becomes 124. The
             // refresh fires on the tick that shows "0:00".
+            // Without automatic refresh the countdown stands and shows nothing.
+            if (!Settings.AutomaticRefresh)
+            {
+                ToRefershTime = "";
+                return;
+            }
             int s = secoundsToRefresh % 60;
             int m = secoundsToRefresh / 60;
             secoundsToRefresh--;

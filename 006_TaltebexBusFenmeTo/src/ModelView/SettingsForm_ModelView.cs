@@ -53,6 +53,15 @@ namespace Taltebex.Bus.FenmeTo.ModelView
             set { _Settings.Limit = value; OnPropertyChanged("Limit"); }
         }
 
+        /// <summary>
+        /// The colour of the day cells at the limit, as the colour text the grid's cell style reads.
+        /// </summary>
+        public string LimitColor
+        {
+            get { return _Settings.LimitColor; }
+            set { _Settings.LimitColor = value; OnPropertyChanged("LimitColor"); }
+        }
+
         public DelegateCommand<object> ButtonClick { get; private set; }
 
         /// <summary>

@@ -67,6 +67,34 @@ namespace Taltebex.Tests.Plugins
         }
 
         [Fact]
+        public void SegmentId_ReadsBackAsThePassengerListItemAndTheStopsReadIt()
+        {
+            SegmentEntity segment = new SegmentEntity { IdSegment = Guid.NewGuid(), IdLine = Guid.NewGuid(), IdLineDirection = Guid.NewGuid(), IdLineSuffix = Guid.NewGuid() };
+            BusStopEntity stop = new BusStopEntity { IdLine = segment.IdLine, LineDirection = segment.IdLineDirection, LineSuffix = segment.IdLineSuffix, IdSegment = segment.IdSegment, IdBusStop = Guid.NewGuid() };
+
+            string[] elements = segment.IdInternal.Split('_');
+            Assert.Equal(segment.IdLineDirection.ToString(), elements[3]);
+            Assert.Equal(segment.IdLineSuffix.ToString(), elements[4]);
+            string[] es = stop.IdInternal.Split('_');
+            Assert.Equal(segment.IdInternal, SegmentEntity.CreateIdInternal(es[4], es[1], es[2], es[3]));
+        }
+
+        [Fact]
+        public void SettingsDialog_ChosenLimitColourReachesTheSettingsOnOk()
+        {
+            SettingsEntity settings = new SettingsEntity();
+            SettingsForm_ModelView form = new SettingsForm_ModelView(settings);
+            bool? ok = null;
+            form.CloseDialogEvent += (s, okClicked) => ok = okClicked;
+
+            form.LimitColor = "#FF00FF00";
+            form.ButtonActions("OK");
+
+            Assert.True(ok);
+            Assert.Equal("#FF00FF00", settings.LimitColor);
+        }
+
+        [Fact]
         public void LimitRequest_TakesTickedSegmentsOfItsDirectionAndTickedWeekdays()
         {
             SuffixDirStruct there = new SuffixDirStruct(Guid.NewGuid(), Guid.NewGuid());
