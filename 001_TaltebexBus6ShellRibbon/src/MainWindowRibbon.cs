@@ -152,6 +152,9 @@ namespace Taltebex.Bus6.ShellRibbon
         }
         private void MainWindow_Closing(object sender, System.ComponentModel.CancelEventArgs e)
         {
+            // RibbonWindow_Closing (XAML, attached first) has asked; Cancel leaves everything open.
+            if (e.Cancel)
+                return;
             if (vm != null)
                 vm.ClosingUI();
             Taltebex.Loader.Loader l = new Taltebex.Loader.Loader();

@@ -83,15 +83,20 @@ namespace Taltebex.WinFormsHost
             string factory = _screen == "Agenci" ? "Profile" : _screen;
             if (_screen == "ZarzGr" || _screen == "Uprawnienia")
             {
-                // PluginGrupy.Init / PluginUprawnienia.Init create the control; the shell passes
-                // the ExpectedParameters, then calls Initialize.
+                // PluginGrupy.Init / PluginUprawnienia.Init create the control, which the shell's
+                // WPFHostUserControl holds in a ControlLoader; the shell gives the container, the
+                // ExpectedParameters, then calls Initialize.
                 _control = _screen == "ZarzGr" ? (IGalridexControl)new Taltebex.Profile.Win.Controls.ZarzGr() : new Taltebex.Profile.Win.Controls.Uprawnienia();
                 if (_screen == "ZarzGr" && !_parameters.ContainsKey("IdGroupType"))
                 {
                     _parameters["IdGroupType"] = "Line";
                 }
+                ControlLoader holder = new ControlLoader { Dock = DockStyle.Fill };
                 ((Control)_control).Dock = DockStyle.Fill;
-                Controls.Add((Control)_control);
+                holder.Controls.Add((Control)_control);
+                Controls.Add(holder);
+                holder.SetContainer(this);
+                _control.SetContainterEvent(this);
                 foreach (KeyValuePair<string, object> pair in _parameters)
                 {
                     _control.AddParameter(pair.Key, pair.Value);

@@ -83,6 +83,9 @@ namespace DevExpress.Xpf.Ribbon
 
     public class RibbonControl : Control
     {
+        /// <summary>The quick-access toolbar's items.</summary>
+        public ObservableCollection<DevExpress.Xpf.Bars.BarItem> ToolbarItems { get; } = new ObservableCollection<DevExpress.Xpf.Bars.BarItem>();
+
         public static readonly DependencyProperty IsMinimizedProperty = DependencyProperty.Register(
             "IsMinimized", typeof(bool), typeof(RibbonControl), new FrameworkPropertyMetadata(false));
 

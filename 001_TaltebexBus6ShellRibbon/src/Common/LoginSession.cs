@@ -44,7 +44,7 @@ namespace Taltebex.Bus6.ShellRibbon.Common
             context.AddValue("Application.Name", transporter.AppName);
             context.AddValue("Application.Version", transporter.AppVersion);
             context.AddValue("IdHost", transporter.IdHost);
-            context.AddValue("IdAgent", user.IdAgent.ToString());
+            context.AddValue("IdAgent", user.IdAkwizytor);
             context.AddValue("AgentName", user.AgentName);
             context.AddValue("IdUser", user.IdUser.ToString());
             context.SetAuthInformations(transporter.Login, transporter.PasswordHash);

@@ -12,7 +12,7 @@ using System.Text;
 
 namespace Taltebex.Bus6.ShellRibbon.Common
 {
-    public partial class ServiceHostWindow : Window, INamed, IServiceHostWindow
+    public partial class ServiceHostWindow : Window, INamed, IServiceHostWindow, Taltebex.Common.Loader.IControlLoaderEvents
     {
         UserControl contentOfWindow;
         System.Windows.Forms.UserControl contentOfWindowWinForms;
@@ -240,6 +240,21 @@ namespace Taltebex.Bus6.ShellRibbon.Common
         {
             DialogResult = result;
             this.Close();
+        }
+
+        /// <summary>
+        /// The content (or the ControlLoader holding it) closes its window.
+        /// </summary>
+        public void CloseContainerForm()
+        {
+            DoClose(null);
+        }
+
+        /// <summary>
+        /// Nothing the content hands up is kept: the screens show their own errors.
+        /// </summary>
+        public void SetContainerProperty(string propertyName, object value)
+        {
         }
 
  

@@ -67,8 +67,9 @@ namespace Taltebex.Bus6.ShellRibbon.ViewModels
         }
 
         /// <summary>
-        /// Init, GetContent, Initialize, the expected parameters, then the container event. A
-        /// plug-in already open in a tab is only brought forward.
+        /// Init and GetContent, then as 024's ControlLoader does: the container (the tab or the
+        /// modal window), the expected parameters, Initialize. A plug-in already open in a tab is
+        /// only brought forward.
         /// </summary>
         public void OpenPlugin(IPlugin plugin)
         {
@@ -82,22 +83,14 @@ namespace Taltebex.Bus6.ShellRibbon.ViewModels
             {
                 plugin.Init();
                 UserControl content = plugin.GetContent();
-                plugin.Initialize();
-                if (plugin.ExpectedParameters != null)
-                {
-                    foreach (KeyValuePair<string, object> parameter in plugin.ExpectedParameters)
-                    {
-                        plugin.AddParameter(parameter.Key, parameter.Value);
-                    }
-                }
+                ServiceHostWindow host = null;
                 if (plugin.IsModal || plugin.ShowModalWindow)
                 {
                     IntPtr owner = Application.Current != null && Application.Current.MainWindow != null
                         ? new WindowInteropHelper(Application.Current.MainWindow).Handle : IntPtr.Zero;
-                    ServiceHostWindow host = new ServiceHostWindow(owner, content is IView && (content as IView).Sizable);
+                    host = new ServiceHostWindow(owner, content is IView && (content as IView).Sizable);
                     host.AddContent(content);
                     plugin.SetContainterEvent(host);
-                    host.ShowDialog();
                 }
                 else
                 {
@@ -105,6 +98,18 @@ namespace Taltebex.Bus6.ShellRibbon.ViewModels
                     plugin.SetContainterEvent(workspace);
                     Workspaces.Add(workspace);
                     SelectedWorkspace = workspace;
+                }
+                if (plugin.ExpectedParameters != null)
+                {
+                    foreach (KeyValuePair<string, object> parameter in plugin.ExpectedParameters)
+                    {
+                        plugin.AddParameter(parameter.Key, parameter.Value);
+                    }
+                }
+                plugin.Initialize();
+                if (host != null && !host.IsClosed)
+                {
+                    host.ShowDialog();
                 }
             }
             catch (Exception ex)

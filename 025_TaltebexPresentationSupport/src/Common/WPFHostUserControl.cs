@@ -5,17 +5,21 @@ using Taltebex.Common.Loader;
 namespace Taltebex.PresentationSupport.Common
 {
     /// <summary>
-    /// Puts a Windows Forms screen (an IGalridexControl) into the WPF shell: the control sits in a
-    /// WindowsFormsHost, and the IGalridexControl calls pass through to it.
+    /// Puts a Windows Forms screen (an IGalridexControl) into the WPF shell: the control sits, as
+    /// under 024's loader, in a ControlLoader (the screens reach their container through their
+    /// Parent) inside a WindowsFormsHost, and the IGalridexControl calls pass through to it.
     /// </summary>
     public class WPFHostUserControl : UserControl, IGalridexControl
     {
         private readonly IGalridexControl _control;
+        private readonly ControlLoader _loader = new ControlLoader();
 
         public WPFHostUserControl(IGalridexControl control)
         {
             _control = control;
-            Content = new WindowsFormsHost { Child = control as System.Windows.Forms.Control };
+            ((System.Windows.Forms.Control)control).Dock = System.Windows.Forms.DockStyle.Fill;
+            _loader.Controls.Add((System.Windows.Forms.Control)control);
+            Content = new WindowsFormsHost { Child = _loader };
         }
 
         public string DisplayName
@@ -38,8 +42,12 @@ namespace Taltebex.PresentationSupport.Common
             _control.GalridexControlFinalize();
         }
 
+        /// <summary>
+        /// The shell's tab or window receives what the screen and its ControlLoader pass up.
+        /// </summary>
         public void SetContainterEvent(object containterEvent)
         {
+            _loader.SetContainer(containterEvent as IControlLoaderEvents);
             _control.SetContainterEvent(containterEvent);
         }
 

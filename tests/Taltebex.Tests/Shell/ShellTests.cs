@@ -92,7 +92,7 @@ namespace Taltebex.Tests.Shell
             {
                 Login = "jan", PasswordHash = "h", IdLanguage = "PL", AppName = "Bus", AppVersion = "1.2.3.4",
                 IdHost = "H1", ParamCode = "P", VTooken = new byte[] { 1 }, VTookenRoleList = new[] { "B", "C" },
-                userContext = new UserContext { IdSessionPublic = session, IdAgent = 7, AgentName = "Agent", RoleCollection = new[] { new Role { Name = "A" }, new Role { Name = "B" } } }
+                userContext = new UserContext { IdSessionPublic = session, IdAgent = 7, IdAkwizytor = "AK7", AgentName = "Agent", RoleCollection = new[] { new Role { Name = "A" }, new Role { Name = "B" } } }
             };
             var appData = new AppData();
             IServiceContext before = ManagerServices.Manager.ServiceContextAuthentication;
@@ -103,7 +103,7 @@ namespace Taltebex.Tests.Shell
             ManagerServices.Manager.ServiceContextAuthentication = before;
             Assert.Equal(new[] { "A", "B", "C" }, appData.Roles);
             Assert.Equal("P", appData.Param);
-            Assert.Equal("7", ApplicationContext.Instance.IdAgent);
+            Assert.Equal("AK7", ApplicationContext.Instance.IdAgent);
             Assert.Equal("jan", ApplicationContext.Instance.CurrentUser.UserName);
             Assert.Equal(new Version(1, 2, 3, 4), ApplicationContext.Instance.ApplicationVersion);
             Assert.Equal(session, context.IdSessionPublic);
