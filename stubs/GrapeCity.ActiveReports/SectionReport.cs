@@ -1,5 +1,6 @@
 // Stand-in for GrapeCity ActiveReports: a section report as an object model (sections, controls,
-// fields, parameters, page settings, style sheet); it lays out and renders nothing.
+// fields, parameters, data source, page settings, style sheet); it lays out, renders and prints
+// nothing.
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -63,6 +64,15 @@ namespace GrapeCity.ActiveReports
         public NamedCollection<Parameter> Parameters { get; private set; }
         public float PrintWidth { get; set; }
         public bool MasterReport { get; set; }
+        public object DataSource { get; set; }
+
+        /// <summary>The document Run makes; here it stays empty.</summary>
+        public GrapeCity.ActiveReports.Document.SectionDocument Document { get; } = new GrapeCity.ActiveReports.Document.SectionDocument();
+
+        /// <summary>Lays out nothing.</summary>
+        public void Run()
+        {
+        }
 
         public void BeginInit()
         {
@@ -70,6 +80,18 @@ namespace GrapeCity.ActiveReports
 
         public void EndInit()
         {
+        }
+    }
+}
+
+namespace GrapeCity.ActiveReports.Document
+{
+    public class SectionDocument
+    {
+        /// <summary>Prints nothing; false, as when the print dialog is cancelled.</summary>
+        public bool Print(bool showPrintDialog, bool showPrintProgressDialog)
+        {
+            return false;
         }
     }
 }
@@ -125,8 +147,19 @@ namespace GrapeCity.ActiveReports.SectionReportModel
         }
     }
 
+    public enum BorderLineStyle { None, Solid, Dash, Dot }
+
+    public class Border
+    {
+        public BorderLineStyle LeftStyle { get; set; }
+        public BorderLineStyle RightStyle { get; set; }
+        public BorderLineStyle TopStyle { get; set; }
+        public BorderLineStyle BottomStyle { get; set; }
+    }
+
     public class TextBox : ARControl
     {
+        public Border Border { get; } = new Border();
         public string Text { get; set; }
         public string DataField { get; set; }
         public string Style { get; set; }

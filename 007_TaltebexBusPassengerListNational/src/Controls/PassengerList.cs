@@ -148,7 +148,7 @@ namespace Taltebex.Bus.PassengerListNational.Controls
 
         /// <summary>
         /// Repeated calls always hide progress and collect, but the logout request is sent only on
-        /// the first call, guarded by _finalize.
+        /// the first call, guarded by _finalize, and only for the sign-in the view model made.
         /// </summary>
         public void GalridexControlFinalize()
         {
@@ -159,7 +159,7 @@ namespace Taltebex.Bus.PassengerListNational.Controls
 
             if (!_finalize)
             {
-                if (Manager.ServiceContextAuthentication != null)
+                if (Manager.ServiceContextAuthentication != null && vm != null && vm.passengerList_VM.SignedIn)
                 {
                     Manager.AuthenticationService.LogoutRequest(Manager.ServiceContextAuthentication.IdSessionPublic);
 

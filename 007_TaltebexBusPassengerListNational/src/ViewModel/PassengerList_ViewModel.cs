@@ -97,14 +97,30 @@ namespace Taltebex.Bus.PassengerListNational.ViewModel
 
         public List<ChangedTicket> ChangedTickets { get; private set; } = new List<ChangedTicket>();
 
+        /// <summary>
+        /// What Print puts on the report: the columns, the passengers getting off, the withdrawn
+        /// tickets, borders and row height (the print tab).
+        /// </summary>
+        public PrintSettings PrintSettings { get; private set; } = new PrintSettings();
+
         public DelegateCommand<object> ButtonClick { get; private set; }
 
         /// <summary>
-        /// Loads the carriers; with start parameters (opened from the line manager) it shows that
-        /// service's list, otherwise the first carrier's lines of today.
+        /// True once GetInitData has signed in; the control signs out on finalising only then.
+        /// </summary>
+        public bool SignedIn { get; private set; }
+
+        /// <summary>
+        /// Signs in (the control signs out when finalised, so the list opened from the line
+        /// manager leaves the line manager's sign-in counted), then loads the carriers; with start
+        /// parameters (opened from the line manager) it shows that service's list, otherwise the
+        /// first carrier's lines of today.
         /// </summary>
         public override void GetInitData()
         {
+            SignedIn = DoAuthenticateClient();
+            if (!SignedIn)
+                return;
             LoadCarriers();
             if (_startParams != null)
             {
@@ -142,6 +158,9 @@ namespace Taltebex.Bus.PassengerListNational.ViewModel
                     break;
                 case "NOTIFY":
                     NotifyPassengerList();
+                    break;
+                case "PRINT":
+                    Print();
                     break;
             }
         }
@@ -249,6 +268,17 @@ namespace Taltebex.Bus.PassengerListNational.ViewModel
             dialog.Filter = "CSV (*.csv)|*.csv";
             if (dialog.ShowDialog() == true)
                 File.WriteAllText(dialog.FileName, ToCsv(Rows), Encoding.UTF8);
+        }
+
+        /// <summary>
+        /// Prints the report of the rows and withdrawn tickets on the list with the print settings.
+        /// </summary>
+        private void Print()
+        {
+            Report.PassengerList report = new Report.PassengerList();
+            report.SetData(Rows, ChangedTickets, PrintSettings, Date, string.Join(", ", SelectedServices.Select(x => x.DisplayName)));
+            report.Run();
+            report.Document.Print(true, true);
         }
 
         private Transporter_PL NewTransporter(LineSuffixDirection service)

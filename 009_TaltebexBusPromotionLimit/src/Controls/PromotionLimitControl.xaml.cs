@@ -88,9 +88,17 @@ namespace Taltebex.Bus.PromotionLimit.Controls
             }
         }
 
+        /// <summary>
+        /// Hides the progress and signs out, once, the sign-in the view model made when it opened.
+        /// </summary>
         public void GalridexControlFinalize()
         {
             progressService.HideProgressBar();
+            if (vm != null && vm.SignedIn)
+            {
+                vm.SignedIn = false;
+                Container.Resolve<IAuthenticationService>().FinaliseForm();
+            }
         }
 
         public void SetContainterEvent(object containterEvent)

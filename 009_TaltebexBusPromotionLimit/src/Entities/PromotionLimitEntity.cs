@@ -42,6 +42,21 @@ namespace Taltebex.Bus.PromotionLimit.Entities
         public PromotionLimitDefEntity SelectedPromotionLimitDef { get { return _selectedPromotionLimitDef; } set { Set(ref _selectedPromotionLimitDef, value, "SelectedPromotionLimitDef"); } }
 
         /// <summary>
+        /// The same promotion code when the ids agree, so the entity built by an add (which gets
+        /// its id from the service) finds its row in the reloaded list.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            PromotionLimitEntity other = obj as PromotionLimitEntity;
+            return other != null && other._idPromotionLimit == _idPromotionLimit;
+        }
+
+        public override int GetHashCode()
+        {
+            return _idPromotionLimit;
+        }
+
+        /// <summary>
         /// Copy for the edit dialog; the rules are not copied.
         /// </summary>
         public object Clone()

@@ -106,11 +106,26 @@ namespace Taltebex.Bus.PromotionLimit.ViewModel
 
             // Once ShowDialog has returned, WPF holds DialogResult as true or false, so .Value
             // does not throw; false means the dialog was cancelled.
-            if (form.DialogResult.Value)
+            short limit;
+            if (form.DialogResult.Value && ReadLimit(form.txbLimit.Text, out limit))
             {
-                PromotionLimitEntity newItem = new PromotionLimitEntity(carrier, form.txbCode.Text, int.Parse(form.txbLimit.Text), form.txbPromotionName.Text);
+                PromotionLimitEntity newItem = new PromotionLimitEntity(carrier, form.txbCode.Text, limit, form.txbPromotionName.Text);
                 SqlAddPromotion(newItem);
             }
+        }
+
+        /// <summary>
+        /// The limit typed in the dialog; one that is blank or no number is refused with a message
+        /// and nothing is saved.
+        /// </summary>
+        private bool ReadLimit(string text, out short limit)
+        {
+            if (short.TryParse(text, out limit))
+            {
+                return true;
+            }
+            DoMessageShow("Podaj limit", DialogType.Exclamation, false);
+            return false;
         }
 
         public ICommand UpdatePromotionCommand
@@ -139,15 +154,16 @@ namespace Taltebex.Bus.PromotionLimit.ViewModel
             PromotionLimitEntity currentItem = SelectedPromotionLimit.Clone() as PromotionLimitEntity;
             AddPromotionLimit form = new AddPromotionLimit();
             AddPromotionLimit_ViewModel vm = new AddPromotionLimit_ViewModel();
-            form.DataContext = vm;
+            // The dialog binds once, when it gets its DataContext, so the item goes in first.
             vm.PromotionLimitItem = currentItem;
+            form.DataContext = vm;
             form.ShowDialog();
 
-            if (form.DialogResult.Value)
+            short limit;
+            if (form.DialogResult.Value && ReadLimit(form.txbLimit.Text, out limit))
             {
-                // The limit is read straight from the text box. int.Parse throws FormatException
-                // on text that is not a number.
-                currentItem.Limit = (short)int.Parse(form.txbLimit.Text);
+                // The limit is read straight from the text box.
+                currentItem.Limit = limit;
                 currentItem.PromotionCode = form.txbCode.Text;
                 currentItem.PromotionName = form.txbPromotionName.Text;
                 SqlUpdatePromotion(currentItem);
@@ -327,9 +343,14 @@ namespace Taltebex.Bus.PromotionLimit.ViewModel
         /// </summary>
         public override void GetInitData()
         {
-            DoAuthenticateClient();
+            SignedIn = DoAuthenticateClient();
             GetCarrierList();
         }
+
+        /// <summary>
+        /// True while the sign-in GetInitData made stands; the view signs it out when finalised.
+        /// </summary>
+        public bool SignedIn { get; set; }
 
         /// <summary>
         /// Carries the carrier to load and, after an add, the promotion to select once the list is
@@ -762,8 +783,9 @@ namespace Taltebex.Bus.PromotionLimit.ViewModel
                 Transporter_Promotion transporter = e.Result as Transporter_Promotion;
                 if (ErrorHandling(transporter))
                 {
-                    // IndexOf finds the promotion that was sent to the worker, so that same entity
-                    // must still be in the current collection when the details arrive.
+                    // IndexOf finds the promotion that was sent to the worker by its id, so a
+                    // promotion of that id must still be in the current collection when the
+                    // details arrive.
                     int index = PromotionLimitEntityCollection.IndexOf(transporter.CurrentPromotionLimit);
                     PromotionLimitEntityCollection[index].PromotionLimitDefEntityColl = new ObservableCollection<PromotionLimitDefEntity>(transporter.PromotionLimitDefEntityList);
                     foreach (var item in PromotionLimitEntityCollection[index].PromotionLimitDefEntityColl)

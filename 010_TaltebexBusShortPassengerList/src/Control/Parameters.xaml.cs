@@ -1,8 +1,10 @@
 using Microsoft.Practices.Unity;
+using Taltebex.Bus.PrismSupport.Common;
 using Taltebex.Bus.PrismSupport.Interfaces;
 using Taltebex.Bus.ShortPassengerList.Entity;
 using Taltebex.Bus.ShortPassengerList.ViewModel;
 using Taltebex.Common.Loader;
+using Taltebex.Interface.Common;
 using Taltebex.PresentationSupport.Common;
 using Taltebex.PresentationSupport.Forms;
 using System.Collections.Generic;
@@ -31,14 +33,30 @@ namespace Taltebex.Bus.ShortPassengerList.Control
 
         /// <summary>
         /// The view model is created and initialised before DataContext is set, so bindings see a
-        /// ready model.
+        /// ready model; its messages and progress are joined to this view before it loads.
         /// </summary>
         public Parameters()
         {
             InitializeComponent();
             vm = new Parameters_ViewModel(this.GetDispatcher(),this.GetContainer());
+            vm.ShowMessageEvent += ShowMessage;
+            vm.ProgressShowEvent += sender => ShowProgress();
+            vm.ProgressHideEvent += (sender, enableOnly) => HideProgress();
             vm.Initialize();
             this.DataContext = vm;
+        }
+
+        /// <summary>
+        /// Shows a message of the view model (its service errors; it sends none critical).
+        /// </summary>
+        public DialogResultEnum ShowMessage(object sender, string message, CommonStuff.DialogType type, bool critical)
+        {
+            HideProgress();
+            if (!Labels.Ready)
+            {
+                Labels.Instance.Initialize(GetContainer());
+            }
+            return new HostWindow(this).ShowDialog(type, message, Labels.Instance.Dialogs[type]);
         }
        
         public string DisplayName

@@ -1,7 +1,10 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.ServiceModel;
+using GrapeCity.ActiveReports.SectionReportModel;
 using Taltebex.Bus.PassengerListNational.Entities;
 using Taltebex.Bus.PassengerListNational.ViewModel;
 using Taltebex.Bus.ShortPassengerList.DataLayer;
@@ -9,7 +12,9 @@ using Taltebex.Bus.ShortPassengerList.PL;
 using Taltebex.Bus.ShortPassengerList.Transporters;
 using Taltebex.Internal;
 using Xunit;
+using ARTextBox = GrapeCity.ActiveReports.SectionReportModel.TextBox;
 using BusContext = Taltebex.Bus.CommonLibrary.ApplicationContext;
+using PassengerListReport = Taltebex.Bus.PassengerListNational.Report.PassengerList;
 
 namespace Taltebex.Tests.Plugins
 {
@@ -33,6 +38,27 @@ namespace Taltebex.Tests.Plugins
             Assert.Equal(1, rows[2].OperKind);
             Assert.Equal("Nowak Anna", rows[2].Passenger);
             Assert.Equal(1, rows[2].CountPassengerAll);
+        }
+
+        [Fact]
+        public void PassengerList_Print_PutsRowsSettingsAndWithdrawnTicketsOnTheReport()
+        {
+            List<PassengerListRow> rows = new List<PassengerListRow> { new PassengerListRow { BusStopNumber = 1, Passenger = "Nowak Anna" } };
+            List<ChangedTicket> changed = new List<ChangedTicket> { new ChangedTicket { IdTicket = 5, Surname = "Kowal" } };
+            PrintSettings settings = new PrintSettings { VisiblePassengersOut = true, PrintBorder = true, RowHeight = "0.3" };
+            settings.Columns.ForEach(c => c.Print = c.DataField == "Passenger" || c.DataField == "Notes");
+            PassengerListReport report = new PassengerListReport();
+
+            report.SetData(rows, changed, settings, new DateTime(2026, 12, 15), "WYJAZD A");
+
+            Assert.Same(rows, report.DataSource);
+            Assert.Equal("True", report.Parameters["VisiblePassengersOut"].Value);
+            Section detail = report.Sections["detail"];
+            Assert.Equal(0.3F, detail.Height);
+            Assert.Equal(new[] { "Passenger", "Notes" }, detail.Controls.Cast<ARTextBox>().Select(b => b.DataField).ToArray());
+            Assert.All(detail.Controls.Cast<ARTextBox>(), b => Assert.Equal(BorderLineStyle.Solid, b.Border.BottomStyle));
+            Assert.Equal(2f, detail.Controls[1].Left);
+            Assert.Same(changed, report.Sections["reportFooter1"].Controls.OfType<SubReport>().Single().Report.DataSource);
         }
 
         [Fact]
