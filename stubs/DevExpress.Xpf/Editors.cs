@@ -97,6 +97,14 @@ namespace DevExpress.Xpf.Editors
         LookUpEditStrategy editStrategy;
         ListItemCollection items;
 
+        public event RoutedEventHandler SelectedIndexChanged;
+
+        protected override void OnSelectionChanged(SelectionChangedEventArgs e)
+        {
+            base.OnSelectionChanged(e);
+            SelectedIndexChanged?.Invoke(this, new RoutedEventArgs());
+        }
+
         public string ValueMember
         {
             get { return SelectedValuePath; }

@@ -246,10 +246,16 @@ namespace DevExpress.Xpf.Grid
                 SaveLayoutToStream(stream);
         }
 
-        /// <summary>Applies a saved layout to the columns of the same field name.</summary>
         public void RestoreLayoutFromXml(string path)
         {
-            foreach (XElement element in XElement.Load(path).Elements("Column"))
+            using (FileStream stream = File.OpenRead(path))
+                RestoreLayoutFromStream(stream);
+        }
+
+        /// <summary>Applies a saved layout to the columns of the same field name.</summary>
+        public void RestoreLayoutFromStream(Stream stream)
+        {
+            foreach (XElement element in XElement.Load(stream).Elements("Column"))
             {
                 GridColumn column = Columns[(string)element.Attribute("FieldName")];
                 if (column == null)

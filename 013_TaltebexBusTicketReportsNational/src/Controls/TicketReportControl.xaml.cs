@@ -3,6 +3,9 @@ using DevExpress.Xpf.Printing;
 using DevExpress.Xpf.Grid;
 using DevExpress.Utils.Localization;
 using System;
+using System.Collections;
+using System.IO;
+using System.Linq;
 using System.Windows.Controls;
 using Taltebex.Common.Loader;
 using Taltebex.PresentationSupport.Interfaces;
@@ -16,6 +19,8 @@ using Taltebex.Bus.PrismSupport.Interfaces;
 using System.Windows;
 using System.Collections.Generic;
 using Taltebex.Bus.TicketReportsNational.BussinesLogics;
+using Taltebex.Bus.TicketReportsNational.Data;
+using Taltebex.Bus.TicketReportsNational.Entities;
 using System.Drawing.Printing;
 using Taltebex.Internal;
 
@@ -147,6 +152,8 @@ namespace Taltebex.Bus.TicketReportsNational.Controls
             progressService = Container.Resolve<IProgressBarService>();
             Localize();
             vm = new TicketReports_ViewModel(Container, this);
+            // CoDrukowac lists the report's columns; they are in the list before it is bound.
+            vm.Templates.CurrentTemplate.AddPrintItems(this.gcReport.Columns.Select(CC => CC.FieldName));
             this.DataContext = vm;
             if (progressForm != null)
             {
@@ -247,6 +254,10 @@ namespace Taltebex.Bus.TicketReportsNational.Controls
         {
             Margins margins = new Margins(40, 40, 40, 40);  //prostokąt geometryczny z danymi o marginesach wydruku.
             Form.DexViewer dexViewer = new Form.DexViewer();
+            // Only the columns ticked in CoDrukowac are printed.
+            foreach (PrintItem item in vm.Templates.CurrentTemplate.PrintItems)
+                if (this.gcReport.Columns[item.FieldName] != null)
+                    this.gcReport.Columns[item.FieldName].Visible = item.IsPrinted;
             var link = new PrintableControlLink((DevExpress.Xpf.Printing.IPrintableControl)this.gcReport.View);
             
             link.ReportHeaderData = new Data.Captions(((TicketReports_ViewModel)this.DataContext).ReportCaptions);
@@ -272,9 +283,46 @@ namespace Taltebex.Bus.TicketReportsNational.Controls
                 ((TableView)this.gcReport.View).PrintAllGroups = true;
         }
 
+        /// <summary>
+        /// A layout named in cmbSelectedLayout is saved for the login in the reports database;
+        /// without a name the user picks a file.
+        /// </summary>
         private void bSaveLayaut_Click(object sender, RoutedEventArgs e)
         {
-            GridLayoutManager.SaveLayaut(this.gcReport);
+            if (string.IsNullOrEmpty(this.cmbSelectedLayout.DisplayText))
+                GridLayoutManager.SaveLayaut(this.gcReport);
+            else
+                vm.SaveLayout(this.cmbSelectedLayout.DisplayText, GridLayoutManager.SaveLayoutToArray(this.gcReport));
+        }
+
+        /// <summary>
+        /// Puts the layout picked in cmbSelectedLayout, read back from the service, on the grid.
+        /// </summary>
+        private void cmbSelectedLayout_SelectedIndexChanged(object sender, RoutedEventArgs e)
+        {
+            byte[] layout = vm.GetLayout(this.cmbSelectedLayout.SelectedItem as LayoutItem);
+            if (layout != null)
+                this.gcReport.RestoreLayoutFromStream(new MemoryStream(layout));
+        }
+
+        /// <summary>
+        /// Keeps the view model's picks (the list's Tag) equal to the items marked in the list.
+        /// </summary>
+        private void lbWybor_SelectionChanged(object sender, SelectionChangedEventArgs e)
+        {
+            IList picks = (IList)((ListBox)sender).Tag;
+            foreach (object item in e.RemovedItems)
+                picks.Remove(item);
+            foreach (object item in e.AddedItems)
+                picks.Add(item);
+        }
+
+        /// <summary>
+        /// The button by a list takes its picks back, so that list no longer limits the report.
+        /// </summary>
+        private void btnWybor_Click(object sender, RoutedEventArgs e)
+        {
+            ((ListBox)((Button)sender).Tag).UnselectAll();
         }
 
         private void lbWykonanoInterval_SelectedIndexChanged(object sender, RoutedEventArgs e)

@@ -1,6 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using Taltebex.Bus.TicketReportsNational.BussinesLogics;
 using Taltebex.Bus.TicketReportsNational.Entities;
+using Taltebex.Bus.TicketReportsNational.Transporters;
 
 namespace Taltebex.Bus.TicketReportsNational.Data
 {
@@ -10,6 +14,19 @@ namespace Taltebex.Bus.TicketReportsNational.Data
     public class ReportModel
     {
         public GroupingReportConditions SelectedCondition { get; set; } = new GroupingReportConditions();
+
+        /// <summary>
+        /// Expands the user's picks (empty: no filter) into the conditions; a pick of all agents
+        /// (id 0) or of a row without a carrier takes that filter off.
+        /// </summary>
+        public void SetPicks(Transporter_Dictionaries dictionaries, ICollection<AgentItem> agents, ObservableCollection<IssuerSeries> issuerSeries,
+            ObservableCollection<TariffDescription> tariffDescriptions, ObservableCollection<VirtualLineItem> lines)
+        {
+            SelectedCondition.SelectedAgents = agents.Any(AA => AA.IdAgent == 0) ? new List<AgentItem>() : agents.ToList();
+            SelectedCondition.SelectedIssuerSeries = IssuerSeriesItemsFactory.IssuerSeriesFactory(dictionaries.IssuerSeriesList, issuerSeries);
+            SelectedCondition.SelectedTariffDescriptions = TariffDescriptionItemsFactory.TariffDescriptionFactory(dictionaries.TariffDescriptionList, tariffDescriptions);
+            SelectedCondition.SelectedLines = VirtualLineItemsFactory.VirtualLineFactory(dictionaries.VirtualLineList, lines);
+        }
     }
 
     /// <summary>

@@ -24,6 +24,17 @@ namespace Taltebex.Bus.TicketReportsNational.Data
         public List<PrintItem> PrintItems { get; set; } = new List<PrintItem>();
 
         /// <summary>
+        /// Lists each report column for CoDrukowac: a column not listed yet is printed, a listed
+        /// one keeps the user's choice.
+        /// </summary>
+        public void AddPrintItems(IEnumerable<string> fieldNames)
+        {
+            foreach (string fieldName in fieldNames)
+                if (!PrintItems.Exists(PP => PP.FieldName == fieldName))
+                    PrintItems.Add(new PrintItem { Caption = fieldName, FieldName = fieldName, IsPrinted = true });
+        }
+
+        /// <summary>
         /// A deep copy, so editing the current conditions leaves the saved template as it was.
         /// </summary>
         public object Clone()

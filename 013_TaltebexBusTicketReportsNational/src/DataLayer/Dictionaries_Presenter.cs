@@ -45,6 +45,12 @@ namespace Taltebex.Bus.TicketReportsNational.DataLayer {
         public void GetLayout(LayoutTransporter transporter) {
             Layout_DataLayer.GetLayout(reportService, transporter);
         }
+        /// <summary>
+        /// Saves straight to the reports database; a failure comes back in ErrCode and ErrMsg.
+        /// </summary>
+        public void SaveLayout(LayoutTransporter transporter) {
+            Layout_DataLayer.SaveLayoutToSql(transporter);
+        }
 
 
 

@@ -104,6 +104,9 @@ namespace Taltebex.Bus.TicketReportsNational.ViewModel
                 Model.SelectedCondition.SelectedCarriers = value == null || value.IdCarrier == null
                     ? new List<CarrierEntity>(dictionaries.CarrierList)
                     : dictionaries.CarrierList.FindAll(CC => CC.IdCarrier == value.IdCarrier);
+                SelectedIssuerSeries.Clear();
+                SelectedTariffDescriptions.Clear();
+                SelectedLines.Clear();
                 OnPropertyChanged("SelectedCarrierItem");
                 LoadAgents();
             }
@@ -111,7 +114,8 @@ namespace Taltebex.Bus.TicketReportsNational.ViewModel
 
         public List<AgentItem> Agents { get; private set; } = new List<AgentItem>();
 
-        // The user's picks; empty means no filter. Expanded into concrete items on REPORT.
+        // The user's picks, the items marked in the view's lists; empty means no filter.
+        // Expanded into concrete items on REPORT.
         public ObservableCollection<AgentItem> SelectedAgents { get; } = new ObservableCollection<AgentItem>();
         public ObservableCollection<IssuerSeries> SelectedIssuerSeries { get; } = new ObservableCollection<IssuerSeries>();
         public ObservableCollection<TariffDescription> SelectedTariffDescriptions { get; } = new ObservableCollection<TariffDescription>();
@@ -149,6 +153,11 @@ namespace Taltebex.Bus.TicketReportsNational.ViewModel
             OnPropertyChanged("CarrierItems");
             SelectedCarrierItem = CarrierItems.FirstOrDefault(CC => CC.IdCarrier == null);
 
+            ReadLayouts();
+        }
+
+        private void ReadLayouts()
+        {
             LayoutTransporter layouts = new LayoutTransporter(_exceptionService, Manager.ServiceContextAuthentication.Login);
             presenter.GetLayoutList(layouts);
             if (HandleExceptionWS(layouts, true))
@@ -156,6 +165,32 @@ namespace Taltebex.Bus.TicketReportsNational.ViewModel
                 Layouts = layouts.LayoutList;
                 OnPropertyChanged("Layouts");
             }
+        }
+
+        /// <summary>
+        /// Reads the saved layout of the item back from the service; null when none is picked or
+        /// the call failed.
+        /// </summary>
+        public byte[] GetLayout(LayoutItem item)
+        {
+            if (item == null)
+                return null;
+            LayoutTransporter layout = new LayoutTransporter(_exceptionService, Manager.ServiceContextAuthentication.Login) { IdLayout = item.IdLayout };
+            presenter.GetLayout(layout);
+            if (!HandleExceptionWS(layout, true) || layout.LayoutList.Count == 0)
+                return null;
+            return layout.LayoutList[0].Layout;
+        }
+
+        /// <summary>
+        /// Saves the grid layout for the login under the name, then reads the layouts again.
+        /// </summary>
+        public void SaveLayout(string name, byte[] layout)
+        {
+            LayoutTransporter transporter = new LayoutTransporter(_exceptionService, Manager.ServiceContextAuthentication.Login) { LayoutName = name, Layout = layout };
+            presenter.SaveLayout(transporter);
+            if (HandleExceptionWS(transporter, true))
+                ReadLayouts();
         }
 
         /// <summary>
@@ -174,6 +209,7 @@ namespace Taltebex.Bus.TicketReportsNational.ViewModel
             dictionaries.CarrierList = allCarriers;
             if (HandleExceptionWS(dictionaries, true))
             {
+                SelectedAgents.Clear();
                 Agents = dictionaries.AgentList;
                 OnPropertyChanged("Agents");
             }
@@ -201,10 +237,7 @@ namespace Taltebex.Bus.TicketReportsNational.ViewModel
             GroupingReportConditions condition = Model.SelectedCondition;
             if (!condition.DateFrom.HasValue || !condition.DateTo.HasValue)
                 return;
-            condition.SelectedAgents = SelectedAgents.Any(AA => AA.IdAgent == 0) ? new List<AgentItem>() : SelectedAgents.ToList();
-            condition.SelectedIssuerSeries = IssuerSeriesItemsFactory.IssuerSeriesFactory(dictionaries.IssuerSeriesList, SelectedIssuerSeries);
-            condition.SelectedTariffDescriptions = TariffDescriptionItemsFactory.TariffDescriptionFactory(dictionaries.TariffDescriptionList, SelectedTariffDescriptions);
-            condition.SelectedLines = VirtualLineItemsFactory.VirtualLineFactory(dictionaries.VirtualLineList, SelectedLines);
+            Model.SetPicks(dictionaries, SelectedAgents, SelectedIssuerSeries, SelectedTariffDescriptions, SelectedLines);
 
             Transporter_Ticket transporter = new Transporter_Ticket(_exceptionService, new RequestProducer(Model).CreateChooseReportParameters());
             transporter.CarrierNames = dictionaries.CarrierList.ToDictionary(CC => CC.IdCarrier, CC => CC.CarrierName);
@@ -226,12 +259,14 @@ namespace Taltebex.Bus.TicketReportsNational.ViewModel
         }
 
         /// <summary>
-        /// Keeps the current conditions as the default template in the templates file.
+        /// Keeps the current conditions and printed columns as the default template in the
+        /// templates file.
         /// </summary>
         private void SaveTemplate()
         {
             Template current = Templates.First(TT => TT.Name == Templates.DefaultOption);
             current.Conditions = Model.SelectedCondition;
+            current.PrintItems = Templates.CurrentTemplate.PrintItems;
             if (!Templates.SaveTemplates())
                 DoMessageShow("Nie zapisano szablonu", Taltebex.Interface.Common.CommonStuff.DialogType.Warning);
         }

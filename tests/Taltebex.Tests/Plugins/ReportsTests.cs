@@ -33,6 +33,40 @@ namespace Taltebex.Tests.Plugins
         }
 
         [Fact]
+        public void PicksOfTheListsLimitTheRequestAndAllAgentsTakesThatFilterOff()
+        {
+            ManagerServices.Manager.ServiceContextAuthentication = new ServiceContext { IdAgent = 42 };
+            Guid line = Guid.NewGuid(), direction = Guid.NewGuid(), suffix = Guid.NewGuid();
+            var model = new ReportModel();
+            model.SelectedCondition.DateFrom = model.SelectedCondition.DateTo = DateTime.Today;
+            var series = new ObservableCollection<IssuerSeries> { new IssuerSeries { IdCarrier = 1, IdIssuer = 2, IdIssuerSeries = 3 } };
+            var lines = new ObservableCollection<VirtualLineItem> { new VirtualLineItem { IdCarrier = 1, IdLine = line, IdLineDirection = direction, IdLineSuffix = suffix } };
+
+            model.SetPicks(new Transporter_Dictionaries(null), new[] { new AgentItem(7, "A") }, series, new ObservableCollection<TariffDescription>(), lines);
+            var parameters = new RequestProducer(model).CreateChooseReportParameters();
+
+            Assert.Equal("<XML><Item Id =\"7\" /></XML>", parameters.XmlAgents);
+            Assert.Equal("<XML><Item IdIssuer=\"2\" IdIssuerSeries=\"3\" /></XML>", parameters.XmlTicketNames);
+            Assert.Null(parameters.XmlTicketTariffs);
+            Assert.Equal($"<XML><Item IdLine=\"{line}\" IdLineDirection=\"{direction}\" IdLineSuffix=\"{suffix}\" /></XML>", parameters.XmlDepLines);
+
+            model.SetPicks(new Transporter_Dictionaries(null), new[] { new AgentItem(7, "A"), new AgentItem(0, " WSZYSCY AGENCI") }, series, new ObservableCollection<TariffDescription>(), lines);
+            Assert.Null(new RequestProducer(model).CreateChooseReportParameters().XmlAgents);
+        }
+
+        [Fact]
+        public void EveryReportColumnIsPrintedUnlessTheSavedTemplateSaysNot()
+        {
+            var template = new Template(Templates.DefaultOption);
+            template.PrintItems.Add(new PrintItem { FieldName = "Price", IsPrinted = false });
+            template = (Template)template.Clone();
+
+            template.AddPrintItems(new[] { "SaleDate", "Price" });
+
+            Assert.Equal(new[] { "Price False", "SaleDate True" }, template.PrintItems.Select(PP => PP.FieldName + " " + PP.IsPrinted));
+        }
+
+        [Fact]
         public void CarrierPickExpandsToItsSeriesOnce()
         {
             var all = new List<IssuerSeries>
