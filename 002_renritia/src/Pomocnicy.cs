@@ -120,10 +120,15 @@ namespace renritia
     }
 
     /// <summary>
-    /// Unpacks a downloaded zip into the folder it lies in.
+    /// Unpacks a downloaded zip into the folder it lies in; BusLoader's /A also packs a folder into a zip.
     /// </summary>
     internal class Pakowanie
     {
+        public void SpakujPliki(string katalog, string plik)
+        {
+            ZipFile.CreateFromDirectory(katalog, plik);
+        }
+
         public void RozpakujPliki(string plik, string katalog)
         {
             ZipFile.ExtractToDirectory(plik, katalog);

@@ -1,9 +1,12 @@
 // Stand-in for the company's web services (stubs/BusServer): the "Authentication" service that
 // 023's Session client (an ASMX SoapHttpClientProtocol, which has no WCF contract to reuse) calls.
 // A plain sign-in: it accepts a known login with its password and returns a session; it grants
-// no licence and no activation key.
+// no licence and no activation key. UpdateService answers from the data's Updates, whose installer
+// files InstallerFiles serves.
 using System;
+using System.IO;
 using System.Linq;
+using System.Net;
 using System.ServiceModel;
 using System.Text;
 using Taltebex.Library.Authentication;
@@ -32,10 +35,12 @@ namespace Taltebex.BusServer
     public class AuthenticationService : IAuthentication
     {
         private readonly BusServerData _data;
+        private readonly string _installers;
 
-        public AuthenticationService(BusServerData data)
+        public AuthenticationService(BusServerData data, string installers)
         {
             _data = data;
+            _installers = installers;
         }
 
         public LoginUserResponse LoginUser(LoginUserRequest LoginUserRequest)
@@ -68,10 +73,25 @@ namespace Taltebex.BusServer
             };
         }
 
-        /// <summary>No newer version is offered: the answer carries no version.</summary>
+        /// <summary>A newer version of the application than the caller's gives its numbers and the URL of its installer; the same or an older one no URL.</summary>
         public UpdateServiceResponse UpdateService(UpdateServiceRequest UpdateServiceRequest)
         {
-            return new UpdateServiceResponse();
+            UpdateServiceRequest r = UpdateServiceRequest;
+            BusServerData.Update update = _data.Updates.FirstOrDefault(u => u.IdUpdateServiceType == r.IdUpdateServiceType);
+            Console.WriteLine("update {0}: version {1}.{2}.{3}.{4}", r.IdUpdateServiceType, r.Major, r.Minor, r.Build, r.Revision);
+            if (update == null || new Version(update.Major, update.Minor, update.Build, update.Revision) <= new Version(r.Major, r.Minor, r.Build, r.Revision))
+            {
+                return new UpdateServiceResponse();
+            }
+            return new UpdateServiceResponse
+            {
+                Major = update.Major,
+                Minor = update.Minor,
+                Build = update.Build,
+                Revision = update.Revision,
+                IsCompressed = update.IsCompressed,
+                URL = _installers + InstallerFiles.Path(update)
+            };
         }
 
         public void LogoutUser(LogoutRequest LogoutRequest)
@@ -88,6 +108,66 @@ namespace Taltebex.BusServer
         {
             byte[] hash = System.Security.Cryptography.MD5.Create().ComputeHash(Encoding.Unicode.GetBytes(text));
             return BitConverter.ToString(hash).Replace("-", "").ToLowerInvariant();
+        }
+    }
+
+    /// <summary>
+    /// Serves over HTTP, at Install/{IdUpdateServiceType}/{file name}, the installer files that the
+    /// data's Updates name.
+    /// </summary>
+    public class InstallerFiles : IDisposable
+    {
+        private readonly HttpListener _listener = new HttpListener();
+        private readonly BusServerData _data;
+
+        public InstallerFiles(BusServerData data, string prefix)
+        {
+            _data = data;
+            _listener.Prefixes.Add(prefix);
+            _listener.Start();
+            _listener.BeginGetContext(Serve, null);
+        }
+
+        public static string Path(BusServerData.Update update)
+        {
+            return update.IdUpdateServiceType + "/" + Uri.EscapeDataString(System.IO.Path.GetFileName(update.File));
+        }
+
+        private void Serve(IAsyncResult result)
+        {
+            HttpListenerContext context;
+            try
+            {
+                context = _listener.EndGetContext(result);
+                _listener.BeginGetContext(Serve, null);
+            }
+            catch (Exception ex) when (ex is ObjectDisposedException || ex is HttpListenerException)
+            {
+                return;
+            }
+            string path = context.Request.Url.AbsolutePath;
+            Console.WriteLine("{0:HH:mm:ss} {1}", DateTime.Now, path);
+            BusServerData.Update update = _data.Updates.FirstOrDefault(u => path.EndsWith("/Install/" + Path(u)));
+            string file = update == null ? null : System.IO.Path.Combine(_data.Folder, update.File);
+            using (HttpListenerResponse response = context.Response)
+            {
+                if (file == null || !File.Exists(file))
+                {
+                    response.StatusCode = 404;
+                    return;
+                }
+                response.ContentType = "application/octet-stream";
+                response.ContentLength64 = new FileInfo(file).Length;
+                using (FileStream stream = File.OpenRead(file))
+                {
+                    stream.CopyTo(response.OutputStream);
+                }
+            }
+        }
+
+        public void Dispose()
+        {
+            _listener.Close();
         }
     }
 }

@@ -142,6 +142,23 @@ namespace Taltebex.BusServer
         public List<CardType> CardTypes = new List<CardType>();
         [XmlArrayItem(Namespace = G)]
         public List<Customer> Customers = new List<Customer>();
+        public List<Update> Updates = new List<Update>();
+
+        /// <summary>The newest version of an application and its installer file (or zip), beside the data file unless the path is full.</summary>
+        public class Update
+        {
+            public int IdUpdateServiceType;
+            public int Major;
+            public int Minor;
+            public int Build;
+            public int Revision;
+            public string File;
+            public bool IsCompressed;
+        }
+
+        /// <summary>The folder of the data file.</summary>
+        [XmlIgnore]
+        public string Folder = "";
 
         /// <summary>The sessions given at sign-in and their users.</summary>
         [XmlIgnore]
@@ -151,7 +168,9 @@ namespace Taltebex.BusServer
         {
             using (FileStream stream = File.OpenRead(path))
             {
-                return (BusServerData)new XmlSerializer(typeof(BusServerData)).Deserialize(stream);
+                BusServerData data = (BusServerData)new XmlSerializer(typeof(BusServerData)).Deserialize(stream);
+                data.Folder = Path.GetDirectoryName(Path.GetFullPath(path));
+                return data;
             }
         }
     }

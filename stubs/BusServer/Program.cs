@@ -17,7 +17,7 @@ namespace Taltebex.BusServer
             {
                 BusServerData data = host.Data;
                 Console.WriteLine("{0} agents, {1} profiles, {2} groups, {3} cities, {4} customers", data.Agents.Count, data.Profiles.Count, data.Groups.Count, data.Cities.Count, data.Customers.Count);
-                Console.WriteLine("BusServer on http://127.0.0.1:{0}/ (Authentication, Profile, Group, CustomerManager, CustomerManagerNational); Ctrl+C stops it", port);
+                Console.WriteLine("BusServer on http://127.0.0.1:{0}/ (Authentication, Profile, Group, CustomerManager, CustomerManagerNational, Install); Ctrl+C stops it", port);
                 ManualResetEvent stop = new ManualResetEvent(false);
                 Console.CancelKeyPress += (sender, e) => { e.Cancel = true; stop.Set(); };
                 stop.WaitOne();
@@ -32,6 +32,7 @@ namespace Taltebex.BusServer
     public class BusServerHost : IDisposable
     {
         private readonly ServiceHost[] _hosts;
+        private readonly InstallerFiles _installers;
 
         public BusServerData Data { get; private set; }
 
@@ -41,12 +42,14 @@ namespace Taltebex.BusServer
             string root = "http://127.0.0.1:" + port + "/";
             _hosts = new[]
             {
-                Open(new AuthenticationService(data), typeof(IAuthentication), root + "Authentication"),
+                Open(new AuthenticationService(data, root + "Install/"), typeof(IAuthentication), root + "Authentication"),
                 Open(new MessageRouter(new ProfileService(data)), typeof(IMessageRouter), root + "Profile"),
                 Open(new MessageRouter(new GroupService(data)), typeof(IMessageRouter), root + "Group"),
                 Open(new MessageRouter(new CustomerService(data)), typeof(IMessageRouter), root + "CustomerManager"),
                 Open(new MessageRouter(new CustomerService(data)), typeof(IMessageRouter), root + "CustomerManagerNational"),
             };
+            // Mono's WCF listens on every address of the port: the files share its listener.
+            _installers = new InstallerFiles(data, "http://*:" + port + "/Install/");
         }
 
         private static ServiceHost Open(object service, Type contract, string address)
@@ -66,6 +69,7 @@ namespace Taltebex.BusServer
             {
                 host.Close();
             }
+            _installers.Dispose();
         }
     }
 }
