@@ -172,6 +172,8 @@ namespace Taltebex.Internal
 			if (!System.IO.Directory.Exists(companydir))
 			{
 				System.IO.Directory.CreateDirectory(companydir);
+				try
+				{
 				DirectorySecurity accessControl = System.IO.Directory.GetAccessControl(companydir);
 			    SecurityIdentifier everyone = new SecurityIdentifier(WellKnownSidType.WorldSid, null);
 				accessControl.AddAccessRule(new FileSystemAccessRule(
@@ -195,6 +197,11 @@ namespace Taltebex.Internal
                     PropagationFlags.None, 
                     AccessControlType.Allow));
 				System.IO.Directory.SetAccessControl(companydir, accessControl);
+				}
+				catch (PlatformNotSupportedException)
+				{
+					// No Windows access rules here (Mono on Linux): the folder keeps the rights it was made with.
+				}
 			}
 			return companydir;
 		}
@@ -208,6 +215,8 @@ namespace Taltebex.Internal
 			if (!System.IO.Directory.Exists(path))
 			{
 				System.IO.Directory.CreateDirectory(path);
+				try
+				{
 				DirectorySecurity accessControl = System.IO.Directory.GetAccessControl(path);
 				SecurityIdentifier everyone = new SecurityIdentifier(WellKnownSidType.WorldSid, null);
 				accessControl.AddAccessRule(new FileSystemAccessRule(
@@ -231,6 +240,11 @@ namespace Taltebex.Internal
                     PropagationFlags.None,
                     AccessControlType.Allow));
 				System.IO.Directory.SetAccessControl(path, accessControl);
+				}
+				catch (PlatformNotSupportedException)
+				{
+					// No Windows access rules here (Mono on Linux): the folder keeps the rights it was made with.
+				}
             }
             return path;
 			

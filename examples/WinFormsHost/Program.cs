@@ -84,12 +84,14 @@ namespace Taltebex.WinFormsHost
             if (_screen == "ZarzGr" || _screen == "Uprawnienia")
             {
                 // PluginGrupy.Init / PluginUprawnienia.Init create the control; the shell passes
-                // the ExpectedParameters, then calls Initialize.
+                // the ExpectedParameters, then calls Initialize. The container goes first, as
+                // ControlLoader gives it: the screen's Zamknij closes this window through it.
                 _control = _screen == "ZarzGr" ? (IGalridexControl)new Taltebex.Profile.Win.Controls.ZarzGr() : new Taltebex.Profile.Win.Controls.Uprawnienia();
                 if (_screen == "ZarzGr" && !_parameters.ContainsKey("IdGroupType"))
                 {
                     _parameters["IdGroupType"] = "Line";
                 }
+                _control.SetContainterEvent(this);
                 ((Control)_control).Dock = DockStyle.Fill;
                 Controls.Add((Control)_control);
                 foreach (KeyValuePair<string, object> pair in _parameters)

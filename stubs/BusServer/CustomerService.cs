@@ -1,10 +1,12 @@
 // Stand-in for the company's web services (stubs/BusServer): CustomerManager (regular customers
-// and their cards, paged and filtered; import of a CSV file; cities, countries, card types).
+// and their cards, paged and filtered; import of a customer file; cities, countries, card types).
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
+using System.IO;
+using System.Text;
 using System.Text.RegularExpressions;
+using Taltebex.Profile.Win.BusinessLogic;
 using Taltebex.Profile.Win.Customer;
 using Customer = Taltebex.Profile.Win.Customer.Customer;
 using CustomerAddRequest = Taltebex.Profile.Win.Customer.CustomerAddRequest;
@@ -128,39 +130,42 @@ namespace Taltebex.BusServer
         }
 
         /// <summary>
-        /// Reads a CSV file (';' between fields, a first line naming the Customer fields, as the
-        /// export writes it): a row whose card exists updates that customer, another adds one, a
-        /// row that can't be read is counted as an error.
+        /// Reads the customer file with 026's own reader, ImportCSV (a header line, then 27 columns
+        /// between commas into ETKlient; a line it can't read stops the import): a row whose card
+        /// exists updates that customer, another adds one, a row of an unknown card is an error.
         /// </summary>
         public CustomerImportResponse1 CustomerImport(CustomerImportRequest1 request)
         {
             CustomerImportRequest r = In<CustomerImportRequest>(request);
-            string[] lines = (r.TextFile ?? "").Replace("\r", "").Split('\n').Where(l => l.Trim().Length > 0).ToArray();
-            CustomerImportResponse response = new CustomerImportResponse();
-            if (lines.Length == 0)
+            List<ETKlient> rows;
+            string file = Path.GetTempFileName();
+            try
             {
-                return Out<CustomerImportResponse1>(new CustomerImportResponse { ErrCode = 1, ErrMsg = "Plik jest pusty" });
+                File.WriteAllText(file, r.TextFile ?? "", Encoding.GetEncoding("ISO-8859-2"));
+                rows = new ImportCSV().Importuj(file, DateTime.Now);
             }
-            string[] header = lines[0].Split(';').Select(h => h.Trim().Trim('"')).ToArray();
-            foreach (string line in lines.Skip(1))
+            catch (Exception ex)
+            {
+                return Out<CustomerImportResponse1>(new CustomerImportResponse { ErrCode = 1, ErrMsg = ex.Message });
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+            CustomerImportResponse response = new CustomerImportResponse();
+            foreach (ETKlient row in rows)
             {
                 response.ImportCount++;
-                Customer customer = new Customer();
-                string[] fields = line.Split(';');
-                bool readable = true;
-                for (int i = 0; i < header.Length && i < fields.Length && readable; i++)
-                {
-                    readable = Set(customer, header[i], fields[i].Trim().Trim('"'));
-                }
-                Customer existing = Data.Customers.FirstOrDefault(c => c.IdCardType == customer.IdCardType && c.CardNo == customer.CardNo);
-                if (!readable || string.IsNullOrEmpty(customer.Surname) || customer.CardNo <= 0 || !Data.CardTypes.Any(t => t.IdCardType == customer.IdCardType))
+                Customer customer = ToCustomer(row);
+                if (customer == null || string.IsNullOrEmpty(customer.Surname))
                 {
                     response.ErrorCount++;
                     continue;
                 }
+                Customer existing = Data.Customers.FirstOrDefault(c => c.IdCardType == customer.IdCardType && c.CardNo == customer.CardNo);
                 customer.InsertUser = User(request.Session).Login;
                 customer.InsAgentName = User(request.Session).AgentName;
-                customer.ValidTo = customer.ValidTo ?? r.ValidTo;
+                customer.ValidTo = r.ValidTo;
                 if (existing != null)
                 {
                     customer.RowNumber = existing.RowNumber;
@@ -208,42 +213,47 @@ namespace Taltebex.BusServer
             return null;
         }
 
-        /// <summary>Sets one field read from the file; a card type or country may be given by name, a flag as 1/0;
-        /// a code no enum value has (the export's 2: no sex given) leaves the field empty.</summary>
-        private bool Set(Customer customer, string name, string value)
+        /// <summary>A row of the file as a customer; null when its card type (name or number) or card number is unknown.</summary>
+        private Customer ToCustomer(ETKlient row)
         {
-            if (name == "IdCardType")
+            CardType type = Data.CardTypes.FirstOrDefault(t => t.IdCardType.ToString() == Plain(row.Card_name) || string.Equals(t.CardTypeName, Plain(row.Card_name), StringComparison.OrdinalIgnoreCase));
+            int cardNo, tickets;
+            CustomerSexEnum sex;
+            if (type == null || !int.TryParse(Plain(row.Card_no), out cardNo))
             {
-                CardType type = Data.CardTypes.FirstOrDefault(t => t.IdCardType.ToString() == value || string.Equals(t.CardTypeName, value, StringComparison.OrdinalIgnoreCase));
-                customer.IdCardType = type == null ? -1 : type.IdCardType;
-                return true;
+                return null;
             }
-            if (name == "IdCountry" || name == "PIdCountry")
+            return new Customer
             {
-                Country country = Data.Countries.FirstOrDefault(c => c.IdCountry == value || c.NamePL == value);
-                value = country == null ? value : country.IdCountry;
-            }
-            PropertyInfo property = typeof(Customer).GetProperty(name);
-            if (property == null || value.Length == 0)
-            {
-                return true;
-            }
-            Type type2 = Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType;
-            value = type2 == typeof(bool) && (value == "1" || value == "0") ? (value == "1").ToString() : value;
-            int code;
-            if (type2.IsEnum && int.TryParse(value, out code) && !Enum.IsDefined(type2, code))
-            {
-                return true;
-            }
-            try
-            {
-                property.SetValue(customer, type2 == typeof(string) ? value : type2.IsEnum ? Enum.Parse(type2, value) : Convert.ChangeType(value, type2, System.Globalization.CultureInfo.InvariantCulture), null);
-                return true;
-            }
-            catch (Exception ex) when (ex is FormatException || ex is ArgumentException || ex is OverflowException)
-            {
-                return false;
-            }
+                IdCardType = type.IdCardType, CardNo = cardNo,
+                Surname = row.Last_name, Name = row.First_name, SecondName = row.Second_name,
+                Address = row.Street, PostCode = row.Postal_code, CityName = row.City, IdCountry = CountryId(row.Country),
+                PAddress = row.P_street, PPostCode = row.P_postal_code, PCityName = row.P_city, PIdCountry = CountryId(row.P_country),
+                Phone = row.Phone1, MobilePhone = row.Phone2, Email = row.Email, BirthDate = row.Get_Birth_date,
+                CustomerSex = Enum.TryParse(Plain(row.Sex), true, out sex) ? sex : (CustomerSexEnum?)null,
+                Notes = row.Annotation, TicketCount = int.TryParse(Plain(row.Ticket_count), out tickets) ? tickets : 0,
+                ApplicationReceived = Flag(row.Form_delivered), CardSent = Flag(row.Card_sent), CardActive = Flag(row.Card_active), ContactRequest = Flag(row.Contact_request)
+            };
+        }
+
+        /// <summary>A country given by its code or its Polish name.</summary>
+        private string CountryId(string value)
+        {
+            Country country = Data.Countries.FirstOrDefault(c => c.IdCountry == value || c.NamePL == value);
+            return country == null ? value : country.IdCountry;
+        }
+
+        /// <summary>ImportCSV leaves the quotes on the number and flag columns.</summary>
+        private static string Plain(string value)
+        {
+            return (value ?? "").Trim().Trim('"');
+        }
+
+        /// <summary>A flag column: 1, T or true is set; empty is not given.</summary>
+        private static bool? Flag(string value)
+        {
+            value = Plain(value).ToUpperInvariant();
+            return value.Length == 0 ? (bool?)null : value == "1" || value == "T" || value == "TRUE";
         }
 
         private BusServerData.User User(Taltebex.Profile.Win.WebService.Session session)

@@ -186,7 +186,7 @@ namespace Taltebex.BusServer
             return Out<AkwizytorBlokadaLogResponse1>(new AkwizytorBlokadaLogResponse { AkwizytorBlokadaLogList = agentLock == null ? new AkwizytorBlokadaLog[0] : agentLock.Log.OrderByDescending(l => l.LogDate).ToArray() });
         }
 
-        /// <summary>Sets, changes or lifts the lock of a sub-agent, writing who did it into the log (I set, U changed, D lifted).</summary>
+        /// <summary>Sets, changes or lifts the lock of a sub-agent, writing who did it and the lock's note into the log (I set, U changed, D lifted).</summary>
         public AkwizytorBlokadaUpdateResponse1 AkwizytorBlokadaUpdate(AkwizytorBlokadaUpdateRequest1 request)
         {
             AkwizytorBlokadaUpdateRequest r = In<AkwizytorBlokadaUpdateRequest>(request);
@@ -211,7 +211,7 @@ namespace Taltebex.BusServer
                 Nazwisko = user.Surname,
                 Login = user.Login,
                 SQLLogin = user.Login,
-                MsgBlockade = r.ToDelete || r.AkwizytorBlokada == null ? null : r.AkwizytorBlokada.MsgBlockade
+                MsgBlockade = r.ToDelete || r.AkwizytorBlokada == null ? null : r.AkwizytorBlokada.Notes
             });
             return Out<AkwizytorBlokadaUpdateResponse1>(new AkwizytorBlokadaUpdateResponse());
         }

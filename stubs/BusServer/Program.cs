@@ -39,13 +39,15 @@ namespace Taltebex.BusServer
         {
             Data = data;
             string root = "http://127.0.0.1:" + port + "/";
+            // One customer service behind both customer paths: they serve the same customers.
+            CustomerService customers = new CustomerService(data);
             _hosts = new[]
             {
                 Open(new AuthenticationService(data), typeof(IAuthentication), root + "Authentication"),
                 Open(new MessageRouter(new ProfileService(data)), typeof(IMessageRouter), root + "Profile"),
                 Open(new MessageRouter(new GroupService(data)), typeof(IMessageRouter), root + "Group"),
-                Open(new MessageRouter(new CustomerService(data)), typeof(IMessageRouter), root + "CustomerManager"),
-                Open(new MessageRouter(new CustomerService(data)), typeof(IMessageRouter), root + "CustomerManagerNational"),
+                Open(new MessageRouter(customers), typeof(IMessageRouter), root + "CustomerManager"),
+                Open(new MessageRouter(customers), typeof(IMessageRouter), root + "CustomerManagerNational"),
             };
         }
 

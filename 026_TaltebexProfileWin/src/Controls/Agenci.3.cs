@@ -461,7 +461,7 @@ namespace Taltebex.Profile.Win.Controls
         private void bFilterActive_Click(object sender, EventArgs e)
         {
         }
-        bool _FilterActive = false;
+        // _FilterActive: declared in Agenci.cs (true: the filter inputs start enabled).
         /// <summary>
         /// Setting the property only enables or disables the filter inputs. Clearing their values
         /// happens in bFilterActive_Click_1.

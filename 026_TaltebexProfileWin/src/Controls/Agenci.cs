@@ -496,7 +496,7 @@ namespace Taltebex.Profile.Win.Controls
 		#endregion SQLGeneration parameters
 
 		bool NormalCursor = true;
-		// _FilterActive: declared in Agenci.3.cs next to FilterActive.
+		bool _FilterActive = true;
 		private bool _finalize;
 		private frmProgress frm;
 

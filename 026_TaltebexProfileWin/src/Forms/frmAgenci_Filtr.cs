@@ -231,7 +231,8 @@ namespace Taltebex.Profile.Win.Forms
 
             if (error == string.Empty)
             {
-                this.DialogResult = DialogResult.OK;
+                // OK comes from the OK button (under Mono after this handler): set here, Mono
+                // would close at once and FormClosing would spend the flag above.
 
                 // Default only; each radio branch sets the actual kind.
                 Taltebex.Profile.Win.BusinessLogic.Entities.Tools.searchKind sKind = Taltebex.Profile.Win.BusinessLogic.Entities.Tools.searchKind.GID;
@@ -293,6 +294,8 @@ namespace Taltebex.Profile.Win.Forms
                             // cancel the shared selection is cleared.
                             frmAgenci_WyborAgenta fwa = new frmAgenci_WyborAgenta(wyszarzanie);
 
+                            formValidated = true; // Jeżeli wyszedł na podstawie wielu agentów, a okno wyboru zostało zamknięte (Canel jak i OK, zamknij filtrowanie)
+
                             if (fwa.ShowDialog() == DialogResult.OK)
                             {
                                 this.DialogResult = DialogResult.OK;
@@ -302,8 +305,6 @@ namespace Taltebex.Profile.Win.Forms
                                 this.DialogResult = DialogResult.Cancel;
                                 Controler_Agenci.Instance.selectedAgentSystem = null;
                             }
-
-                            formValidated = true; // Jeżeli wyszedł na podstawie wielu agentów, a okno wyboru zostało zamknięte (Canel jak i OK, zamknij filtrowanie)
 
                             break;
                     }

@@ -430,6 +430,9 @@ namespace Taltebex.Profile.Win.Forms {
             this.panel1.Controls.Add(this.bWstecz);
             this.panel1.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.panel1.Location = new System.Drawing.Point(0, 1120);
+            // Mono scales the height down to the font (10x25 here) but not the padding, which
+            // then leaves the buttons a few pixels; the minimum keeps their room (.NET scales it too).
+            this.panel1.MinimumSize = new System.Drawing.Size(0, 50);
             this.panel1.Name = "panel1";
             this.panel1.Padding = new System.Windows.Forms.Padding(10);
             this.panel1.Size = new System.Drawing.Size(1469, 50);

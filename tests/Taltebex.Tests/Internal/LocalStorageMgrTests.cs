@@ -5,21 +5,42 @@ namespace Taltebex.Tests.Internal
 {
     public class LocalStorageMgrTests
     {
-        /// <summary>
-        /// The folders are made beforehand, as a set-up would: Mono cannot set the access rules
-        /// that LocalStorageMgr gives a folder it creates itself.
-        /// </summary>
         [Fact]
         public void WrittenValueIsReadBack()
         {
-            string localAppData = System.Environment.GetFolderPath(System.Environment.SpecialFolder.LocalApplicationData);
-            System.IO.Directory.CreateDirectory(System.IO.Path.Combine(localAppData, "Taltebex.com", "Taltebex.Bus.CrossRoad"));
             var storage = LocalStorageMgr.Storage;
             string key = "Taltebex.Tests Key/" + System.Guid.NewGuid();
 
             Assert.True(storage.Write(key, "wartość 1"));
             Assert.Equal("wartość 1", storage.Read(key));
             Assert.Equal("", storage.Read(key + "-missing"));
+        }
+
+        /// <summary>
+        /// On a new profile the company and application folders are made where the platform has
+        /// no Windows access rules to give them (Mono keeps LocalApplicationData in XDG_DATA_HOME).
+        /// </summary>
+        [Fact]
+        public void FoldersAreMadeOnANewProfile()
+        {
+            string data = System.Environment.GetEnvironmentVariable("XDG_DATA_HOME");
+            string fresh = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "Taltebex.Tests." + System.Guid.NewGuid());
+            System.Environment.SetEnvironmentVariable("XDG_DATA_HOME", fresh);
+            try
+            {
+                string dir = LocalStorageMgr.Storage.GetApplicationDir();
+
+                Assert.Equal(System.IO.Path.Combine(fresh, "Taltebex.com", "Taltebex.Bus.CrossRoad"), dir);
+                Assert.True(System.IO.Directory.Exists(dir));
+            }
+            finally
+            {
+                System.Environment.SetEnvironmentVariable("XDG_DATA_HOME", data);
+                if (System.IO.Directory.Exists(fresh))
+                {
+                    System.IO.Directory.Delete(fresh, true);
+                }
+            }
         }
     }
 }

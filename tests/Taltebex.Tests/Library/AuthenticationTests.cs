@@ -21,8 +21,6 @@ namespace Taltebex.Tests.Library
             ManagerServices.Manager.Config.WindowsIdenty = false;
             Taltebex.Bus.CommonLibrary.ApplicationContext.Instance.AddValue("IdLanguage", "");
             ((Configurations)ManagerServices.Manager.Config).EndpointFinder = new ConfigurationXML();
-            string localAppData = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
-            Directory.CreateDirectory(Path.Combine(localAppData, "Taltebex.com", "Taltebex.Bus.CrossRoad"));
             LocalStorageMgr.Storage.Write(LocalStorageItems.Language, "PL");
             return new AuthenticationHost();
         }

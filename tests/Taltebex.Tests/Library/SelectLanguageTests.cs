@@ -16,8 +16,6 @@ namespace Taltebex.Tests.Library
         [Fact]
         public void LanguageChosenInTheFormIsStoredAndSetsTheCulture()
         {
-            string localAppData = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
-            Directory.CreateDirectory(Path.Combine(localAppData, "Taltebex.com", "Taltebex.Bus.CrossRoad"));
             LocalStorageMgr.Storage.Write(LocalStorageItems.Language, "");
             CultureInfo culture = Application.CurrentCulture;
             var timer = new Timer { Interval = 50 };

@@ -267,5 +267,33 @@ namespace Taltebex.Tests.ProfileWin
             Assert.Contains("już istnieje", Assert.Single(messages));
             Assert.All(Periods("A006").Akwizytor2DatesList, d => Assert.Null(d.DateTo));
         }
+
+        /// <summary>
+        /// A search with one match closes the search dialog with OK and the agent chosen (the add
+        /// form and show agent's search go on from there); one the dialog refuses is cancelled here.
+        /// </summary>
+        [Fact]
+        public void SearchWithOneMatchClosesWithTheAgentChosen()
+        {
+            Controler_Agenci.Instance.selectedAgentSystem = null;
+            DialogResult clicked = DialogResult.None;
+            using (OnEachShown<frmAgenci_Filtr>(form =>
+            {
+                ((Taltebex.FormSupport.ComonLabelText)Field(form, "cltNazwaAgenta")).txValue.Text = "Turysta";
+                var buttons = (Taltebex.FormSupport.CommonOkCancel)Field(form, "commonOkCancel1");
+                buttons.bOK.PerformClick();
+                clicked = form.DialogResult;
+                if (clicked == DialogResult.None)
+                {
+                    buttons.bAnuluj.PerformClick();
+                }
+            }))
+            {
+                Assert.Equal(DialogResult.OK, new frmAgenci_Filtr(null).ShowDialog());
+            }
+
+            Assert.Equal(DialogResult.OK, clicked);
+            Assert.Equal("A005", Controler_Agenci.Instance.selectedAgentSystem.IdAgent);
+        }
     }
 }

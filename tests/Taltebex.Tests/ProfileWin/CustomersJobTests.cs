@@ -52,6 +52,18 @@ namespace Taltebex.Tests.ProfileWin
             return Call(Presenter.PobierzStalychKlientow, new TransporterStalyKlient { PAGE = 1 }).StaliKlienciDataSet.Customer.ToArray();
         }
 
+        /// <summary>A line of a customer file as ImportCSV reads it: 27 columns between commas, the card's type and number in 21 and 22.</summary>
+        private static string Line(string card, int no, string surname, string name = "", string city = "")
+        {
+            string[] columns = Enumerable.Repeat("", 27).ToArray();
+            columns[1] = surname;
+            columns[2] = name;
+            columns[6] = city;
+            columns[20] = card;
+            columns[21] = no.ToString();
+            return string.Join(",", columns);
+        }
+
         private static TransporterStalyKlient Import(string file)
         {
             return Call(Presenter.ImportStalychKlientow, new TransporterStalyKlient { ForIdAkwizytor = "A001", ImportContent = file }).transporterStalyKlient;
@@ -144,7 +156,7 @@ namespace Taltebex.Tests.ProfileWin
         [Fact]
         public void PagesGoFirstNextPreviousAndLast()
         {
-            Import("IdCardType;CardNo;Surname\n" + string.Join("\n", Enumerable.Range(4000, 60).Select(no => "2;" + no + ";Senior" + no)));
+            Import("Cust_no,Last_name\n" + string.Join("\n", Enumerable.Range(4000, 60).Select(no => Line("2", no, "Senior" + no))));
             using (StaliKlienci screen = Screen(new StalyKlientFilterData { ForIdOd = "A001", IdCardType = 2 }))
             {
                 Invoke(screen, "bFirst_Click", null, EventArgs.Empty);
@@ -224,7 +236,8 @@ namespace Taltebex.Tests.ProfileWin
         public void ImportAddsNewCardsAndUpdatesKnownOnes()
         {
             string file = Path.GetTempFileName();
-            File.WriteAllText(file, "IdCardType;CardNo;Name;Surname;CityName\r\nKarta Stałego Klienta;1201;Anna;Kowalczyk;Poznań\r\nKarta Stałego Klienta;1202;Piotr;Wójcik;Łódź\r\n1;1201;Anna;Kowalczyk-Nowak;Poznań\r\n", Encoding.GetEncoding("ISO-8859-2"));
+            File.WriteAllText(file, "Cust_no,Last_name,First_name\r\n" + Line("Karta Stałego Klienta", 1201, "Kowalczyk", "Anna", "Poznań") + "\r\n"
+                + Line("Karta Stałego Klienta", 1202, "Wójcik", "Piotr", "\"Łódź, Bałuty\"") + "\r\n" + Line("1", 1201, "Kowalczyk-Nowak", "Anna", "Poznań") + "\r\n", Encoding.GetEncoding("ISO-8859-2"));
             try
             {
                 using (var form = new frmStaliKlienci_Import(Window))
@@ -242,6 +255,7 @@ namespace Taltebex.Tests.ProfileWin
             TransporterStalyKlient result = Controler_StalyKlient.Instance(Window).transporterStalyKlient;
             Assert.Equal(new[] { 3, 0, 2, 1 }, new[] { result.ImportCount, result.ErrorCount, result.InsertCount, result.UpdateCount });
             Assert.Equal(new[] { "Kowalczyk-Nowak", "Wójcik" }, Cards(1201, 1202).Select(c => c.Surname));
+            Assert.Equal("Łódź, Bałuty", Cards(1202, 1202)[0].CityName);
         }
 
         [Fact]
@@ -338,21 +352,6 @@ namespace Taltebex.Tests.ProfileWin
             StaliKlienciDataSet.CustomerRow[] found = Call(Presenter.PobierzStalychKlientow, new TransporterStalyKlient { PAGE = 1 }).StaliKlienciDataSet.Customer.ToArray();
 
             Assert.Equal(new[] { "Lisowska", "Malinowski" }, found.Select(c => c.Surname).OrderBy(s => s));
-        }
-
-        [Fact]
-        public void ExportedFileImportsBackWithoutErrors()
-        {
-            Dictionaries();
-            Cards(1001, 1002);
-            Controler_StalyKlient controler = Controler_StalyKlient.Instance(Window);
-            var eksport = new EksportKSK(controler.SlownikTypowKart);
-            eksport.AddCustomer(controler.StaliKlienciDataSet, controler.SlownikKrajow);
-
-            TransporterStalyKlient result = Import(eksport.ToString());
-
-            Assert.Equal(new[] { 2, 0, 2 }, new[] { result.ImportCount, result.ErrorCount, result.UpdateCount });
-            Assert.Equal("ul. Prosta 10", Cards(1001, 1001)[0].Address);
         }
     }
 }

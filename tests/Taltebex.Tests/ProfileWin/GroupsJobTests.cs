@@ -1,7 +1,10 @@
 using System;
 using System.Linq;
+using System.Windows.Forms;
 using Taltebex.Profile.Win.BusinessLogic.Entities;
+using Taltebex.Profile.Win.Controls;
 using Taltebex.Profile.Win.DataLayer;
+using Taltebex.Profile.Win.Forms;
 using Taltebex.Profile.Win.Presenters;
 using Taltebex.Profile.Win.WebServiceGroup;
 using IdGroupTypeEnum = Taltebex.Profile.Win.WebServiceGroup.IdGroupTypeEnum;
@@ -163,6 +166,20 @@ namespace Taltebex.Tests.ProfileWin
             ParTaryfaDataSet.ParTaryfaRow[] rows = transporter.GrupyDS.parTaryfaDataSet.ParTaryfa.ToArray();
             Assert.Equal(3, rows.Count(r => r.IdTaryfaGroup == -1 && r.IdTaryfa != ""));
             Assert.Equal("Taryfy ulgowe", rows.Single(r => r.IdTaryfaGroup == 4).TaryfaGroupName);
+        }
+
+        /// <summary>The period wizard's Back, Next and Cancel keep their height where the form's 10x25 design is scaled down to the font (Mono).</summary>
+        [Fact]
+        public void PeriodWizardButtonsKeepTheirHeight()
+        {
+            GroupsDataSet.GlobalGroupRow group = List(IdGroupTypeEnum.Carriers).GlobalGroup.First();
+            using (var form = new frmZarzGr_Dane(miUserControl.TrybEnum.DODAWANIE, new[] { "", "" }, IdGroupTypeEnum.Carriers, null, group, null, new AgentData(null, "", "A001"), new ZarzGrDS()))
+            {
+                form.Show();
+                Application.DoEvents();
+
+                Assert.All(new[] { "bWstecz", "bDalej", "bAnuluj" }, name => Assert.True(form.Controls.Find(name, true)[0].Height >= 23, name));
+            }
         }
     }
 }

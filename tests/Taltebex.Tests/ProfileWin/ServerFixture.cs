@@ -63,8 +63,6 @@ namespace Taltebex.Tests.ProfileWin
             ManagerServices.Manager.Config.Bus4Autentication = false;
             ManagerServices.Manager.Config.WindowsIdenty = false;
             TaltebexAuthenticationService.SetAuthenticationCount(0);
-            string localAppData = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
-            Directory.CreateDirectory(Path.Combine(localAppData, "Taltebex.com", "Taltebex.Bus.CrossRoad"));
             LocalStorageMgr.Storage.Write(LocalStorageItems.Language, "PL");
             CultureInfo culture = Application.CurrentCulture;
             using (TypeInLogin())
