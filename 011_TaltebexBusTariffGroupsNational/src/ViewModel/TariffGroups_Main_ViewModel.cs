@@ -51,6 +51,7 @@ namespace Taltebex.Bus.TariffGroupsNational.ViewModel
         {
             this.container = container;
             this._dispatcher = dispatcher;
+            this._container = container;
             this.DeleteQuestion = deleteQuestion;
             _exceptionService = container.Resolve<IExceptionService>();
             ButtonClick = new ButtonClickCommand(this, dispatcher);
@@ -62,9 +63,16 @@ namespace Taltebex.Bus.TariffGroupsNational.ViewModel
                 PropertyChanged(this, new PropertyChangedEventArgs(PropertyName));
         }
 
+        /// <summary>
+        /// Signs the screen's service calls in, as the tab's logout on close expects; nothing is
+        /// read when that fails.
+        /// </summary>
         public override void Initialize()
         {
-            GetInitData();
+            if (DoAuthenticateClient())
+            {
+                GetInitData();
+            }
         }
 
         public override void GetInitData()
@@ -170,7 +178,8 @@ namespace Taltebex.Bus.TariffGroupsNational.ViewModel
             transporter.IdCarrier = ((CarrierEntity)e.Argument).IdCarrier;
             Tariff_Presenter presenter = new Tariff_Presenter();
             presenter.GetAllTariffList(transporter);
-            List<TariffEntity> all = transporter.TariffList;
+            // A copy: GetTariffGroupList clears and refills TariffList with the groups' items.
+            List<TariffEntity> all = new List<TariffEntity>(transporter.TariffList);
             presenter.GetTariffGroupList(transporter);
             e.Result = new object[] { transporter, all };
         }

@@ -675,6 +675,7 @@ namespace Taltebex.Bus.TariffGroupsNational.ViewModel
         
         public void CancelClicked()
         {
+            DoClose(false);
         }
 
         private void Add()

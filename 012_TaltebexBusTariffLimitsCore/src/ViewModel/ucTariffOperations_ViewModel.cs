@@ -907,7 +907,13 @@ namespace Taltebex.Bus.TariffLimitsCore.ViewModel
         public void ButtonActions(object parameter)
         {
             // Every mode validates first, then asks for confirmation with its own label before
-            // starting the worker. Nothing runs on a nonzero code or a No answer.
+            // starting the worker. Nothing runs on a nonzero code or a No answer. Close closes;
+            // UpdateLimits handles it below, after validation.
+            if (DisplayMode != UITransporter.DisplayModeEnum.UpdateLimits && parameter.ToString().ToUpper() == "CLOSE")
+            {
+                _DoClose(true);
+                return;
+            }
             if (DisplayMode == UITransporter.DisplayModeEnum.GenerateLimits)
             {
                 byte validationResp = ValidateData();
