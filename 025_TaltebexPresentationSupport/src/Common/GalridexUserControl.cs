@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
@@ -32,6 +33,42 @@ namespace Taltebex.PresentationSupport.Common
         {
             if (GetContainer().IsRegistered<ITranslationService>())
                 _translationControler = GetContainer().Resolve<ITranslationService>();
+            DataContextChanged += (s, e) =>
+            {
+                if (e.OldValue is GalridexViewModel)
+                    ((GalridexViewModel)e.OldValue).PropertyChanged -= ViewModel_PropertyChanged;
+                if (e.NewValue is GalridexViewModel)
+                    ((GalridexViewModel)e.NewValue).PropertyChanged += ViewModel_PropertyChanged;
+            };
+        }
+
+        /// <summary>
+        /// Does what a GalridexViewModel asks of its view: CloseMe closes the screen through its
+        /// host (once), ProgressShowHide shows or hides the progress bar. The view model may ask
+        /// from a worker thread, so both run on this control's dispatcher.
+        /// </summary>
+        private void ViewModel_PropertyChanged(object sender, PropertyChangedEventArgs e)
+        {
+            GalridexViewModel vm = (GalridexViewModel)sender;
+            if (e.PropertyName == "CloseMe" && vm.CloseMe)
+            {
+                Dispatcher.BeginInvoke(new Action(() =>
+                {
+                    if (!DoCloseInvoked)
+                        DoClose();
+                }));
+            }
+            else if (e.PropertyName == "ProgressShowHide")
+            {
+                bool show = vm.ProgressShowHide;
+                Dispatcher.BeginInvoke(new Action(() =>
+                {
+                    if (show)
+                        ShowProgress();
+                    else
+                        HideProgress();
+                }));
+            }
         }
 
         /// <summary>Caption the host shows for this screen.</summary>

@@ -53,9 +53,18 @@ namespace Taltebex.PresentationSupport.ModelViewBase
         {
         }
 
-        /// <summary>Returns the view's answer, or NULL when no view listens.</summary>
+        /// <summary>
+        /// Returns the view's answer, or NULL when no view listens. Called from a worker
+        /// (BackgroundWorker.DoWork), it posts the message to the view's dispatcher, as
+        /// GalridexViewModel does, and returns NULL: no answer is waited for.
+        /// </summary>
         protected DialogResultEnum DoMessageShow(string message, CommonStuff.DialogType type, bool critical = false)
         {
+            if (_dispatcher != null && !_dispatcher.CheckAccess())
+            {
+                _dispatcher.BeginInvoke(DispatcherPriority.Normal, new Action(() => DoMessageShow(message, type, critical)));
+                return DialogResultEnum.NULL;
+            }
             return ShowMessageEvent != null ? ShowMessageEvent(this, message, type, critical) : DialogResultEnum.NULL;
         }
 
@@ -64,9 +73,13 @@ namespace Taltebex.PresentationSupport.ModelViewBase
             ShowMessageIntEvent?.Invoke(this, message, type);
         }
 
+        /// <summary>Posted to the view's dispatcher when called from a worker, as DoMessageShow is.</summary>
         protected void DoProgressShow()
         {
-            ProgressShowEvent?.Invoke(this);
+            if (_dispatcher != null && !_dispatcher.CheckAccess())
+                _dispatcher.BeginInvoke(DispatcherPriority.Normal, new Action(DoProgressShow));
+            else
+                ProgressShowEvent?.Invoke(this);
         }
 
         protected void DoProgressHide(bool enableOnly = false)
@@ -91,13 +104,15 @@ namespace Taltebex.PresentationSupport.ModelViewBase
 
         /// <summary>
         /// Returns false when the exception service holds an error or the transporter reports a
-        /// nonzero ErrCode, showing the message; otherwise returns result unchanged.
+        /// nonzero ErrCode, showing the message the service asks to show (one meant for the user,
+        /// or any other error's: a service's refusal, a lost connection); otherwise returns result
+        /// unchanged.
         /// </summary>
         protected bool HandleExceptionWS(TransporterWSBase transporter, bool result)
         {
             if (_exceptionService != null && _exceptionService.IsError)
             {
-                if (_exceptionService.IsRequredMessage)
+                if (_exceptionService.IsRequredMessage || _exceptionService.RecommendedAction == ExceptionRecommendedActionEnum.ShowError)
                     DoMessageShow(_exceptionService.Message, CommonStuff.DialogType.Error, false);
                 _exceptionService.ClearLastError();
                 result = false;
