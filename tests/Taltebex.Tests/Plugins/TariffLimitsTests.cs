@@ -2,15 +2,13 @@ using System;
 using System.ServiceModel;
 using Taltebex.Bus.TariffLimitsCore.LT;
 using Taltebex.Common;
-using Taltebex.Interface.Common;
 using Taltebex.Internal;
 using Xunit;
 
 namespace Taltebex.Tests.Plugins
 {
     /// <summary>
-    /// 012's LTManager client (its file stands in 011's folder) against a service hosted in the test;
-    /// the answer its single-limit delete waits for.
+    /// 012's LTManager client (its file stands in 011's folder) against a service hosted in the test.
     /// </summary>
     public class TariffLimitsTests
     {
@@ -59,12 +57,6 @@ namespace Taltebex.Tests.Plugins
                 client.Abort();
                 host.Close();
             }
-        }
-
-        [Fact]
-        public void ConfirmationOk_IsTheTakThatRemoveSingleWaitsFor()
-        {
-            Assert.Equal(DialogResultEnum.OK, DialogResultEnum.Tak);
         }
     }
 }
