@@ -25,17 +25,6 @@ namespace Taltebex.Bus.AgentChanged.Control
             // Lets the view model move focus back to the issuer combo box. The string argument is
             // ignored.
             vm.SetControlFocus = new FocusDelegate(UstawFocus);
-
-            // The view model asks for the progress bar through ProgressShowHide, also from its
-            // workers, so the bar is shown or hidden on this control's thread.
-            vm.PropertyChanged += (s, e) =>
-            {
-                if (e.PropertyName == "ProgressShowHide")
-                {
-                    bool show = vm.ProgressShowHide;
-                    Dispatcher.BeginInvoke(new Action(() => { if (show) ShowProgress(); else HideProgress(); }));
-                }
-            };
         }
 
         /// <summary>
