@@ -272,7 +272,9 @@ namespace Taltebex.PresentationSupport.Common
                     }), DispatcherPriority.ApplicationIdle);
                 }
                
-                if (_exceptionService.RecommendedAction == ExceptionRecommendedActionEnum.Uknown)
+                // ShowError, the shell's advice for any error but a fatal one, gets the unknown-error
+                // message too, as 025's ErrorMessage.ShowError gives it.
+                if (_exceptionService.RecommendedAction == ExceptionRecommendedActionEnum.Uknown || _exceptionService.RecommendedAction == ExceptionRecommendedActionEnum.ShowError)
                 {
                     message = Labels.Instance.UknownError;
                     _dispatcher.BeginInvoke(new Action(() =>
