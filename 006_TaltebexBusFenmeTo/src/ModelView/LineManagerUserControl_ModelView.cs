@@ -517,7 +517,7 @@ namespace Taltebex.Bus.FenmeTo.ModelView
                 return;
 
             // A double click acts only when exactly one cell is selected.
-            if (e == null || (e.ClickCount == 2 && _selectedCells.Count == 1))
+            if ((e == null || e.ClickCount == 2) && _selectedCells.Count == 1)
             {
                 
 
