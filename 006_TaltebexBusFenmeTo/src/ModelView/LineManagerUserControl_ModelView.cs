@@ -3025,6 +3025,7 @@ namespace Taltebex.Bus.FenmeTo.ModelView
             {
                 bool result = false;
                 OnLockBusstopsWindowShow(tmpStructSorted,CommonStuff.OperationKind.MultipleLockingRange, "",parentOfBusstop, ref result,SelectedCarrier,sds.ToArray());
+                refershTimer.Start();
             }
 
             // The selection is restored before RefreshData so that the refresh captures and
@@ -3125,6 +3126,7 @@ namespace Taltebex.Bus.FenmeTo.ModelView
                     }
                 }
                 OnLockBusstopsWindowShow(tmpStructSorted,CommonStuff.OperationKind.FullRangeLocking, CustomLabel,parentOfBusstop, ref result,SelectedCarrier,sds.ToArray()); 
+                refershTimer.Start();
             }
 
             if (selList != null)
