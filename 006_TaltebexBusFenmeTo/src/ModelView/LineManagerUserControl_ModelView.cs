@@ -2682,7 +2682,9 @@ namespace Taltebex.Bus.FenmeTo.ModelView
                     SegmentContainerEntity tmp = getContainerFormID(Id);
                     if (tmp != null)
                     {
-                        if (!tmp.DataLoaded)
+                        // Ticked rows of a loaded container come as their own segment ids; a
+                        // container that is the single chosen cell gives all its segments.
+                        if (!tmp.DataLoaded || SelectedItems.Count == 0)
                         {
                             SegmentEntity[] tmpSeg = getSegmentsFromSegmentsContainer(Id);
                             if (tmpSeg == null)
