@@ -228,7 +228,11 @@ namespace Taltebex.Bus.PassengerListNational.ViewModel
                 {
                     Transporter_PL transporter = NewTransporter(service);
                     presenter.GetTicketListSync(transporter);
+                    if (!HandleExceptionWS(transporter, true))
+                        break;
                     presenter.GetItineraryItemListSync(transporter);
+                    if (!HandleExceptionWS(transporter, true))
+                        break;
                     presenter.GetCanceledTicketsListSync(transporter);
                     if (!HandleExceptionWS(transporter, true))
                         break;
@@ -255,6 +259,8 @@ namespace Taltebex.Bus.PassengerListNational.ViewModel
             {
                 Transporter_PL transporter = NewTransporter(service);
                 presenter.GetPassengerListLogSync(transporter);
+                if (!HandleExceptionWS(transporter, true))
+                    return;
                 transporter.IsPassengerListClosed = true;
                 presenter.SetPassengerListLogSync(transporter);
                 if (!HandleExceptionWS(transporter, true))
