@@ -611,7 +611,8 @@ namespace Taltebex.Bus.TariffLimitsCore.ViewModel
                 t.DateFrom = DateFrom;
             t.DateTo = DateTo;
             t.SIdCarrier = SelectedCarrier.ToString();
-            t.IsFri = Fri; t.IsMon = Mon; t.IsSat = Sat; t.IsSun = Sun; t.IsThu = Thu; t.IsTue = Tue; t.IsWed = Wen;
+            // "All days" sends every weekday, as the main screen's search does.
+            t.IsFri = SelectAllDays || Fri; t.IsMon = SelectAllDays || Mon; t.IsSat = SelectAllDays || Sat; t.IsSun = SelectAllDays || Sun; t.IsThu = SelectAllDays || Thu; t.IsTue = SelectAllDays || Tue; t.IsWed = SelectAllDays || Wen;
 
             t.Limit = short.Parse(Limit);
 
@@ -695,7 +696,7 @@ namespace Taltebex.Bus.TariffLimitsCore.ViewModel
             t.DateFrom = DateFrom;
             t.DateTo = DateTo;
             t.SIdCarrier = SelectedCarrier.ToString();
-            t.IsFri = Fri; t.IsMon = Mon; t.IsSat = Sat; t.IsSun = Sun; t.IsThu = Thu; t.IsTue = Tue; t.IsWed = Wen;
+            t.IsFri = SelectAllDays || Fri; t.IsMon = SelectAllDays || Mon; t.IsSat = SelectAllDays || Sat; t.IsSun = SelectAllDays || Sun; t.IsThu = SelectAllDays || Thu; t.IsTue = SelectAllDays || Tue; t.IsWed = SelectAllDays || Wen;
 
             t.Limit = short.Parse(Limit);
 
@@ -770,7 +771,7 @@ namespace Taltebex.Bus.TariffLimitsCore.ViewModel
             t.DateFrom = DateFrom;
             t.DateTo = DateTo;
             t.SIdCarrier = SelectedCarrier.ToString();
-            t.IsFri = Fri; t.IsMon = Mon; t.IsSat = Sat; t.IsSun = Sun; t.IsThu = Thu; t.IsTue = Tue; t.IsWed = Wen;
+            t.IsFri = SelectAllDays || Fri; t.IsMon = SelectAllDays || Mon; t.IsSat = SelectAllDays || Sat; t.IsSun = SelectAllDays || Sun; t.IsThu = SelectAllDays || Thu; t.IsTue = SelectAllDays || Tue; t.IsWed = SelectAllDays || Wen;
 
             t.Limit = short.Parse(Limit);
 
@@ -843,9 +844,9 @@ namespace Taltebex.Bus.TariffLimitsCore.ViewModel
         /// <summary>
         /// Returns a code that ButtonActions shows through DoShowMessageInt, and every mode refuses
         /// to start on a nonzero code. Checks run in order and the first failure wins: 1 when
-        /// DateFrom is after DateTo, 2 when Limit is not an integer, 3 when DisplaySoldFrom is not
-        /// an integer, 4 when the occupancy start exceeds its end, 5 when a value falls outside its
-        /// range.
+        /// DateFrom is after DateTo, 2 when Limit is not an integer, 3 when DisplaySoldFrom or
+        /// DisplaySoldTo is not an integer, 4 when the occupancy start exceeds its end, 5 when a
+        /// value falls outside its range.
         /// </summary>
         public byte ValidateData()
         {
@@ -887,6 +888,10 @@ namespace Taltebex.Bus.TariffLimitsCore.ViewModel
                             {
                                 resp = 4;
                             }
+                        }
+                        else
+                        {
+                            resp = 3;
                         }
                     }
                     else
