@@ -75,9 +75,7 @@ namespace Taltebex.Profile.Win.BusinessLogic
             _columnList.Add(new ColumnMap() { CSVName = "PCityName", DSName = "PCityName", DataType = ColumnTypeEnum.String });
             _columnList.Add(new ColumnMap() { CSVName = "PAddress", DSName = "PAddress", DataType = ColumnTypeEnum.String });
             _columnList.Add(new ColumnMap() { CSVName = "PPostCode", DSName = "PPostCode", DataType = ColumnTypeEnum.String });
-            // PIdCountry is filled from the MobilePhone column and written as plain text, with no
-            // country lookup.
-            _columnList.Add(new ColumnMap() { CSVName = "PIdCountry", DSName = "MobilePhone", DataType = ColumnTypeEnum.String });
+            _columnList.Add(new ColumnMap() { CSVName = "PIdCountry", DSName = "PIdCountry", DataType = ColumnTypeEnum.Country });
             _columnList.Add(new ColumnMap() { CSVName = "TicketCount", DSName = "TicketCount", DataType = ColumnTypeEnum.Int });
             _columnList.Add(new ColumnMap() { CSVName = "CustomerSex", DSName = "CustomerSex", DataType = ColumnTypeEnum.String });
             _columnList.Add(new ColumnMap() { CSVName = "AddressProcess", DSName = "AddressProcess", DataType = ColumnTypeEnum.Boolean });

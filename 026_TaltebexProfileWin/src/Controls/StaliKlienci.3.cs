@@ -678,11 +678,10 @@ namespace Taltebex.Profile.Win.Controls
                     cust.CardSent = row.CardSent;
                     cust.CityName = row.CityName;
                     cust.ContactRequest = row.ContactRequest;
-                    // Sex code 1 maps to false. Because the second test repeats the same value,
-                    // every other code ends up as null.
+                    // Sex code 1 (W) maps to false, 0 (M) to true, and any other code to null.
                     if (row.CustomerSex == 1)
                         cust.CustomerSex = false;
-                    else if (row.CustomerSex == 1)
+                    else if (row.CustomerSex == 0)
                         cust.CustomerSex = true;
                     else cust.CustomerSex = null;
                     cust.Email = row.Email;

@@ -216,6 +216,27 @@ namespace Taltebex.Tests.ProfileWin
             Assert.Equal("Lisowska", edited.Surname);
         }
 
+        /// <summary>Editing only the phone of a man's card sends his sex back as M (the grid row holds 0 for M).</summary>
+        [Fact]
+        public void EditedCustomerKeepsHisSex()
+        {
+            Call(Presenter.DodajStalegoKlienta, new TransporterStalyKlient { ForIdAkwizytor = "A001", customer = new UICustomer { Name = "Marek", Surname = "Testowy", CardNo = 1401, IdCardType = 1, CardActive = true, CustomerSex = true } });
+            using (StaliKlienci screen = Screen(new StalyKlientFilterData { ForIdOd = "A001", CardNoFrom = 1401, CardNoTo = 1401 }))
+            using (Answer<frmStaliKlienci_Dodaj>(form =>
+            {
+                Type(form, "cltPhone", "600100200");
+                form.AcceptButton.PerformClick();
+            }))
+            {
+                Invoke(screen, "SynchronizujKraje", false, false);
+                Invoke(screen, "bFirst_Click", null, EventArgs.Empty);
+                Invoke(screen, "bZmien_Click", null, EventArgs.Empty);
+            }
+            StaliKlienciDataSet.CustomerRow edited = Assert.Single(Cards(1401, 1401));
+            Assert.Equal("600100200", edited.Phone);
+            Assert.Equal(0, edited.CustomerSex);
+        }
+
         [Fact]
         public void DeletedCustomerLeavesTheList()
         {
@@ -271,6 +292,23 @@ namespace Taltebex.Tests.ProfileWin
             Assert.StartsWith("IdCardType;CardNo;Name;SecondName;Surname;", lines[0]);
             Assert.StartsWith("Karta Stałego Klienta;1001;Adam;;Malinowski;;Warszawa;ul. Prosta 10;00-850;Polska;", lines[1]);
             Assert.Equal("", lines[2]);
+        }
+
+        [Fact]
+        public void ExportWritesTheCorrespondenceCountryByName()
+        {
+            var data = new StaliKlienciDataSet();
+            StaliKlienciDataSet.CustomerRow row = data.Customer.NewCustomerRow();
+            row.CardNo = 1402;
+            row.MobilePhone = "700800900";
+            row.PIdCountry = "DE";
+            data.Customer.AddCustomerRow(row);
+            var eksport = new EksportKSK(new Dictionary<int, string>());
+            eksport.AddCustomer(data, new List<country> { new country { idCountry = "DE", namePL = "Niemcy" } });
+
+            string[] lines = eksport.ToString().Split('\n');
+            int column = Array.IndexOf(lines[0].TrimEnd('\r').Split(';'), "PIdCountry");
+            Assert.Equal("Niemcy", lines[1].Split(';')[column]);
         }
 
         /// <summary>

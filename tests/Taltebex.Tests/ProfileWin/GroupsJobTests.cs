@@ -168,6 +168,23 @@ namespace Taltebex.Tests.ProfileWin
             Assert.Equal("Taryfy ulgowe", rows.Single(r => r.IdTaryfaGroup == 4).TaryfaGroupName);
         }
 
+        /// <summary>frmZarzGr_Dane of a tariffs' group: the first tariff offered, preselected as the page opens, is moved to the added list once.</summary>
+        [Fact]
+        public void PreselectedMemberIsMovedOnce()
+        {
+            GroupsDataSet.GlobalGroupRow group = List(IdGroupTypeEnum.Tariff).GlobalGroup.First();
+            using (var form = new frmZarzGr_Dane(miUserControl.TrybEnum.DODAWANIE, new[] { "", "" }, IdGroupTypeEnum.Tariff, null, group, null, new AgentData(null, "", "A001"), new ZarzGrDS()))
+            {
+                Func<string, FarPoint.Win.Spread.SheetView> sheet = name => ((FarPoint.Win.Spread.FpSpread)form.Controls.Find(name, true)[0]).ActiveSheet;
+                int offered = sheet("fpDostepne").RowCount;
+
+                typeof(frmZarzGr_Dane).GetMethod("bPrzenies_Plus_Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
+
+                Assert.Equal(1, sheet("fpDodane").RowCount);
+                Assert.Equal(offered - 1, sheet("fpDostepne").RowCount);
+            }
+        }
+
         /// <summary>The period wizard's Back, Next and Cancel keep their height where the form's 10x25 design is scaled down to the font (Mono).</summary>
         [Fact]
         public void PeriodWizardButtonsKeepTheirHeight()
