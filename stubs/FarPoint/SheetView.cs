@@ -260,14 +260,15 @@ namespace FarPoint.Win.Spread
 
         /// <summary>
         /// Adds a block to the selection. Under the Single and Range policies the block replaces the
-        /// selection; under MultiRange it is added to it.
+        /// selection; under MultiRange it is added to it, unless the same block is already selected.
         /// </summary>
         public void AddSelection(int row, int column, int rowCount, int columnCount)
         {
             if (SelectionPolicy != SelectionPolicy.MultiRange) selections.Clear();
             if (SelectionPolicy == SelectionPolicy.Single && rowCount > 1) rowCount = 1;
             if (SelectionUnit == SelectionUnit.Row) { column = -1; columnCount = -1; }
-            selections.Add(new CellRange(row, column, rowCount, columnCount));
+            if (!selections.Any(r => r.Row == row && r.Column == column && r.RowCount == rowCount && r.ColumnCount == columnCount))
+                selections.Add(new CellRange(row, column, rowCount, columnCount));
             Invalidate();
         }
 

@@ -318,9 +318,12 @@ namespace Taltebex.Profile.Win.Forms {
             if (((FarPoint.Win.Spread.FpSpread)this.fpDostepne).ActiveSheet.Rows.Count > 0) {
                 ((FarPoint.Win.Spread.FpSpread)this.fpDostepne).ActiveSheet.ClearSelection();
                 ((FarPoint.Win.Spread.FpSpread)this.fpDostepne).ActiveSheet.SetActiveCell(0, 0);
-                // The whole first row as one selection: PrzeniesElement moves a row once for each
-                // selection that holds it.
-                ((FarPoint.Win.Spread.FpSpread)this.fpDostepne).ActiveSheet.AddSelection(0, 0, 1, ((FarPoint.Win.Spread.FpSpread)this.fpDostepne).ActiveSheet.Columns.Count);
+                // Iterates over fpDodane's columns while selecting cells in fpDostepne. This works
+                // because UstawKolumny gives both grids the same column count, and it selects the
+                // whole first row one cell at a time.
+                foreach (FarPoint.Win.Spread.Column c in ((FarPoint.Win.Spread.FpSpread)this.fpDodane).ActiveSheet.Columns) {
+                    ((FarPoint.Win.Spread.FpSpread)this.fpDostepne).ActiveSheet.AddSelection(0, c.Index, 1, 1);
+                }
             }
             fpDostepne.Focus();
         }
