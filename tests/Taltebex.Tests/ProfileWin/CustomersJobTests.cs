@@ -197,10 +197,12 @@ namespace Taltebex.Tests.ProfileWin
             Assert.True(added.CardActive);
         }
 
+        /// <summary>Editing a man's card sends the new address back, and his sex as M (the grid row holds 0 for M).</summary>
         [Fact]
         public void EditedAddressReachesTheServer()
         {
-            using (StaliKlienci screen = Screen(new StalyKlientFilterData { ForIdOd = "A001", CardNoFrom = 1004, CardNoTo = 1004 }))
+            Call(Presenter.DodajStalegoKlienta, new TransporterStalyKlient { ForIdAkwizytor = "A001", customer = new UICustomer { Name = "Marek", Surname = "Testowy", CardNo = 1401, IdCardType = 1, CardActive = true, CustomerSex = true } });
+            using (StaliKlienci screen = Screen(new StalyKlientFilterData { ForIdOd = "A001", CardNoFrom = 1401, CardNoTo = 1401 }))
             using (Answer<frmStaliKlienci_Dodaj>(form =>
             {
                 Type(form, "cltAddress", "ul. Długa 7");
@@ -211,29 +213,9 @@ namespace Taltebex.Tests.ProfileWin
                 Invoke(screen, "bFirst_Click", null, EventArgs.Empty);
                 Invoke(screen, "bZmien_Click", null, EventArgs.Empty);
             }
-            StaliKlienciDataSet.CustomerRow edited = Assert.Single(Cards(1004, 1004));
-            Assert.Equal("ul. Długa 7", edited.Address);
-            Assert.Equal("Lisowska", edited.Surname);
-        }
-
-        /// <summary>Editing only the phone of a man's card sends his sex back as M (the grid row holds 0 for M).</summary>
-        [Fact]
-        public void EditedCustomerKeepsHisSex()
-        {
-            Call(Presenter.DodajStalegoKlienta, new TransporterStalyKlient { ForIdAkwizytor = "A001", customer = new UICustomer { Name = "Marek", Surname = "Testowy", CardNo = 1401, IdCardType = 1, CardActive = true, CustomerSex = true } });
-            using (StaliKlienci screen = Screen(new StalyKlientFilterData { ForIdOd = "A001", CardNoFrom = 1401, CardNoTo = 1401 }))
-            using (Answer<frmStaliKlienci_Dodaj>(form =>
-            {
-                Type(form, "cltPhone", "600100200");
-                form.AcceptButton.PerformClick();
-            }))
-            {
-                Invoke(screen, "SynchronizujKraje", false, false);
-                Invoke(screen, "bFirst_Click", null, EventArgs.Empty);
-                Invoke(screen, "bZmien_Click", null, EventArgs.Empty);
-            }
             StaliKlienciDataSet.CustomerRow edited = Assert.Single(Cards(1401, 1401));
-            Assert.Equal("600100200", edited.Phone);
+            Assert.Equal("ul. Długa 7", edited.Address);
+            Assert.Equal("Testowy", edited.Surname);
             Assert.Equal(0, edited.CustomerSex);
         }
 
