@@ -116,11 +116,10 @@ namespace Taltebex.Bus.FenmeTo.Controls
         #region View model requests
 
         // The view model raises its requests from its workers too (the carriers' load sets
-        // SelectedCarrier there): these four run on the view's dispatcher.
+        // SelectedCarrier there): ModelViewBase posts messages and shown progress to this view's
+        // dispatcher, and hiding the progress and saving the scroll run on it here.
         public DialogResultEnum ShowMessage(object sender, string message, CommonStuff.DialogType type, bool critical)
         {
-            if (!Dispatcher.CheckAccess())
-                return Dispatcher.Invoke(() => ShowMessage(sender, message, type, critical));
             if (!Labels.Ready)
                 Labels.Instance.Initialize(Container);
             DialogResultEnum result = new HostWindow(this).ShowDialog(type, message, Labels.Instance.Dialogs[type]);
@@ -131,11 +130,6 @@ namespace Taltebex.Bus.FenmeTo.Controls
 
         public void ShowProgress(object sender)
         {
-            if (!Dispatcher.CheckAccess())
-            {
-                Dispatcher.Invoke(() => ShowProgress(sender));
-                return;
-            }
             if (progressService == null)
                 progressService = Container.Resolve<IProgressBarService>();
             progressService.ShowProgressBar("", this);
