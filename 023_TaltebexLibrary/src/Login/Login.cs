@@ -123,6 +123,12 @@ namespace Taltebex.Library.Login
 						{
 							ExceptionFromThread.Exception = e.Error;
 						}
+						if (_client != null)
+						{
+							_client.ShowError(ExceptionFromThread.Exception.Message);
+							_client.UnLock();
+							_client.Waiting4LoginRequest = false;
+						}
 					}
 					else
 					{

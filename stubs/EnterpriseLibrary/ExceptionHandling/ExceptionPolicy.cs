@@ -23,7 +23,8 @@ namespace Microsoft.Practices.EnterpriseLibrary.ExceptionHandling
 
     /// <summary>
     /// The policies stand where the configuration file would put them: the log-only ones
-    /// ("OnlyLog", "LogOnly") swallow the exception, "Standard" and "StartUp" ask for a rethrow.
+    /// ("OnlyLog", "LogOnly", "StartUp") swallow the exception, "Standard" asks for a rethrow.
+    /// The login's callers of "StartUp" go on after it (and one calls it on its own thread).
     /// </summary>
     public static class ExceptionPolicy
     {
@@ -32,7 +33,7 @@ namespace Microsoft.Practices.EnterpriseLibrary.ExceptionHandling
             { "OnlyLog", PostHandlingAction.None },
             { "LogOnly", PostHandlingAction.None },
             { "Standard", PostHandlingAction.NotifyRethrow },
-            { "StartUp", PostHandlingAction.NotifyRethrow },
+            { "StartUp", PostHandlingAction.None },
         };
 
         /// <summary>

@@ -35,12 +35,17 @@ namespace Taltebex.Tests.Library
             form.AcceptButton.PerformClick();
         }
 
+        /// <summary>
+        /// With no server FrmLogin shows the connection error and unlocks; once the server is up a
+        /// wrong password is refused and the right one signs in.
+        /// </summary>
         [Fact]
-        public void WrongPasswordIsRefusedInFrmLoginAndTheRightOneSignsIn()
+        public void FrmLoginShowsTheErrorWithNoServerRefusesAWrongPasswordAndSignsIn()
         {
             CultureInfo culture = Application.CurrentCulture;
-            string refusal = null;
-            using (var host = (AuthenticationHost)SignInSetUp())
+            string error = null, refusal = null;
+            SignInSetUp().Dispose();
+            AuthenticationHost host = null;
             using (var timer = new System.Windows.Forms.Timer { Interval = 50 })
             {
                 timer.Tick += (sender, e) =>
@@ -48,11 +53,18 @@ namespace Taltebex.Tests.Library
                     FrmLogin form = Application.OpenForms.OfType<FrmLogin>().FirstOrDefault();
                     if (form == null || !form.Visible || !form.Controls["tbPassword"].Enabled)
                         return;
-                    if (refusal == null && form.Controls["lblError"].Text == "")
-                        LogIn(form, "złe");
-                    else if (refusal == null)
+                    string shown = form.Controls["lblError"].Text;
+                    if (error == null && shown == "")
+                        LogIn(form, "tajne");
+                    else if (error == null)
                     {
-                        refusal = form.Controls["lblError"].Text;
+                        error = shown;
+                        host = new AuthenticationHost();
+                        LogIn(form, "złe");
+                    }
+                    else if (refusal == null && shown != error)
+                    {
+                        refusal = shown;
                         LogIn(form, "tajne");
                     }
                 };
@@ -64,8 +76,11 @@ namespace Taltebex.Tests.Library
                 finally
                 {
                     Application.CurrentCulture = culture;
+                    if (host != null)
+                        host.Dispose();
                 }
 
+                Assert.NotEmpty(error);
                 Assert.Equal("Błędny użytkownik lub hasło", refusal);
                 Assert.Equal(host.Session, ManagerServices.Manager.ServiceContextAuthentication.IdSessionPublic);
                 Assert.Equal(7, ManagerServices.Manager.ServiceContextAuthentication.IdAgent);
