@@ -74,8 +74,8 @@ namespace Taltebex.Bus6.ShellRibbon.Common
             transporter.MailFrom = "helpdesk@support.example";
             transporter.MailTo = "helpdesk@support.example";
             transporter.MailTitle = "Automatyczne wysyłanie błędów przy starcie programu od: " + Environment.MachineName + " " + Environment.UserName;
-            // The completed handler hides the progress bar only when it receives a Transporter_Log
-            // here.
+            // The completed handler hides the progress bar when it receives a Transporter_Log
+            // here, or when this work fails.
             e.Result = transporter;
             Profile_Presenter _LawyerServicesPresenter = new Profile_Presenter();
             _LawyerServicesPresenter.SendMail(transporter);
@@ -99,6 +99,11 @@ namespace Taltebex.Bus6.ShellRibbon.Common
         private void SendMail_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             Transporter_Log transporter = null;
+            if (e.Error != null)
+            {
+                _progressForm.HideProgressBar(_id.ToString());
+                return;
+            }
             if (e.Result is Transporter_Log)
             {
                 transporter = e.Result as Transporter_Log;
