@@ -141,9 +141,12 @@ namespace Taltebex.Bus6.ShellRibbon.Common
                     this.Title = control.Tag.ToString();
                 }
 
-                this.Title = (contentOfWindow as IView).Title;
+                if (contentOfWindow is IView)
+                {
+                    this.Title = (contentOfWindow as IView).Title;
+                }
 
-                if (String.IsNullOrEmpty(this.Title))
+                if (String.IsNullOrEmpty(this.Title) && contentOfWindow is Taltebex.Common.Loader.IGalridexControl)
                 {
                     this.Title = (contentOfWindow as Taltebex.Common.Loader.IGalridexControl).DisplayName;
                 }
@@ -170,7 +173,7 @@ namespace Taltebex.Bus6.ShellRibbon.Common
         private bool closeInternal = false;
         /// <summary>
         /// closeInternal makes Window_Closing skip asking the content. DialogResult can only be set
-        /// on a window shown with ShowDialog. For false or null it is therefore guarded and any
+        /// on a window shown with ShowDialog. It is therefore guarded, and for false or null any
         /// error swallowed.
         /// </summary>
         public void DoClose(bool? result)
@@ -192,7 +195,7 @@ namespace Taltebex.Bus6.ShellRibbon.Common
                 {
                 }
             }
-            else
+            else if (System.Windows.Interop.ComponentDispatcher.IsThreadModal)
             {
                 DialogResult = true;
             }
