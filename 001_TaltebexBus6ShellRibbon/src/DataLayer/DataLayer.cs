@@ -40,9 +40,13 @@ namespace Taltebex.Bus6.ShellRibbon.DataLayer
         {
             get
             {
-                // Only a missing client is rebuilt; a faulted or closed one stays in use.
-                if (_service == null)
+                // A missing, faulted or closed client is rebuilt.
+                if (_service == null || _service.State == System.ServiceModel.CommunicationState.Faulted || _service.State == System.ServiceModel.CommunicationState.Closed)
                 {
+                    if (_service != null)
+                    {
+                        _service.Abort();
+                    }
                     MailServcieFactory();
                 }
                 return _service;
