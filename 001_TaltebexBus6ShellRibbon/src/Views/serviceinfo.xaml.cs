@@ -54,10 +54,9 @@ namespace Taltebex.Bus6.ShellRibbon.Views
                 doFocus();
             };
 
-            // Registered against UIElement, so it handles access-key presses for every UIElement
-            // in the application, not just this control, and it is added again each time a
-            // ServiceInfo is constructed.
-            EventManager.RegisterClassHandler(typeof(UIElement), AccessKeyManager.AccessKeyPressedEvent, new AccessKeyPressedEventHandler(OnAccessKeyPressed));
+            // Registered on this control, so it handles access-key presses routed through this
+            // control and its children, and goes away with this ServiceInfo instance.
+            this.AddHandler(AccessKeyManager.AccessKeyPressedEvent, new AccessKeyPressedEventHandler(OnAccessKeyPressed));
         }
 
         public void Localize()
