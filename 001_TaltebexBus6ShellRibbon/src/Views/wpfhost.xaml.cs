@@ -168,8 +168,14 @@ namespace Taltebex.Bus6.ShellRibbon.Views
             }
             else
             {
-                // Not guarded; this throws if the window was not opened with ShowDialog.
-                DialogResult = true;
+                // Guarded like the false case; this throws if the window was not opened with ShowDialog.
+                try
+                {
+                    DialogResult = true;
+                }
+                catch
+                {
+                }
             }
 
             this.Close();
