@@ -22,7 +22,7 @@ namespace Taltebex.Bus.AgentChanged
         public object OwnHost { get { return null; } }
         public IGalridexControl VControl
         {
-            get { return _IVControl; }
+            get { return IVControl; }
         }
         public string[] Roles
         {
