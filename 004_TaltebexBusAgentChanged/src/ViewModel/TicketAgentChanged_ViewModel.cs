@@ -58,6 +58,7 @@ namespace Taltebex.Bus.AgentChanged.ViewModel
                 _ticket = value;
                 // Preselects the ticket's current agent; if AgentEntityList has not loaded yet, no
                 // agent is selected.
+                ZapiszEnabled = false;
                 if (value != null && AgentEntityList!=null)
                 {
                     SelectedAgent = AgentEntityList.Find(a => a.IdAgent == _ticket.Agent);
@@ -258,7 +259,7 @@ namespace Taltebex.Bus.AgentChanged.ViewModel
         }
         /// <summary>
         /// Requires SelectedAgent and Ticket to be set; a null for either throws in the worker, and
-        /// the exception comes back through e.Result.
+        /// the completed handler shows the exception as a warning.
         /// </summary>
         void ChangedAgentInTicket_DoWork(object sender, DoWorkEventArgs e)
         {
@@ -270,6 +271,11 @@ namespace Taltebex.Bus.AgentChanged.ViewModel
         }
         void ChangedAgentInTicket_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                _dialogService.ShowDialog(DialogType.Warning, "Wystapił błąd: " + e.Error.Message);
+                return;
+            }
             if (e.Result != null)
             {
                 AgentChangedTransporter _Transporter = (AgentChangedTransporter)e.Result;
