@@ -51,7 +51,7 @@ namespace Taltebex.Bus.FenmeTo.Entities
 
         private void RefreshData_DoWork(object sender, DoWorkEventArgs e)
         {
-            if ((e.Argument is object[]) && (e.Argument as object[]).Length == 2)
+            if ((e.Argument is object[]) && (e.Argument as object[]).Length == 1)
             {
                 bool UpdateScroll = (bool)(e.Argument as object[])[0];
                 _RefreshData(UpdateScroll);
