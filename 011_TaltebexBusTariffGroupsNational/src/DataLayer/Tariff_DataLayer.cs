@@ -78,7 +78,6 @@ namespace Taltebex.Bus.TariffGroupsNational.DataLayer
                 List<TariffEntity> tariffList = new List<TariffEntity>();
                 if (response.MChanged != null)
                 {
-                    transporter.TariffGroupList.Clear();
                     foreach (Taltebex.Bus.TariffGroupsNational.Tariff.TariffMain item in response.MChanged)
                     {
                         // Only IdTariff and TariffName are set here; the group and item ids keep
