@@ -57,7 +57,7 @@ namespace Taltebex.Bus.TariffGroupsNational
 
 		public object OwnHost => null;
 
-		public IGalridexControl VControl => this._IVControl;
+		public IGalridexControl VControl => this.IVControl;
 
 		public string[] Roles
 		{
