@@ -566,6 +566,8 @@ namespace Taltebex.Bus.TariffGroupsNational.Views
         private void bEditGroup_Click(object sender, RoutedEventArgs e)
         {
             int indexGroup = dgGroups.Items.Count - 1 - 3;
+            if (indexGroup < 0)
+                return;
             DataGridScrollExtensions.ScrollToStart(this.dgGroups);
             dgGroups.SelectedItem = dgGroups.Items[indexGroup];
             dgGroups.ScrollIntoView(dgGroups.Items[indexGroup]);
@@ -651,8 +653,8 @@ namespace Taltebex.Bus.TariffGroupsNational.Views
         /// <summary>
         /// Delete and Insert invoke the buttons through automation peers, so the same path runs as
         /// for a click. Using the preview event means this fires even while a grid has focus.
-        /// e.Handled is not set, so the key still reaches the focused element. Invoke throws
-        /// ElementNotEnabledException on a disabled button, and nothing here catches it.
+        /// e.Handled is not set, so the key still reaches the focused element. A disabled button
+        /// is not invoked.
         /// </summary>
         private void UserControl_PreviewKeyDown(object sender, System.Windows.Input.KeyEventArgs e)
         {
@@ -660,13 +662,15 @@ namespace Taltebex.Bus.TariffGroupsNational.Views
             {
                 AutomationPeer peer = new ButtonAutomationPeer(this.bDeleteGroup);
                 IInvokeProvider invokeProv = peer.GetPattern(PatternInterface.Invoke) as IInvokeProvider;
-                invokeProv.Invoke();
+                if (this.bDeleteGroup.IsEnabled)
+                    invokeProv.Invoke();
             }
             else if (e.Key == System.Windows.Input.Key.Insert)
             {
                 AutomationPeer peer = new ButtonAutomationPeer(this.bNewGroup);
                 IInvokeProvider invokeProv = peer.GetPattern(PatternInterface.Invoke) as IInvokeProvider;
-                invokeProv.Invoke();
+                if (this.bNewGroup.IsEnabled)
+                    invokeProv.Invoke();
             }
         }
 
