@@ -26,10 +26,12 @@ namespace Taltebex.Bus.TicketReportsNational.BussinesLogics
 
             foreach (var item in selectedIsseuerSeries)
             {
-                // A row with a series id is taken as is; a repeated series key also falls to the
-                // else branch, where it expands by carrier or issuer.
-                if (item.IdIssuerSeries.HasValue && !IssuerSeriesHash.ContainsKey(item.IssuerSeriesKey))
-                    IssuerSeriesHash.Add(item.IssuerSeriesKey, item);
+                // A row with a series id is taken as is; a repeated series key is skipped.
+                if (item.IdIssuerSeries.HasValue)
+                {
+                    if (!IssuerSeriesHash.ContainsKey(item.IssuerSeriesKey))
+                        IssuerSeriesHash.Add(item.IssuerSeriesKey, item);
+                }
                 else
                 {
                     // No issuer means the whole carrier was picked, so every series of that
