@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 
 namespace Taltebex.Bus.TicketReportsNational.Entities
 {
@@ -78,14 +79,15 @@ namespace Taltebex.Bus.TicketReportsNational.Entities
         #region Методы
 
         /// <summary>
-        /// Only the sums of the carrier IDs are compared, so order and duplicates are ignored: {1,
-        /// 4} and {2, 3} both sum to 5 and count as equal.
+        /// The sums and the sets of the carrier IDs are compared, so order is ignored: {1, 4} and
+        /// {4, 1} count as equal, while {1, 4} and {2, 3} do not.
         /// </summary>
         private bool CheckCarrierList(short[] list)
         {
             int listSum = 0;
             int currentListSum = 0;
-            // A null list on either side throws here, because foreach needs a collection.
+            // A null list is equal only to another null list.
+            if (list == null || CarrierList == null) return list == CarrierList;
             foreach (short Is in list)
             {
                 listSum = listSum + Is;
@@ -96,7 +98,7 @@ namespace Taltebex.Bus.TicketReportsNational.Entities
             {
                 currentListSum = currentListSum + Is;
             }
-            return currentListSum == listSum;
+            return currentListSum == listSum && new HashSet<short>(list).SetEquals(CarrierList);
         }
 
         #endregion
