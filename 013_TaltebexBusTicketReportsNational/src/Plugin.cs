@@ -16,7 +16,7 @@ namespace Taltebex.Bus.TicketReportsNational
         public bool ShowModalWindow { get { return false; } }
         public object OwnHost { get { return null; } }
         private IGalridexControl _IVControl;
-        public IGalridexControl VControl { get { return this._IVControl; } }
+        public IGalridexControl VControl { get { return this.IVControl; } }
 
         public string[] Roles { get; set; } = new string[0];
 
