@@ -37,7 +37,7 @@ namespace Taltebex.Bus.WebModule
         {
             get
             {
-                return _IVControl;
+                return IVControl;
             }
         }
 
