@@ -15,14 +15,14 @@ namespace Taltebex.ComponentsSupport.Control
 
     /// <summary>
     /// Orders items by their ToString text, ignoring letter case under the current culture. A null
-    /// item throws on ToString.
+    /// item sorts before any other item.
     /// </summary>
     public class BASEComparer : IComparer
     {
         public int Compare(object x, object y)
         {
             CaseInsensitiveComparer c = new CaseInsensitiveComparer();
-            return c.Compare(x.ToString(), y.ToString());
+            return c.Compare(x == null ? null : x.ToString(), y == null ? null : y.ToString());
         }
     }
 }
