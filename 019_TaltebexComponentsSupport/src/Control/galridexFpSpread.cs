@@ -530,7 +530,7 @@ namespace Taltebex.ComponentsSupport.Control
             {
                 // The active row itself is checked first, so typing more letters that still match
                 // keeps the same row.
-                if (this.ActiveSheet.Cells[i, AdvancedSearchColumn].Value.ToString().Trim().ToLower().StartsWith(SearchString))
+                if (Convert.ToString(this.ActiveSheet.Cells[i, AdvancedSearchColumn].Value).Trim().ToLower().StartsWith(SearchString))
                 {
                     NowyIndex = i;
                     break;
@@ -538,9 +538,9 @@ namespace Taltebex.ComponentsSupport.Control
             }
             if (NowyIndex == -1)
             {
-                for (int i = 0; i <= stop1; i++)
+                for (int i = 0; i <= stop1 && i < this.ActiveSheet.Rows.Count; i++)
                 {
-                    if (this.ActiveSheet.Cells[i, AdvancedSearchColumn].Value.ToString().Trim().ToLower().StartsWith(SearchString))
+                    if (Convert.ToString(this.ActiveSheet.Cells[i, AdvancedSearchColumn].Value).Trim().ToLower().StartsWith(SearchString))
                     {
                         NowyIndex = i;
                         break;
@@ -563,7 +563,7 @@ namespace Taltebex.ComponentsSupport.Control
                 // are lowered before comparing.
                 char key = (char)keyData;
 
-                if (char.IsLetterOrDigit(key))
+                if (char.IsLetterOrDigit(key) && !char.IsLower(key))
                 {
                     // With right Alt held, a letter that has an entry in the table is replaced by
                     // its Polish character.
@@ -1402,11 +1402,11 @@ namespace Taltebex.ComponentsSupport.Control
                 string t;
                 if (stanOkna.wielkoscLiter)
                 {
-                    t = this.ActiveSheet.Cells[i, index].Value.ToString();
+                    t = Convert.ToString(this.ActiveSheet.Cells[i, index].Value);
                 }
                 else
                 {
-                    t = this.ActiveSheet.Cells[i, index].Value.ToString().ToLower();
+                    t = Convert.ToString(this.ActiveSheet.Cells[i, index].Value).ToLower();
                 }
                 // indexDopasuj selects the match rule: 0 contains, 1 equal, 2 starts with. Case is
                 // ignored unless wielkoscLiter is set.
@@ -1432,11 +1432,11 @@ namespace Taltebex.ComponentsSupport.Control
                 string t;
                 if (stanOkna.wielkoscLiter)
                 {
-                    t = this.ActiveSheet.Cells[i, index].Value.ToString();
+                    t = Convert.ToString(this.ActiveSheet.Cells[i, index].Value);
                 }
                 else
                 {
-                    t = this.ActiveSheet.Cells[i, index].Value.ToString().ToLower();
+                    t = Convert.ToString(this.ActiveSheet.Cells[i, index].Value).ToLower();
                 }
                 if (stanOkna.indexDopasuj == 0 && t.Contains(value))
                 {
@@ -1475,11 +1475,11 @@ namespace Taltebex.ComponentsSupport.Control
                 string t;
                 if (stanOkna.wielkoscLiter)
                 {
-                    t = this.ActiveSheet.Cells[i, index].Value.ToString();
+                    t = Convert.ToString(this.ActiveSheet.Cells[i, index].Value);
                 }
                 else
                 {
-                    t = this.ActiveSheet.Cells[i, index].Value.ToString().ToLower();
+                    t = Convert.ToString(this.ActiveSheet.Cells[i, index].Value).ToLower();
                 }
                 if (stanOkna.indexDopasuj == 0 && t.Contains(value))
                 {
@@ -1503,11 +1503,11 @@ namespace Taltebex.ComponentsSupport.Control
                 string t;
                 if (stanOkna.wielkoscLiter)
                 {
-                    t = this.ActiveSheet.Cells[i, index].Value.ToString();
+                    t = Convert.ToString(this.ActiveSheet.Cells[i, index].Value);
                 }
                 else
                 {
-                    t = this.ActiveSheet.Cells[i, index].Value.ToString().ToLower();
+                    t = Convert.ToString(this.ActiveSheet.Cells[i, index].Value).ToLower();
                 }
                 if (stanOkna.indexDopasuj == 0 && t.Contains(value))
                 {
