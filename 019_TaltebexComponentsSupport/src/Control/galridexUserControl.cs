@@ -107,7 +107,7 @@ namespace Taltebex.ComponentsSupport.Control
                             int rp = ctrl.Text.IndexOf(')');
                             string s = ctrl.Text.Substring(lb + 1, rp - lb - 1);
                             int key = 0;
-                            if (int.TryParse(s, out key))
+                            if (int.TryParse(s, out key) && key >= 0 && key <= 9)
                             {
                                 // The number in parentheses becomes the digit key, e.g. "Totals
                                 // (3)" gives '3'.
