@@ -35,7 +35,7 @@ namespace Taltebex.ComponentsSupport.Forms
         {
             if (m.Msg == WM_KEYDOWN)
             {
-                if (this.ActiveControl is FpSpread)
+                if (this.ActiveControl is FpSpread && ((Keys)m.WParam.ToInt32() & Keys.KeyCode) == Keys.Enter)
                 {
                     Message m2 = new Message();
                     ProcessCmdKey(ref m2, Keys.Enter);
