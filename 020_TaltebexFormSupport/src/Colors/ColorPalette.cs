@@ -404,6 +404,7 @@ namespace Taltebex.FormSupport.Colors
         protected void SetDefaultPalette()
         {
             ColorItems.Clear();
+            _selected = -1;
 
             Palette pal = DefaultPalette;
 
