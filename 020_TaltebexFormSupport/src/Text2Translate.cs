@@ -288,11 +288,11 @@ namespace Taltebex.FormSupport
             cWolne_984 = translationManager.GetTranslation(984);
             cWsiada_985 = translationManager.GetTranslation(985);
             cWysiada_986 = translationManager.GetTranslation(986);
-            // Both this line and the next use key 988, so the two fields end up holding the same
-            // translated text. The default for the next field carries a {0} placeholder and this
-            // one does not, so a translation shaped for one may not fit the other.
+            // This line uses key 988. The next field is built from the key 65388 label followed by
+            // a {0} placeholder, matching its default, so the formatted count is still shown after
+            // translation.
             cPrezent_988 = translationManager.GetTranslation(988);
-            cPojemnosc_988 = translationManager.GetTranslation(988);
+            cPojemnosc_988 = translationManager.GetTranslation(65388) + " {0}";
             cPojemnosc_65388 = translationManager.GetTranslation(65388);
             cBladBrakJednoznaczengoWzorca_1355 = translationManager.GetTranslation(1355);
             cBladInnyPrzystanekDomyslny_1356 = translationManager.GetTranslation(1356);
