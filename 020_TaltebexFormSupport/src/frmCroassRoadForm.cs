@@ -132,8 +132,8 @@ namespace Taltebex.FormSupport
                         if (control.Text.Contains('(') && control.Text.Contains(')'))
                         {
                             int posStart = control.Text.IndexOf('(');
-                            int posEnd = control.Text.IndexOf(')');
-                            string orderNo = control.Text.Substring(posStart + 1, posEnd - posStart - 1);
+                            int posEnd = control.Text.IndexOf(')', posStart + 1);
+                            string orderNo = posEnd > posStart ? control.Text.Substring(posStart + 1, posEnd - posStart - 1) : string.Empty;
                             int result = 0;
                             if (int.TryParse(orderNo, out result) && result >= 0 && result <= 9)
                             {
