@@ -125,8 +125,8 @@ namespace Taltebex.Internal
 		{
 			get
 			{
-				// Loaded once and cached; later changes to the file by other processes are not
-				// re-read by this instance.
+				// Loaded and cached; Write clears the cache under the lock, so changes by other
+				// processes are re-read before each write.
 				if (_xmlDocument == null)
 				{
 					_xmlDocument = new XmlDocument();
@@ -280,6 +280,9 @@ namespace Taltebex.Internal
 					return null;
 				}
 			}
+			catch (AbandonedMutexException)
+			{
+			}
 			catch
 			{
 				return null;
@@ -318,6 +321,9 @@ namespace Taltebex.Internal
 					return false;
 				}
 			}
+			catch (AbandonedMutexException)
+			{
+			}
 			catch
 			{
 				return false;
@@ -325,6 +331,7 @@ namespace Taltebex.Internal
 
 			try
 			{
+				_xmlDocument = null;
 				var Node = xmlDocument.SelectSingleNode(string.Format("{0}/{1}", Root, Item));
 				if (Node != null)
 				{
