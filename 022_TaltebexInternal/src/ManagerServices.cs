@@ -25,12 +25,13 @@ namespace Taltebex.Internal
 		{
 			get
 			{
-				// The check happens outside the lock only and not again inside, so concurrent
-				// first calls can each create a separate instance.
+				// The check happens outside the lock and again inside, so concurrent
+				// first calls share a single instance.
 				if (_manager == null)
 				{
 					lock (_obj)
 					{
+						if (_manager == null)
 							_manager = new ManagerServices();
 					}
 				}
