@@ -311,6 +311,12 @@ namespace Taltebex.Library.Login
 			catch (Exception exc)
 			{
 				HandleException(exc);
+				if (client != null)
+				{
+					client.ShowError(exc.Message);
+					client.UnLock();
+					client.Waiting4LoginRequest = false;
+				}
 			}
 		}
 		/// <summary>
