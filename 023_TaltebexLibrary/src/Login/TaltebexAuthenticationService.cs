@@ -105,8 +105,8 @@ namespace Taltebex.Library.Login
                         ExceptionFromThread.Exception = new Taltebex.Interface.Entities.FatalException(resp.ErrMsg);
                         return;
                     }
-                    // The role list is appended to, so a context reused for a second sign-in keeps
-                    // its earlier roles as well.
+                    // The role list is replaced, so a context reused for a second sign-in holds
+                    // only the roles returned now.
                     lock (_serviceContext)
                     {
                         _serviceContext.IdSessionPublic = resp.UserContext.IdSessionPublic;
@@ -115,6 +115,7 @@ namespace Taltebex.Library.Login
                         _serviceContext.IdAgent = resp.UserContext.IdAgent;
                         _serviceContext.AgentName = resp.UserContext.AgentName;                        
 
+                        _serviceContext.Roles.Clear();
                         foreach (Taltebex.Library.Authentication.Role role in resp.UserContext.RoleCollection)
                         {
                             _serviceContext.Roles.Add(role.Name);
