@@ -63,9 +63,10 @@ namespace Taltebex.Library
                     }
 
                     // Reading stops at the end of the detail or at the first empty value.
-                    while (reader.Read() && !string.IsNullOrEmpty(reader.ReadContentAsString()))
+                    string value;
+                    while (reader.Read() && !string.IsNullOrEmpty(value = reader.ReadContentAsString()))
                     {
-                        resourceData.Params.Add(reader.ReadContentAsString());
+                        resourceData.Params.Add(value);
                     }
 
                     reader.Close();
