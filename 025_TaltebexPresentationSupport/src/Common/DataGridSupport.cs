@@ -67,12 +67,12 @@ namespace Taltebex.PresentationSupport.Common
             if (presenter == null)
                 return null;
 
-            var cell = presenter.ItemContainerGenerator.ContainerFromItem(SourceDataGrid.CurrentCell.Item) as DataGridCell;
+            var cell = presenter.ItemContainerGenerator.ContainerFromIndex(SourceDataGrid.Columns.IndexOf(SourceDataGrid.CurrentCell.Column)) as DataGridCell;
 
             if (cell == null)
             {
                 SourceDataGrid.ScrollIntoView(row, SourceDataGrid.CurrentCell.Column);
-                cell = presenter.ItemContainerGenerator.ContainerFromItem(SourceDataGrid.CurrentCell.Item) as DataGridCell;
+                cell = presenter.ItemContainerGenerator.ContainerFromIndex(SourceDataGrid.Columns.IndexOf(SourceDataGrid.CurrentCell.Column)) as DataGridCell;
             }
             return cell;
         }
