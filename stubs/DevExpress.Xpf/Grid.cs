@@ -214,6 +214,11 @@ namespace DevExpress.Xpf.Grid
             return visibleIndex >= 0 && visibleIndex < VisibleRowCount ? visibleIndex : InvalidRowHandle;
         }
 
+        public int GetRowVisibleIndexByHandle(int rowHandle)
+        {
+            return rowHandle >= 0 && rowHandle < VisibleRowCount ? rowHandle : InvalidRowHandle;
+        }
+
         public object GetRow(int rowHandle)
         {
             return rowHandle >= 0 && rowHandle < VisibleRowCount ? Items[rowHandle] : null;

@@ -198,10 +198,10 @@ namespace Taltebex.PresentationSupport.Common
                                                                 // to, so only the snapshot is taken.
                                                                 if (grid.VisibleRowCount > 1)
                                                                 {
-                                                                    // The focused row handle is used here as a visible
-                                                                    // index. For example, with handle 3 it tries visible
-                                                                    // index 4, then 2.
-                                                                    int index = (grid.View as TableView).FocusedRowHandle;
+                                                                    // The focused row handle is converted to its visible
+                                                                    // index. For example, at visible index 3 it tries
+                                                                    // visible index 4, then 2.
+                                                                    int index = grid.GetRowVisibleIndexByHandle((grid.View as TableView).FocusedRowHandle);
                                                                     if (index >= 0)
                                                                     {
                                                                         int lastRowHandle = grid.GetRowHandleByVisibleIndex(index + 1);
@@ -475,7 +475,7 @@ namespace Taltebex.PresentationSupport.Common
                     GalridexGrid grid = obj as GalridexGrid;
                     if (grid.VisibleRowCount > 1)
                     {
-                        int index = (grid.View as TableView).FocusedRowHandle;
+                        int index = grid.GetRowVisibleIndexByHandle((grid.View as TableView).FocusedRowHandle);
                         if (index >= 0)
                         {
                             int lastRowHandle = grid.GetRowHandleByVisibleIndex(index + 1);
