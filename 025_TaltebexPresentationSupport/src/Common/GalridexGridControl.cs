@@ -346,9 +346,9 @@ namespace Taltebex.PresentationSupport.Common
                 }
                 else if (grid.VisibleRowCount == 1)
                 {
-                    // With exactly one visible row, focus is set to this fixed handle instead.
+                    // With exactly one visible row, focus is set to that row's handle.
                     // With no visible rows, nothing changes.
-                    grid.View.FocusedRowHandle = -2147483647;
+                    grid.View.FocusedRowHandle = grid.GetRowHandleByVisibleIndex(0);
                 }
             }
         }
