@@ -42,6 +42,7 @@ namespace Taltebex.PresentationSupport.Common
         /// </summary>
         private double defaultWidth = -1;
         private double defaultHeight = -1;
+        private bool defaultsCaptured = false;
         public GalridexGridSettings()
         {
             InitializeComponent();
@@ -69,7 +70,11 @@ namespace Taltebex.PresentationSupport.Common
 
             if (!DesignMode)
             {
-                SaveSettings(true);
+                if (!defaultsCaptured)
+                {
+                    SaveSettings(true);
+                    defaultsCaptured = true;
+                }
                 LoadSettings(false);
                 CustomDXGridLocalizer.TranslationService = UnityManager.Instance.UnityContainer.Resolve<ITranslationService>();
                 DevExpress.Utils.Localization.XtraLocalizer<DevExpress.Xpf.Grid.GridControlStringId>.Active = new CustomDXGridLocalizer();
@@ -354,7 +359,7 @@ namespace Taltebex.PresentationSupport.Common
             if (localCopy)
             {
                 defaultSettings = WidthIndexNameIndex;
-                if (SaveFormSize)
+                if (SaveFormSize && GridControl != null)
                 {
                     object usc = FindParent<GalridexUserControl>(GridControl);
                     if (usc != null)
@@ -461,15 +466,15 @@ namespace Taltebex.PresentationSupport.Common
 
                 int visibleColsCount = GridControl.Columns.Count;
 
-                // Extra saved entries beyond the grid's column count, and entries that do not
-                // split into exactly four parts, are skipped. This includes the empty entry after
+                // Extra saved entries beyond the grid's column count, and entries that split
+                // into fewer than four parts, are skipped. This includes the empty entry after
                 // the final "|".
                 for (int i = 0; i < cols.Length; i++)
                 {
                     if (i < visibleColsCount)
                     {
                         string[] details = cols[i].Split('_');
-                        if (details.Length == 4)
+                        if (details.Length >= 4)
                         {
                             GridColumn column = GridControl.Columns[i];
                             double width;
@@ -486,7 +491,7 @@ namespace Taltebex.PresentationSupport.Common
                             {
                                 column.Visible = visible;
                             }
-                            if (int.TryParse(details[3], out index))
+                            if (int.TryParse(details[details.Length - 1], out index))
                             {
                                 column.VisibleIndex = index;
                             }
