@@ -91,7 +91,7 @@ namespace Taltebex.PresentationSupport.Common
                 else
                     Thread.Sleep(Level3Sleep);
 
-            } while (_isPressed);
+            } while (_isPressed && sender == backgroundWorker);
         }
 
         private void _RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
