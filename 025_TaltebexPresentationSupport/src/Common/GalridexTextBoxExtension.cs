@@ -13,7 +13,7 @@ namespace Taltebex.PresentationSupport.Common
             "LastValidValue", typeof(string), typeof(GalridexTextBoxExtension), new PropertyMetadata(null));
 
         public static DependencyProperty LastCarretIndexProperty = DependencyProperty.RegisterAttached(
-            "LastCarretIndex", typeof(int), typeof(GalridexTextBoxExtension), new PropertyMetadata(null));
+            "LastCarretIndex", typeof(int), typeof(GalridexTextBoxExtension), new PropertyMetadata(0));
 
         /// <summary>
         /// Extension form for TextBox callers. It writes the same attached value as
