@@ -265,9 +265,10 @@ namespace Taltebex.PresentationSupport.Common
                     message = _exceptionService.Message;
                     if (transporter != null)
                         transporter.ErrMsg = message;
+                    var requiredMessage = message;
                     _dispatcher.BeginInvoke(new Action(() =>
                     {
-                        _dialogService.ShowDialog(DialogType.Information, message);
+                        _dialogService.ShowDialog(DialogType.Information, requiredMessage);
                         DoClose();
                     }), DispatcherPriority.ApplicationIdle);
                 }
