@@ -55,35 +55,35 @@ namespace Taltebex.Profile.Win.Controls
                 {
                     // Single quotes are doubled so that a name such as O'Brien stays inside the
                     // quoted literal of the filter expression.
-                    filter += " AND AkwizytorName LIKE'" + cltFNazwaAgenta.txValue.Text.Trim().Replace("'", "''") + "%'";
+                    filter += " AND AkwizytorName LIKE'" + EscapeLikeValue(cltFNazwaAgenta.txValue.Text.Trim()) + "%'";
                 }
                 if (cltFNazwaAgentaSkr.txValue.Text.Trim() != string.Empty)
                 {
-                    filter += " AND AkwizytorNameSkr LIKE'" + cltFNazwaAgentaSkr.txValue.Text.Trim().Replace("'", "''") + "%'";
+                    filter += " AND AkwizytorNameSkr LIKE'" + EscapeLikeValue(cltFNazwaAgentaSkr.txValue.Text.Trim()) + "%'";
                 }
                 if (cltFKraj.txValue.Text.Trim() != string.Empty)
                 {
-                    filter += " AND CountryName LIKE'" + cltFKraj.txValue.Text.Trim().Replace("'", "''") + "%'";
+                    filter += " AND CountryName LIKE'" + EscapeLikeValue(cltFKraj.txValue.Text.Trim()) + "%'";
                 }
                 if (cltFMiasto.txValue.Text.Trim() != string.Empty)
                 {
-                    filter += " AND CityName LIKE'" + cltFMiasto.txValue.Text.Trim().Replace("'", "''") + "%'";
+                    filter += " AND CityName LIKE'" + EscapeLikeValue(cltFMiasto.txValue.Text.Trim()) + "%'";
                 }
                 if (cltFGID.txValue.Text.Trim() != string.Empty)
                 {
-                    filter += " AND IdAkwizytor LIKE'" + cltFGID.txValue.Text.Trim().Replace("'", "''") + "%'";
+                    filter += " AND IdAkwizytor LIKE'" + EscapeLikeValue(cltFGID.txValue.Text.Trim()) + "%'";
                 }
                 if (cltFNip.txValue.Text.Trim() != string.Empty)
                 {
-                    filter += " AND _NIP LIKE'" + cltFNip.txValue.Text.Trim().Replace("'", "''") + "%'";
+                    filter += " AND _NIP LIKE'" + EscapeLikeValue(cltFNip.txValue.Text.Trim()) + "%'";
                 }
                 if (cltFWojewodztwo.txValue.Text.Trim() != string.Empty)
                 {
-                    filter += " AND VoivodeshipName LIKE'" + cltFWojewodztwo.txValue.Text.Trim().Replace("'", "''") + "%'";
+                    filter += " AND VoivodeshipName LIKE'" + EscapeLikeValue(cltFWojewodztwo.txValue.Text.Trim()) + "%'";
                 }
                 if (cltFNumerUmowy.txValue.Text.Trim() != string.Empty)
                 {
-                    filter += " AND AkwizytorNo LIKE'" + cltFNumerUmowy.txValue.Text.Trim().Replace("'", "''") + "%'";
+                    filter += " AND AkwizytorNo LIKE'" + EscapeLikeValue(cltFNumerUmowy.txValue.Text.Trim()) + "%'";
                 }
                 // Index 0 is skipped, so the first list entry means no profile condition is added.
                 if ((clcProfile.txValue.SelectedIndex > 0) && (clcProfile.txValue.SelectedItem is ProfileItem))
@@ -159,6 +159,18 @@ namespace Taltebex.Profile.Win.Controls
             // The selection is put back only after the filter and colours are applied, so it lands
             // on rows that are still visible.
             if (restoreselection) fpSpread1.restoreSelectionDataSetMode(ViewPort);
+        }
+
+        private static string EscapeLikeValue(string value)
+        {
+            System.Text.StringBuilder sb = new System.Text.StringBuilder(value.Length);
+            foreach (char c in value)
+            {
+                if (c == '*' || c == '%' || c == '[' || c == ']') sb.Append('[').Append(c).Append(']');
+                else if (c == '\'') sb.Append("''");
+                else sb.Append(c);
+            }
+            return sb.ToString();
         }
 
         /// <summary>
