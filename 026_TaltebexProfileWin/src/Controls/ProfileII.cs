@@ -475,7 +475,7 @@ namespace Taltebex.Profile.Win.Controls
 
         private void bZmienProfil_Click(object sender, EventArgs e)
         {
-            if (fpProfile.ActiveSheet != null && fpProfile.ActiveSheet.ActiveRow.Tag != null && fpProfile.ActiveSheet.ActiveRow.Tag is DataLayer.Profile.ProfilGlownyRow)
+            if (fpProfile.ActiveSheet != null && fpProfile.ActiveSheet.ActiveRow != null && fpProfile.ActiveSheet.ActiveRow.Tag != null && fpProfile.ActiveSheet.ActiveRow.Tag is DataLayer.Profile.ProfilGlownyRow)
             {
                 DataLayer.Profile.ProfilGlownyRow PGR = (DataLayer.Profile.ProfilGlownyRow)fpProfile.ActiveSheet.ActiveRow.Tag;
                 // The profile id is put in the shared tmp before the edit dialog opens.
@@ -538,7 +538,7 @@ namespace Taltebex.Profile.Win.Controls
 
         private void bUsunProfil_Click(object sender, EventArgs e)
         {
-            if (fpProfile.ActiveSheet != null && fpProfile.ActiveSheet.ActiveRow.Tag != null && fpProfile.ActiveSheet.ActiveRow.Tag is DataLayer.Profile.ProfilGlownyRow)
+            if (fpProfile.ActiveSheet != null && fpProfile.ActiveSheet.ActiveRow != null && fpProfile.ActiveSheet.ActiveRow.Tag != null && fpProfile.ActiveSheet.ActiveRow.Tag is DataLayer.Profile.ProfilGlownyRow)
             {
                 // The cell position is saved so the cursor stays near the deleted row. It defaults
                 // to 0,0 when there is no active cell.
@@ -602,7 +602,7 @@ namespace Taltebex.Profile.Win.Controls
 
         private void bKopiujProfil_Click(object sender, EventArgs e)
         {
-            if (fpProfile.ActiveSheet != null && 
+            if (fpProfile.ActiveSheet != null && fpProfile.ActiveSheet.ActiveRow != null &&
                 fpProfile.ActiveSheet.ActiveRow.Tag != null && fpProfile.ActiveSheet.ActiveRow.Tag is DataLayer.Profile.ProfilGlownyRow)
             {
                 DataLayer.Profile.ProfilGlownyRow PGR = fpProfile.ActiveSheet.ActiveRow.Tag as DataLayer.Profile.ProfilGlownyRow;
