@@ -254,7 +254,7 @@ namespace Taltebex.Profile.Win.Controls
                     frmError.Call(Controler_Uprawnienia.Instance.transporterUprawnienia.ErrMsg);
                     result = false;
                 }
-            if (Controler_Uprawnienia.Instance.transporterUprawnienia != null) result = true;
+            if (Controler_Uprawnienia.Instance.transporterUprawnienia != null) result = result && Controler_Uprawnienia.Instance.transporterUprawnienia.ErrCode == 0;
 
             if (hide) progressBar.Instance.Hide(this);
 
@@ -286,7 +286,7 @@ namespace Taltebex.Profile.Win.Controls
                     frmError.Call(Controler_Uprawnienia.Instance.transporterUprawnienia.ErrMsg);
                     result = false;
                 }
-            if (Controler_Uprawnienia.Instance.transporterUprawnienia != null) result = true;
+            if (Controler_Uprawnienia.Instance.transporterUprawnienia != null) result = result && Controler_Uprawnienia.Instance.transporterUprawnienia.ErrCode == 0;
 
             if (hide) progressBar.Instance.Hide(this);
 
