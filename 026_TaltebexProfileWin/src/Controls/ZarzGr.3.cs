@@ -244,7 +244,9 @@ namespace Taltebex.Profile.Win.Controls
                     fpGrupy.getSelection();
                     fpCzas.getSelection();
 
-                    if (UsunIntervalGroup(true, false, idGroup))
+                    if (!UsunIntervalGroup(true, false, idGroup))
+                        progressBar.Instance.Hide(this);
+                    else
                     {
                         // Before reloading, pick the neighbour that will stay selected: the
                         // previous row when the deleted row is last, otherwise the next one. The
