@@ -146,8 +146,8 @@ namespace Taltebex.Profile.Win.DataLayer
 
         /// <summary>
         /// Completion handler for the sales agent list. It releases the waiting screen's event both
-        /// on success and on an exception. A failed reply returns before that, and the event is not
-        /// set here.
+        /// on success and on an exception. A failed reply that is not retried also sets it before
+        /// returning.
         /// </summary>
         private static void AkwizytorCodeList_Gotowe(object sender, AkwizytorCodeListCompletedEventArgs e)
         {
@@ -165,6 +165,8 @@ namespace Taltebex.Profile.Win.DataLayer
                     ManagerServices.Manager.WebServiceErrorHandler.Handle(e.Error, e.UserState, _service0, out _retryProcessed, StopReply());
                     if (_retryProcessed)
                         replyCount = ++replyCount;
+                    else if (_transporter != null)
+                        Controler_Start.Instance.EVENT(_transporter.hwnd).Set();
                     return;
                 }
                 // A successful reply ends the run of failures, so later calls start again with a
