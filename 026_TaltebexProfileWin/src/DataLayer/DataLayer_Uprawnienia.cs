@@ -1897,13 +1897,15 @@ namespace Taltebex.Profile.Win.DataLayer
 
                             addU.IsLocked = item.IsLocked;
 
-                            // This cast runs even when Kierunek has no value, in which case
-                            // reading the nullable throws, the catch hands the exception to
-                            // DoProcessException and the rows already added stay in the table.
+                            // This cast runs only when Kierunek has a value; otherwise both
+                            // columns keep whatever the new row already held.
                             // IdKierunek here is the raw enum value, unlike the antena handler,
                             // which assigns 0, 2 and 1 by hand.
-                            addU.IdKierunek = (int)item.Kierunek; 
-                            addU.defKierunek = (int)item.Kierunek;  
+                            if (item.Kierunek.HasValue)
+                            {
+                                addU.IdKierunek = (int)item.Kierunek.Value;
+                                addU.defKierunek = (int)item.Kierunek.Value;
+                            }
 
                             addU.MiastoDo = item.MiastoDo;
                             addU.MiastoZ = item.MiastoZ;
