@@ -195,10 +195,13 @@ namespace Taltebex.Profile.Win.DataLayer
                             else rowBusiness.Kierunek = "";
 
                             rowBusiness.IsLocked = data.IsLocked;
-                            // IdKierunek and defKierunek both take the numeric value of the enum.
-                            // defKierunek keeps the value as loaded.
-                            rowBusiness.IdKierunek = (int)data.Kierunek;
-                            rowBusiness.defKierunek = (int)data.Kierunek;
+                            // IdKierunek and defKierunek both take the numeric value of the enum,
+                            // when there is one. defKierunek keeps the value as loaded.
+                            if (data.Kierunek.HasValue)
+                            {
+                                rowBusiness.IdKierunek = (int)data.Kierunek;
+                                rowBusiness.defKierunek = (int)data.Kierunek;
+                            }
                             rowBusiness.MiastoDo = data.MiastoDo;
                             rowBusiness.MiastoZ = data.MiastoZ;
 
