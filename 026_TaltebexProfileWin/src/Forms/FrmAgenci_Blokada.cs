@@ -571,9 +571,8 @@ namespace Taltebex.Profile.Win.Forms
                     result = false;
                 }
             }
-            // A non-null reply resets the result to true even after an error above. The route
-            // lists are taken as they are, even when ErrCode is non-zero.
-            if (Controler_Agenci.Instance.transporterLocks != null)
+            // The route lists are taken from the reply only when no error was reported above.
+            if (Controler_Agenci.Instance.transporterLocks != null && result)
             {
                 this.TrasaItems = Controler_Agenci.Instance.transporterLocks.TrasaItems;
                 this.PrzewoznikItems = Controler_Agenci.Instance.transporterLocks.PrzewoznikItems;
