@@ -379,7 +379,7 @@ namespace Taltebex.Profile.Win.Forms
                 frmError.Call(Controler_Uprawnienia.Instance.transporterUprawnienia.ErrMsg);
                 ret = false;
             }
-            if (Controler_Uprawnienia.Instance.transporterUprawnienia != null)
+            if (Controler_Uprawnienia.Instance.transporterUprawnienia != null && ret)
             {
                 ret = true;
             }
@@ -774,7 +774,7 @@ namespace Taltebex.Profile.Win.Forms
         /// </summary>
         private void bZnak_Click(object sender, EventArgs e)
         {
-            foreach (int x in getSelection(fpDodane))
+            foreach (int x in new HashSet<int>(getSelection(fpDodane)))
             {
                 if (fpDodane.ActiveSheet.Rows[x].Tag != null) // nie mogę zmienić uprawnień jeżeli nie mam poprawnego rekordu.
                 {
