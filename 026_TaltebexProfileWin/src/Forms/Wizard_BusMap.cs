@@ -338,10 +338,6 @@ namespace Taltebex.Profile.Win.Forms
                     wynik = false;
                 }
             }
-            if (Taltebex.Profile.Win.Controls.Controler_Uprawnienia.Instance.transporterUprawnienia != null)
-            {
-                wynik = true;
-            }
             if (hide)
             {
                 progressBar.Instance.Hide(this);
@@ -660,7 +656,10 @@ namespace Taltebex.Profile.Win.Forms
                 {
                     for (int i = s.Row; i < s.RowCount + s.Row; i++)
                     {
-                        result.Add(i);
+                        if (!result.Contains(i))
+                        {
+                            result.Add(i);
+                        }
                     }
                 }
             }
