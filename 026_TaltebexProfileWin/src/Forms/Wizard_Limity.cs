@@ -817,7 +817,8 @@ namespace Taltebex.Profile.Win.Forms
                 {
                     for (int i = SELECT.Row; i < SELECT.RowCount + SELECT.Row; i++)
                     {
-                        ActiveRow.Add(i);
+                        if (!ActiveRow.Contains(i))
+                            ActiveRow.Add(i);
                     }
                 }
             }
