@@ -251,10 +251,8 @@ namespace Taltebex.Profile.Win.Forms
                 Taltebex.FormSupport.frmError.Call(Controler_Uprawnienia.Instance.transporterUprawnienia.ErrMsg);
                 wynik = false;
             }
-            // Whenever a transporter is present, this sets the result back to true and overrides
-            // the ErrCode failure above. Only a thrown exception with no transporter ends up as
-            // false.
-            if (Controler_Uprawnienia.Instance.transporterUprawnienia != null)
+            // A transporter present keeps the result true only when no error was reported above.
+            if (Controler_Uprawnienia.Instance.transporterUprawnienia != null && wynik)
             {
                 wynik = true;
             }
@@ -520,8 +518,7 @@ namespace Taltebex.Profile.Win.Forms
 
         /// <summary>
         /// Adds the active row to the selection and then expands every range into row indexes. A
-        /// row covered by overlapping ranges can show up more than once, so bZnak_Click would
-        /// toggle it twice.
+        /// row covered by overlapping ranges is listed only once, so bZnak_Click toggles it once.
         /// </summary>
         private int[] getSelection(FarPoint.Win.Spread.FpSpread fp)
         {
@@ -533,7 +530,10 @@ namespace Taltebex.Profile.Win.Forms
                 {
                     for (int w = zakres.Row; w < zakres.RowCount + zakres.Row; w++)
                     {
-                        wiersze.Add(w);
+                        if (!wiersze.Contains(w))
+                        {
+                            wiersze.Add(w);
+                        }
                     }
                 }
             }
