@@ -767,7 +767,7 @@ namespace Taltebex.Profile.Win.Forms
         /// </summary>
         private void bZnak_Click(object sender, EventArgs e)
         {
-            foreach (int index in getSelection(fpDodane))
+            foreach (int index in getSelection(fpDodane).Distinct())
             {
                 if (fpDodane.ActiveSheet.Rows[index].Tag != null)
                 {
