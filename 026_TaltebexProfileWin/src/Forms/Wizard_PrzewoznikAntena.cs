@@ -443,9 +443,9 @@ namespace Taltebex.Profile.Win.Forms
                             fpDodane.ActiveSheet.Cells[0, 1].Locked = true;
                             fpDodane.ActiveSheet.Cells[0, 2].Value = " ";
                             fpDodane.ActiveSheet.Cells[0, 2].Locked = true;
-                            // HR2 holds at least one row here, because a group entry with no
-                            // matching group has already been counted as found and skipped.
-                            fpDodane.ActiveSheet.Cells[0, 3].Value = HR2[0].PrzewoznikAntenaGroupName;
+                            // HR2 is empty here, because the group no longer exists in the
+                            // carrier data, so the group name saved with the position is shown.
+                            fpDodane.ActiveSheet.Cells[0, 3].Value = r._AntenaName;
                             fpDodane.ActiveSheet.Cells[0, 3].Locked = true;
                             fpDodane.ActiveSheet.Cells[0, 4].CellType = cmbocell;
                             fpDodane.ActiveSheet.Cells[0, 4].Value = " ";
@@ -538,7 +538,7 @@ namespace Taltebex.Profile.Win.Forms
             }
                    
 
-            if (Controler_Uprawnienia.Instance.transporterUprawnienia != null)
+            if (Controler_Uprawnienia.Instance.transporterUprawnienia != null && b)
             {
                 b = true;
             }
