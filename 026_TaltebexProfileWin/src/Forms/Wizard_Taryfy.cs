@@ -394,7 +394,7 @@ namespace Taltebex.Profile.Win.Forms
 					ret = false;
 				}
 
-			if (Controler_Uprawnienia.Instance.transporterUprawnienia != null)
+			if (ret && Controler_Uprawnienia.Instance.transporterUprawnienia != null)
 			{
 				ret = true;
 			}
