@@ -283,8 +283,7 @@ namespace Taltebex.Profile.Win.Forms
         /// <summary>
         /// Starts the presenter's load and pumps messages until the controller's _eventDone is
         /// signalled, polling every 10 ms. An exception from the worker thread is shown once and
-        /// then cleared. Because of the final check, ret ends up true whenever
-        /// transporterUprawnienia is non-null, even after an error was shown.
+        /// then cleared. Once an error was shown, ret stays false.
         /// </summary>
         bool PobierzUzytkownikow(bool show, bool hide)
         {
@@ -317,7 +316,7 @@ namespace Taltebex.Profile.Win.Forms
                     frmError.Call(Controler_Uprawnienia.Instance.transporterUprawnienia.ErrMsg);
                     ret = false;
                 }
-            if (Controler_Uprawnienia.Instance.transporterUprawnienia != null)
+            if (ret && Controler_Uprawnienia.Instance.transporterUprawnienia != null)
                 ret = true;
 
             if (hide)
@@ -594,7 +593,7 @@ namespace Taltebex.Profile.Win.Forms
         }
         /// <summary>
         /// Adds the active cell to the selection before collecting row indices. The active row is
-        /// therefore always included, and may appear twice if it was already selected.
+        /// therefore always included, and each row index appears only once.
         /// </summary>
         private int[] getSelection(FpSpread fp)
         {
@@ -606,7 +605,8 @@ namespace Taltebex.Profile.Win.Forms
                 {
                     for (int i = Selection.Row; i < (Selection.RowCount + Selection.Row); i++)
                     {
-                        rows.Add(i);
+                        if (!rows.Contains(i))
+                            rows.Add(i);
                     }
                 }
             }
