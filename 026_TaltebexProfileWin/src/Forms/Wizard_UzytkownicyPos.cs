@@ -337,7 +337,7 @@ namespace Taltebex.Profile.Win.Forms
                 Taltebex.FormSupport.frmError.Call(Taltebex.Profile.Win.Controls.Controler_Uprawnienia.Instance.transporterUprawnienia.ErrMsg);
                 res = false;
             }
-            if (Taltebex.Profile.Win.Controls.Controler_Uprawnienia.Instance.transporterUprawnienia != null)
+            if ((Taltebex.Profile.Win.Controls.Controler_Uprawnienia.Instance.transporterUprawnienia != null) && res)
             {
                 res = true;
             }
@@ -676,7 +676,7 @@ namespace Taltebex.Profile.Win.Forms
         /// </summary>
         private void bZnak_Click(object sender, EventArgs e)
         {
-            foreach (int idx in getSelection(fpDodane))
+            foreach (int idx in getSelection(fpDodane).Distinct())
             {
                 // Red rows with a null Tag are skipped, so their mark cannot be changed.
                 if (fpDodane.ActiveSheet.Rows[idx].Tag != null)
