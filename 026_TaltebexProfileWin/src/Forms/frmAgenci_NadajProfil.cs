@@ -462,8 +462,8 @@ namespace Taltebex.Profile.Win.Forms
 					bRozdziel.Enabled = true;
 				}
 
-				// Only an open-ended period (no end date) can be split, whatever IsCopy set above.
-				if (a2d.IsDateToNull())
+				// Only an open-ended period (no end date) that is not a copy can be split.
+				if (a2d.IsDateToNull() && !a2d.IsCopy)
 				{
 					bRozdziel.Enabled = true;
 				}
@@ -848,7 +848,7 @@ namespace Taltebex.Profile.Win.Forms
 							Akwizytor2DatesRow a2d = fpDaty.ActiveSheet.ActiveRow.Tag as Akwizytor2DatesRow;
 							if (a2d != null)
 							{
-								if (a2d.IsDateToNull())
+								if (a2d.IsDateToNull() && !a2d.IsCopy)
 								{
 										Controler_Agenci.Instance.guid = Guid.Empty;
 									if (fpDaty.ActiveSheet.ActiveRow != null)
