@@ -239,7 +239,7 @@ namespace Taltebex.Profile.Win.Forms
                     // directly. PonowSortowanie restores the order once the loop ends.
                     this.fpDostepne.ActiveSheet.Rows.Add(0, 1);
                     this.fpDostepne.ActiveSheet.Cells[0, 0].Value = record.ProfileName;
-                    this.fpDostepne.ActiveSheet.ActiveRow.Tag = record;
+                    this.fpDostepne.ActiveSheet.Rows[0].Tag = record;
                     this.fpDostepne.ActiveSheet.Cells[0, 0].Locked = true;
                 }
             }
@@ -367,6 +367,7 @@ namespace Taltebex.Profile.Win.Forms
         /// <param name="e">      Argumenty zdarzenia </param>
         private void bDalej_Click(object sender, EventArgs e)
         {
+            this.doClose = true;
             // Pages are validated in order. Page 1 checks the dates, page 2 requires at least one
             // chosen profile, and the last click writes the data and closes.
             if (this.AktualnaStrona == 1)
@@ -701,6 +702,10 @@ namespace Taltebex.Profile.Win.Forms
 
             foreach (DataLayer.Akwizytor2Profile.Akwizytor2DatesRow row in Controler_Agenci.Instance.Akwizytor2ProfileDataSet.Akwizytor2Dates)
             {
+                // The shared data set may still hold another agent's periods (several agents get
+                // this wizard one after another); only this agent's periods can overlap.
+                if (row.IdAkwizytor != this.subagent.IdAkwizytor)
+                    continue;
                 DateTime rowStart = row.DateFrom;
                 DateTime? rowEnd;
                 if (row.IsDateToNull())
@@ -718,7 +723,7 @@ namespace Taltebex.Profile.Win.Forms
                 // two overlap.
                 if (pEnd is null && rowEnd is null)
                 {
-                    return s;
+                    return _com_NakladanieOkresowCzasowych;
                 }
 
                 bool option1 = false;
@@ -742,7 +747,7 @@ namespace Taltebex.Profile.Win.Forms
                 }
                 if (option1 && option2)
                 {
-                    return s;
+                    return _com_NakladanieOkresowCzasowych;
                 }
 
             }
