@@ -142,7 +142,8 @@ namespace Taltebex.Profile.Win.Forms
 				// The copy must run before the dates are set, because it creates
 				// NowyAkwizytor2DatesRow, which the next lines write to. The copy takes no dates
 				// from the old row.
-				KopiujProfileiAgentow(akwizytor2DatesRow);
+				// A retry after a failed save reuses the rows copied by the first attempt.
+				if (NowyAkwizytor2DatesRow == null) KopiujProfileiAgentow(akwizytor2DatesRow);
 
 				DateTime dt = dtDataRozdzielajaca.Value.Date;
 
