@@ -412,10 +412,10 @@ namespace Taltebex.Profile.Win.Forms
                     if (item.IsDateToNull() == false)
                         stopElse = item.DateTo;
 
-                    // Two open-ended ranges always overlap, so the method returns here. kom is
-                    // still empty at this point, so the caller sees no error.
+                    // Two open-ended ranges always overlap, so the method returns the range
+                    // overlap message here.
                     if (stop == null && stopElse == null)
-                        return kom;
+                        return _com_ProfilWersjaZakresy;
                     else
                     {
                         // Half-open overlap test: [start, stop) and [startElse, stopElse) overlap
@@ -435,10 +435,10 @@ namespace Taltebex.Profile.Win.Forms
                         else if (startElse < stop)
                             d2ok = true;
 
-                        // On overlap this returns kom, which is still empty. The overlap is found
-                        // but not reported, and the same holds for the open-ended case above.
+                        // On overlap this returns the range overlap message, as in the
+                        // open-ended case above.
                         if (d1ok == true && d2ok == true)
-                            return kom;
+                            return _com_ProfilWersjaZakresy;
                     }
                 }
             }
@@ -640,7 +640,7 @@ namespace Taltebex.Profile.Win.Forms
                     {
                         AgentSystem agent = item.Tag as AgentSystem;
                         //dodajemy wpis
-                        if (ak2Subagent.Where(x => x.IdAgent == agent.IdAgent).Count() == 0)
+                        if (ak2Subagent.Where(x => x.IdAgent == agent.IdAgent).Count() == 0 && dodaneAgenci.Contains(agent.IdAgent) == false)
                         {
                             AkwizytorDates2SubAgentRow row2 = (AkwizytorDates2SubAgentRow)Taltebex.Profile.Win.Controls.Controler_Agenci.Instance.Akwizytor2ProfileDataSet.AkwizytorDates2SubAgent.NewRow();
                             row2.IdAgent = agent.IdAgent;
@@ -743,7 +743,10 @@ namespace Taltebex.Profile.Win.Forms
             this.doClose = true;
             bool ok=AktualizujProfileAkwizytora();
             if (ok == false)
+            {
                 doClose = false;
+                Taltebex.Profile.Win.Controls.Controler_Agenci.Instance.Akwizytor2ProfileDataSet.RejectChanges();
+            }
 
             // Close always runs. When saving failed, doClose == false makes FormClosing cancel the
             // close, so the dialog stays open with the data the user entered.
