@@ -204,6 +204,8 @@ namespace Taltebex.Profile.Win.Forms
             {
 
                 TOSelectList.Clear();
+                foreach (var item in TOHideList)
+                    item.Visible = true;
                 TOHideList.Clear();
                 _TOSelectList.Clear();
                 _TOHideList.Clear();
@@ -482,7 +484,7 @@ namespace Taltebex.Profile.Win.Forms
         {
             // A node that the filter marked as its target stays collapsed, so the highlighted
             // match is the last visible row of its path.
-            if (_TOSelectList.Contains(e.Node))
+            if (TOSelectList.Contains(e.Node))
             {
                 e.CanExpand = false;
                 return;
