@@ -189,12 +189,14 @@ namespace Taltebex.Profile.Win.Forms
         {
             var selectedAgent = getSelectedAgent();
 
-            if (selectedAgent != null)
+            if (selectedAgent == null)
             {
-                Taltebex.Profile.Win.Controls.Controler_Agenci.Instance.selectedAgentSystem = selectedAgent;
+                // The OK button's own result would close the dialog with OK; nothing was chosen.
+                DialogResult = System.Windows.Forms.DialogResult.Cancel;
+                return;
             }
-            // OK is returned even when no row is active, in which case selectedAgentSystem keeps
-            // its previous value.
+            Taltebex.Profile.Win.Controls.Controler_Agenci.Instance.selectedAgentSystem = selectedAgent;
+            // OK is returned only when a row is active; otherwise the dialog closes with Cancel.
             DialogResult = System.Windows.Forms.DialogResult.OK;
             Close();
         }
