@@ -195,8 +195,7 @@ namespace Taltebex.Profile.Win.Forms
                 }
                 else
                 {
-                    // Only the main profile table is rolled back here. In a copy, the version,
-                    // detail and line rows added by KopiuProfil are not touched by this call.
+                    // Only the main profile table is rolled back here.
                     DataSetControler.Me.ProfileDataSet.ProfilGlowny.RejectChanges();
                     this.DialogResult = DialogResult.Cancel;
                     doClose = false;
@@ -263,6 +262,9 @@ namespace Taltebex.Profile.Win.Forms
                 }
                 else
                 {
+                    DataSetControler.Me.ProfileDataSet.ProfilWersjaSzczegolyLinie.RejectChanges();
+                    DataSetControler.Me.ProfileDataSet.ProfilWersjaSzczegoly.RejectChanges();
+                    DataSetControler.Me.ProfileDataSet.ProfilWersja.RejectChanges();
                     DataSetControler.Me.ProfileDataSet.ProfilGlowny.RejectChanges();
                     this.DialogResult = DialogResult.Cancel;
                     doClose = false;
