@@ -236,6 +236,7 @@ namespace Taltebex.Profile.Win.Forms
                                         cel.ActiveSheet.Cells[0, 1].Value = AktywnaTrasa.IdTrasa;
                                         cel.ActiveSheet.Cells[0, 1].Locked = true;
                                         cel.ActiveSheet.Rows[0].Tag = AktywnaTrasa;
+                                        zrodlo.ActiveSheet.Rows[i].Tag = false;
                                     }
                                 }
 
@@ -249,6 +250,7 @@ namespace Taltebex.Profile.Win.Forms
                                     cel.ActiveSheet.Cells[0, 1].Value = "*";
                                     cel.ActiveSheet.Cells[0, 1].Locked = true;
                                     cel.ActiveSheet.Rows[0].Tag = AktywnaTrasa;
+                                    zrodlo.ActiveSheet.Rows[i].Tag = false;
 
                                     // toRemove only grows when the target is the grid named
                                     // "fpDodaneTrasy"; moving a carrier entry anywhere else takes
@@ -266,7 +268,13 @@ namespace Taltebex.Profile.Win.Forms
 
                             // Only the first selection range is moved and removed; rows in other
                             // ranges stay where they are.
-                            zrodlo.ActiveSheet.RemoveRows(sel[0].Row, sel[0].RowCount);
+                            for (int i = sel[0].Row + sel[0].RowCount - 1; i >= sel[0].Row; i--)
+                            {
+                                if (zrodlo.ActiveSheet.Rows[i].Tag is Boolean && (bool)zrodlo.ActiveSheet.Rows[i].Tag == false)
+                                {
+                                    zrodlo.ActiveSheet.Rows.Remove(i, 1);
+                                }
+                            }
                             zrodlo.ActiveSheet.ClearSelection();
 
                             if (cel.Name == "fpDodaneTrasy")
