@@ -471,6 +471,7 @@ namespace Taltebex.Profile.Win.Forms
             {
                 AktualnyProfilEksport = -1;
             }
+            UpdateOperacje();
         }
 
         private void UsunTrase(FpSpread zrodlo, FpSpread cel)
