@@ -129,7 +129,7 @@ namespace Taltebex.Profile.Win.Forms
 
             if (Controler_Profile.Instance.transporterProfile != null && Controler_Profile.Instance.transporterProfile.ErrCode != 0)
             {
-                frmError.Call(Controler_Profile.Instance.transporterLocks.ErrMsg);
+                frmError.Call(Controler_Profile.Instance.transporterProfile.ErrMsg);
                 rezultat = false;
             }
 
