@@ -19,6 +19,8 @@ namespace Taltebex.Profile.Win.Forms
         {
             int licznik = 0;
             int licznik2 = 0;
+            fpGrupyDost.ActiveSheet.Rows.Count = 0;
+            fpGrupyDodane.ActiveSheet.Rows.Count = 0;
             foreach (Group item in GroupItems)
             {
                 // A group counts as assigned when any detail line for this version carries its
@@ -27,8 +29,7 @@ namespace Taltebex.Profile.Win.Forms
                 if (itemCheck.Length == 0)
                 {
                     // Each row is appended at the end, and its counter equals that row's index
-                    // only while the grid starts empty. WypelnianieSiatekTras clears only the
-                    // route grids, so group grids must be empty before this call.
+                    // only while the grid starts empty, so both group grids are emptied above.
                     fpGrupyDost.ActiveSheet.AddRows(fpGrupyDost.ActiveSheet.Rows.Count, 1);
                     fpGrupyDost.ActiveSheet.Cells[licznik, 0].Value = item.GroupName;
                     fpGrupyDost.ActiveSheet.Cells[licznik, 0].Locked = true;
@@ -521,7 +522,7 @@ namespace Taltebex.Profile.Win.Forms
                             for (int i = cel.ActiveSheet.Rows.Count - 1; i >= 0; i--)
                             {
                                 FarPoint.Win.Spread.Row row = cel.ActiveSheet.Rows[i];
-                                if (row.Tag is Route && (row.Tag as Route).IdPrzewoznik == p)
+                                if (row.Tag is Route && (row.Tag as Route).IdPrzewoznik == p && (row.Tag as Route).IdTrasa != "")
                                 {
                                     zrodlo.ActiveSheet.Rows.Add(0, 1);
                                     zrodlo.ActiveSheet.Cells[0, 0].Value = (row.Tag as Route).PrzewoznikNazwa;
