@@ -378,15 +378,17 @@ namespace Taltebex.Profile.Win.Forms
                     Carrier p = PrzewoznikItems.Find(x => x.IdPrzewoznik == r.IdPrzewoznik);
                     // -1 means no route has been added yet, so any carrier is accepted and its
                     // profile becomes the current one.
-                    if (AktualnyProfilEksport == -1 || p.ProfilEksport == AktualnyProfilEksport)
+                    if (AktualnyProfilEksport == -1 || (p != null && p.ProfilEksport == AktualnyProfilEksport))
                     {
                         try
                         {
+                            // The profile is assigned before the move so the operations are rebuilt
+                            // with it; the catch restores it if the move fails.
+                            if (p != null)
+                                AktualnyProfilEksport = p.ProfilEksport;
                             PrzeniesElement(fpDostepne, fpDodane, "+");
                             ActiveControl = fpDodane;
                             fpDodane.ShowActiveCellEx();
-                            // The profile is assigned only after the move succeeds.
-                            AktualnyProfilEksport = p.ProfilEksport;
                         }
                         catch { AktualnyProfilEksport = profilAkt; }
                     }
