@@ -177,6 +177,16 @@ namespace Taltebex.Profile.Win.Forms
             // re-synced from those Tags.
             DeserializujForme();
 
+            // The card type requested by the transport takes precedence over the restored one.
+            if (transportStaliKlienciSzukaj != null)
+            {
+                foreach (ComboItem typKarty in clcTypKarty.txValue.Items)
+                {
+                    if (typKarty.id == transportStaliKlienciSzukaj.iCardType)
+                        clcTypKarty.txValue.SelectedItem = typKarty;
+                }
+            }
+
             // "*" means a contains match and anything else means an exact match. Image 2 is the
             // star and image 3 is the equals sign.
             if ((string)bDokladnie.Tag == "*")
@@ -547,12 +557,12 @@ namespace Taltebex.Profile.Win.Forms
 
             }
             // The city is filtered by the combo's display text, not by IdCity.
-            if (cbMiasto.Checked)
+            if (cbWgDanychAdresowych.Checked && cbMiasto.Checked)
             {
                 filtr.CityName = cMiasto.Text.Trim();
                 
             }
-            if (cbDataUrodzenia.Checked)
+            if (cbWgDanychAdresowych.Checked && cbDataUrodzenia.Checked)
             {
                 filtr.BirthDate = dtDataUrodzenia.Value;
                 // "=" gives Exact, ">>" gives GreaterThanParam, and anything else gives
@@ -626,6 +636,8 @@ namespace Taltebex.Profile.Win.Forms
                 {
                     filtr.AddressProcess = false;
                 }
+            }
+            {
                 // For each consent, "Pomiń" leaves the field unset. The Z option gives true, and
                 // the B option gives false.
                 if (cbZgody.Checked)
