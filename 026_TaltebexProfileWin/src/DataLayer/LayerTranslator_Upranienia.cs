@@ -286,7 +286,7 @@ namespace Taltebex.Profile.Win.DataLayer {
                     }
                 }
                 request.ParNazwaBGrupaListInsert = positionInsertList.ToArray();
-                request.IdParBusMapListDelete = positionDeleteList.ToArray();
+                request.IdParNazwaBGrupaListDelete = positionDeleteList.ToArray();
             }
 
 

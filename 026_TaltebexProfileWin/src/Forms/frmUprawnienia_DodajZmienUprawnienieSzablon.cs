@@ -22,8 +22,8 @@ namespace Taltebex.Profile.Win.Forms
 
         #region Zmienne 
         /// <summary>
-        /// Last page number. The constructor resets it to lista.Length + 1, one page per requested
-        /// id plus the closing page 100. bDalej_Click saves when CurrentPage reaches this value.
+        /// Last page number. The constructor resets it to Pages.Count, the number of pages actually
+        /// created. bDalej_Click saves when CurrentPage reaches this value.
         /// </summary>
         int maxPages = 2;
         /// <summary>
@@ -79,7 +79,7 @@ namespace Taltebex.Profile.Win.Forms
             zainicjowano_poprawnie = initComponents(lista);
             // Page 1 is shown right away. If no page was created, Pages is empty and Pages[0]
             // throws.
-            maxPages = lista.Length + 1;
+            maxPages = Pages.Count;
             WyswietlStrone(1);
         }
 
@@ -396,8 +396,8 @@ namespace Taltebex.Profile.Win.Forms
                 tr.Delete();
             }
             DataRow[] temprows4;
-            // UserAkwizytorPos and ParTaryfa key the position by IdPosition. The other tables use
-            // IdPozycji.
+            // UserAkwizytorPos, ParTaryfa, parLimit and parLimitProfile key the position by
+            // IdPosition. The other tables use IdPozycji.
             temprows4 = Controler_Uprawnienia.Instance.GrupyDataSet.UserAkwizytorPos.Select("IdPosition='" + temp.IdPozycji + "'");
             foreach (DataRow tr in temprows4)
             {
@@ -424,6 +424,18 @@ namespace Taltebex.Profile.Win.Forms
             DataRow[] temprows8;
             temprows8 = Controler_Uprawnienia.Instance.GrupyDataSet.ParTaryfa.Select("IdPosition='" + temp.IdPozycji + "'");
             foreach (DataRow tr in temprows8)
+            {
+                tr.Delete();
+            }
+            foreach (DataRow tr in Controler_Uprawnienia.Instance.GrupyDataSet.parNazwaBGrupa.Select("IdPozycji='" + temp.IdPozycji + "'"))
+            {
+                tr.Delete();
+            }
+            foreach (DataRow tr in Controler_Uprawnienia.Instance.GrupyDataSet.parLimit.Select("IdPosition='" + temp.IdPozycji + "'"))
+            {
+                tr.Delete();
+            }
+            foreach (DataRow tr in Controler_Uprawnienia.Instance.GrupyDataSet.parLimitProfile.Select("IdPosition='" + temp.IdPozycji + "'"))
             {
                 tr.Delete();
             }
@@ -484,6 +496,9 @@ namespace Taltebex.Profile.Win.Forms
                             if (!AktualizujDane(true, true, IdSubgroup))
                                 doClose = false;
                         }
+
+                if (!doClose)
+                    Controler_Uprawnienia.Instance.GrupyDataSet.RejectChanges();
 
 
                 // When a save failed, doClose is false and FormClosing cancels this close. The
