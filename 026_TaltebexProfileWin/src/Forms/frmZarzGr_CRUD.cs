@@ -283,6 +283,7 @@ namespace Taltebex.Profile.Win.Forms
         private bool Aktualizuj_Dodaj(bool show, bool hide)
         {
             bool ret = true;
+            this.commonOkCancel1.bOK.Enabled = false;
 
             if (show) progressBar.Instance.Show(this);
             Application.DoEvents();
@@ -326,6 +327,7 @@ namespace Taltebex.Profile.Win.Forms
                 }
             }
 
+            this.commonOkCancel1.bOK.Enabled = true;
             if (hide) progressBar.Instance.Hide(this);
 
             return ret;
