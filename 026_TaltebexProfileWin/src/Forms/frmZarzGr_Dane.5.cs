@@ -628,7 +628,7 @@ namespace Taltebex.Profile.Win.Forms
             {
                 if (transporterGrupy.ErrCode != 0)
                 { FormSupport.frmError.Call(transporterGrupy.ErrMsg); rezultat = false; }
-                else
+                else if (rezultat)
                 {
                     // The dictionary is cleared first, so profiles left from an earlier load do
                     // not stay next to the new ones.
