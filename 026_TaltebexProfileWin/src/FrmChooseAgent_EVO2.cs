@@ -205,8 +205,7 @@ namespace Taltebex.Profile.Win
             }
             DialogResult = DialogResult.OK;
             // GalridexDialogResult mirrors DialogResult for callers that read the outcome after the
-            // form has closed; FormClosing can still change DialogResult to Cancel without
-            // updating this field.
+            // form has closed; FormClosing sets both to Cancel when it overrides the result.
             GalridexDialogResult = DialogResult.OK;
         }
 
@@ -267,11 +266,13 @@ namespace Taltebex.Profile.Win
                 else
                 {
                     DialogResult = frmCancel();
+                    GalridexDialogResult = DialogResult.Cancel;
                 }
             }
             else
             {
                 DialogResult = frmCancel();
+                GalridexDialogResult = DialogResult.Cancel;
             }
 
         }
