@@ -788,7 +788,7 @@ namespace Taltebex.Profile.Win.Translation
       // assignments does not matter to each other, because none of them reads another field. The
       // language switch above is the only step that must come first.
       text_1610 = TranslationManager.GetTranslation(1610);
-      text_5409 = TranslationManager.GetTranslation(65409);
+      text_5409 = TranslationManager.GetTranslation(5409);
       text_5610 = TranslationManager.GetTranslation(5610);
       text_5611 = TranslationManager.GetTranslation(5611);
       text_5612 = TranslationManager.GetTranslation(5612);
@@ -1256,6 +1256,7 @@ namespace Taltebex.Profile.Win.Translation
       text_6187 = TranslationManager.GetTranslation(6187);
       text_6188 = TranslationManager.GetTranslation(6188);
       text_6189 = TranslationManager.GetTranslation(6189);
+      text_6190 = TranslationManager.GetTranslation(6190);
       text_6197 = TranslationManager.GetTranslation(6197);
       text_6198 = TranslationManager.GetTranslation(6198);
       text_6199 = TranslationManager.GetTranslation(6199);
