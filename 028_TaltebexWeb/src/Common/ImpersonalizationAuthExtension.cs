@@ -62,6 +62,23 @@ namespace Taltebex.Web.Common
         private extern static bool CloseHandle(IntPtr handle);
         #endregion
 
+        private WindowsIdentity _identity;
+        private WindowsImpersonationContext _impersonationContext;
+
+        private void RevertImpersonation()
+        {
+            if (_impersonationContext != null)
+            {
+                _impersonationContext.Undo();
+                _impersonationContext = null;
+            }
+            if (_identity != null)
+            {
+                _identity.Dispose();
+                _identity = null;
+            }
+        }
+
         private void SessionExpired(String message)
         {            
             throw new WebSessionExpiredException(message);
@@ -101,11 +118,24 @@ namespace Taltebex.Web.Common
                             // through the catch.
                             throw new Win32Exception(Marshal.GetLastWin32Error());
                         }
-                        WindowsIdentity identity = new WindowsIdentity(phToken);
+                        WindowsIdentity identity;
+                        try
+                        {
+                            identity = new WindowsIdentity(phToken);
+                        }
+                        finally
+                        {
+                            // WindowsIdentity keeps its own duplicate of the token, so the handle
+                            // can be closed once the identity exists.
+                            if(phToken != IntPtr.Zero){
+                                CloseHandle(phToken);
+                            }
+                        }
+                        _identity = identity;
                         // Impersonation happens before the headers are checked. Unlike
                         // AuthExtension, missing headers raise no fault here: the call continues
                         // under the impersonated account with Context.User unchanged.
-                        identity.Impersonate();
+                        _impersonationContext = identity.Impersonate();
 
                         System.Web.HttpContext Context = System.Web.HttpContext.Current;
 
@@ -130,11 +160,6 @@ namespace Taltebex.Web.Common
                             {
                                 System.Threading.Thread.CurrentPrincipal = user;
                             }
-							// WindowsIdentity keeps its own duplicate of the token, so the handle
-							// can be closed once the identity exists.
-							if(phToken != IntPtr.Zero){
-								CloseHandle(phToken);
-							}
                         }
                     }
 
@@ -142,8 +167,12 @@ namespace Taltebex.Web.Common
                     {
                         // Every failure, including logon failure, reaches the client as
                         // WebSessionExpiredException.
+                        this.RevertImpersonation();
                         this.SessionExpired(ex.Message);
                     }
+                    break;
+                case SoapMessageStage.AfterSerialize:
+                    this.RevertImpersonation();
                     break;
             }
 
