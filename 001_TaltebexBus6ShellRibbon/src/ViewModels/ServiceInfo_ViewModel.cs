@@ -162,6 +162,11 @@ namespace Taltebex.Bus6.ShellRibbon.ViewModels
         {
             Transporter WSTransporter = null;
 
+            if (e.Error != null)
+            {
+                base.HideProgress();
+                return;
+            }
             if (e.Result is Transporter)
             {
                 WSTransporter = e.Result as Transporter;
