@@ -229,13 +229,15 @@ namespace Taltebex.Bus.TariffGroupsNational.Views
                     // in one place.
                     ButtonAutomationPeer myButtonAutomationPeer = new ButtonAutomationPeer(bAdd);
                     IInvokeProvider invokeProv = myButtonAutomationPeer.GetPattern(PatternInterface.Invoke) as IInvokeProvider;
-                    invokeProv.Invoke();
+                    if (bAdd.IsEnabled)
+                        invokeProv.Invoke();
                 }
                 else if(Keyboard.IsKeyDown(Key.Left))
                 {
                     ButtonAutomationPeer myButtonAutomationPeer = new ButtonAutomationPeer(bRemove);
                     IInvokeProvider invokeProv = myButtonAutomationPeer.GetPattern(PatternInterface.Invoke) as IInvokeProvider;
-                    invokeProv.Invoke();
+                    if (bRemove.IsEnabled)
+                        invokeProv.Invoke();
                 }
             }
         }
