@@ -83,6 +83,21 @@ namespace Taltebex.Tests.Plugins
         }
 
         [Fact]
+        public void SeriesPickedTwiceStaysOneSeries()
+        {
+            var all = new List<IssuerSeries>
+            {
+                new IssuerSeries { IdCarrier = 1, IdIssuer = 10, IdIssuerSeries = 100 },
+                new IssuerSeries { IdCarrier = 1, IdIssuer = 10, IdIssuerSeries = 103 }
+            };
+            var selected = new ObservableCollection<IssuerSeries> { all[0], all[0] };
+
+            var result = IssuerSeriesItemsFactory.IssuerSeriesFactory(all, selected);
+
+            Assert.Equal(new short?[] { 100 }, result.Select(SS => SS.IdIssuerSeries).ToArray());
+        }
+
+        [Fact]
         public void PickWithoutCarrierGivesNoFilter()
         {
             var all = new List<TariffDescription> { new TariffDescription { IdCarrier = 1, IdTariff = Guid.NewGuid(), IdTariffDescription = Guid.NewGuid() } };
