@@ -251,15 +251,15 @@ namespace Taltebex.Profile.Win.Controls
         #endregion *** Functions ***
 
         /// <summary>
-        /// Any key-down that reaches this control while a spread grid is active is first passed to
-        /// ProcessCmdKey as Return, so the default-button handling there runs before normal
+        /// An Enter key-down that reaches this control while a spread grid is active is first passed
+        /// to ProcessCmdKey as Return, so the default-button handling there runs before normal
         /// processing.
         /// </summary>
         protected override void WndProc(ref Message m)
         {
             if (m.Msg == WM_KEYDOWN)
             {
-                if (ActiveControl is FpSpread)
+                if (ActiveControl is FpSpread && ((Keys)m.WParam.ToInt32() & Keys.KeyCode) == Keys.Return)
                 {
                     Message mf = new Message();
                     this.ProcessCmdKey(ref mf, Keys.Return);
