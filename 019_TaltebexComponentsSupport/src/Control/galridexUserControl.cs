@@ -104,8 +104,8 @@ namespace Taltebex.ComponentsSupport.Control
                         if (ctrl.Text.Contains('(') && ctrl.Text.Contains(')'))
                         {
                             int lb = ctrl.Text.IndexOf('(');
-                            int rp = ctrl.Text.IndexOf(')');
-                            string s = ctrl.Text.Substring(lb + 1, rp - lb - 1);
+                            int rp = ctrl.Text.IndexOf(')', lb + 1);
+                            string s = rp > lb ? ctrl.Text.Substring(lb + 1, rp - lb - 1) : string.Empty;
                             int key = 0;
                             if (int.TryParse(s, out key) && key >= 0 && key <= 9)
                             {
