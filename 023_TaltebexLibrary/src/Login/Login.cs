@@ -156,6 +156,7 @@ namespace Taltebex.Library.Login
                                 _serviceContext.AgentName = response.UserContext.AgentName;
 								_serviceContext.IdAkwizytor=response.UserContext.IdAkwizytor;
 								_serviceContext.IdAgent = response.UserContext.IdAgent;
+								_serviceContext.Roles.Clear();
 								foreach (Role role in response.UserContext.RoleCollection)
 									_serviceContext.Roles.Add(role.Name);
 							}
