@@ -26,6 +26,12 @@ namespace Taltebex.Tests.FormSupport
             {
                 OnMouseDown(new MouseEventArgs(MouseButtons.Left, 1, p.X, p.Y, 0));
             }
+
+            public void Type(Keys key)
+            {
+                Message m = new Message();
+                ProcessCmdKey(ref m, key);
+            }
         }
 
         static void Fill(SheetView sheet, params Agent[] agents)
@@ -81,6 +87,20 @@ namespace Taltebex.Tests.FormSupport
                 Assert.True(grid.restoreSelection());
                 Assert.Equal(0, grid.ActiveSheet.ActiveRowIndex);
                 Assert.Equal(5, ((Agent)grid.ActiveSheet.ActiveRow.Tag).Id);
+            }
+        }
+
+        [Fact]
+        public void TypedSearch_PassesOverAnEmptyCell()
+        {
+            Agent empty = new Agent { Id = 1 }, b = new Agent { Id = 3, Name = "Adam" }, c = new Agent { Id = 5, Name = "Beata" };
+            using (Form form = new Form { Width = 400, Height = 200 })
+            {
+                Grid grid = Build(form, empty, empty, b, c);
+                grid.AdvancedSearchOption = true;
+
+                grid.Type(Keys.B);
+                Assert.Same(c, grid.ActiveSheet.ActiveRow.Tag);
             }
         }
     }
