@@ -295,5 +295,25 @@ namespace Taltebex.Tests.ProfileWin
             Assert.Equal(DialogResult.OK, clicked);
             Assert.Equal("A005", Controler_Agenci.Instance.selectedAgentSystem.IdAgent);
         }
+
+        /// <summary>A bracket typed in the name filter, as in "Biuro [Kraków]", is matched as a character.</summary>
+        [Fact]
+        public void NameFilterTakesABracketAsACharacter()
+        {
+            using (Form form = new Form())
+            {
+                var agenci = new Agenci { Dock = DockStyle.Fill };
+                form.Controls.Add(agenci);
+                form.Show();
+                agenci.GetType().GetMethod("reloadGrid", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(agenci, null);
+                FarPoint.Win.Spread.SheetView sheet = ((FarPoint.Win.Spread.FpSpread)Field(agenci, "fpSpread1")).ActiveSheet;
+                TextBox name = ((Taltebex.FormSupport.ComonLabelText)Field(agenci, "cltFNazwaAgenta")).txValue;
+
+                name.Text = "Biuro [";
+                Assert.Equal(0, sheet.Rows.Count);
+                name.Text = "Biuro";
+                Assert.Equal(1, sheet.Rows.Count);
+            }
+        }
     }
 }
