@@ -1204,11 +1204,12 @@ namespace Taltebex.Profile.Win.Forms
                 // pobiera indeksy wszystkich zaznaczonych wierszy
                 foreach (FarPoint.Win.Spread.Model.CellRange c in Selekcja)
                 {
-                    // A row can be listed more than once when selections overlap, and the sign
-                    // toggle then flips it once for each listing.
+                    // A row covered by overlapping selections is listed once, so the sign
+                    // toggle flips it once.
                     for (int i = c.Row; i < c.RowCount + c.Row; i++)
                     {
-                        ret.Add(i);
+                        if (!ret.Contains(i))
+                            ret.Add(i);
                     }
                 }
             }
