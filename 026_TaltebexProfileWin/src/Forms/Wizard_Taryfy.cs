@@ -762,7 +762,8 @@ namespace Taltebex.Profile.Win.Forms
 				foreach (var sel in sh)
 					for (int j = sel.Row; j < (sel.RowCount + sel.Row); j++)
 					{
-						ret.Add(j);
+						if (!ret.Contains(j))
+							ret.Add(j);
 					}
 			}
 			return ret.ToArray();
