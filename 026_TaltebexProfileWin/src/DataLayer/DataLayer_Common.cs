@@ -111,6 +111,8 @@ namespace Taltebex.Profile.Win.DataLayer
                     ManagerServices.Manager.WebServiceErrorHandler.Handle(e.Error, e.UserState, ip, out callTimeout, StopReply());
                     if (callTimeout)
                         replyCount++;
+                    else if (ts != null)
+                        Controls.Controler_Start.Instance.EVENT(ts.hwnd).Set();
 
                     return;
                 }
