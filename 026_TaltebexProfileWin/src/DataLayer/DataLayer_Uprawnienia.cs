@@ -1653,9 +1653,9 @@ namespace Taltebex.Profile.Win.DataLayer
 
                             // defKierunek keeps the direction the row had when it was loaded, so a
                             // later edit of IdKierunek can be compared against it. When Kierunek
-                            // has no value, IdKierunek is never set and defKierunek copies
-                            // whatever the new row already held.
-                            addU.defKierunek =addU.IdKierunek ;  
+                            // has no value, neither column is set.
+                            if (item.Kierunek.HasValue)
+                                addU.defKierunek =addU.IdKierunek ;  
 
                             if (string.IsNullOrEmpty(item.IdPrzewoznik))
                             {
