@@ -1594,9 +1594,9 @@ namespace Taltebex.Profile.Win.DataLayer
                             }
 
                             // defKierunek takes the code just chosen, so it keeps the direction as
-                            // loaded. When Kierunek has no value, IdKierunek is not set above and
-                            // defKierunek copies whatever the new row holds.
-                            rowBusiness.defKierunek = rowBusiness.IdKierunek;
+                            // loaded. When Kierunek has no value, neither column is set.
+                            if (data.Kierunek.HasValue)
+                                rowBusiness.defKierunek = rowBusiness.IdKierunek;
 
                             // With no carrier id, the carrier name is blanked too, as in the route
                             // loader.
