@@ -87,6 +87,26 @@ namespace Taltebex.Tests.ProfileWin
             Assert.True(Controler_Uprawnienia.Instance._eventDone.WaitOne(0));
         }
 
+        [Fact]
+        public void RouteWithoutDirectionDoesNotStopTheRouteLoad()
+        {
+            var response = new ParPrzewoznikTrasaListResponse
+            {
+                ParPrzewoznikTrasaList = new[]
+                {
+                    new ParPrzewoznikTrasa { IdPrzewoznik = "P01", IdTrasa = "T01", PrzewoznikName = "A" },
+                    new ParPrzewoznikTrasa { IdPrzewoznik = "P01", IdTrasa = "T02", PrzewoznikName = "A", Kierunek = PermissionDirectionEnum.Return }
+                }
+            };
+            var args = new ParPrzewoznikTrasaListCompletedEventArgs(new object[] { response }, null, false, new TransporterUprawnienia());
+
+            CallStatic(typeof(DataLayer_Uprawnienia), "PobierzTrasy_Gotowe", null, args);
+
+            var trasy = Controler_Uprawnienia.Instance.parPrzewoznikTrasaDataSet.ParPrzewoznikTrasa;
+            Assert.Equal(2, trasy.Rows.Count);
+            Assert.Equal(1, trasy.Single(r => r.IdTrasa == "T02").IdKierunek);
+        }
+
         private class RecordingErrorHandler : Taltebex.Interface.IWebServiceErrorHandler
         {
             public Exception Handled;
