@@ -665,9 +665,10 @@ namespace Taltebex.Profile.Win.Forms
             else
             {
                 //dodajemy nowe instancje agentów
+                HashSet<string> dodaneAgenci = new HashSet<string>();
                 foreach (FarPoint.Win.Spread.Row item in fpSubagenci_Dostepni.ActiveSheet.Rows)
                 {
-                    if (item.Tag != null && item.Tag is AgentSystem)
+                    if (item.Tag != null && item.Tag is AgentSystem && dodaneAgenci.Add((item.Tag as AgentSystem).IdAgent))
                     {
                         AgentSystem agent = item.Tag as AgentSystem;
                         //dodajemy wpis
