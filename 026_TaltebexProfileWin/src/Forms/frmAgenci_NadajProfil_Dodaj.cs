@@ -512,9 +512,10 @@ namespace Taltebex.Profile.Win.Forms
             // Ustawienie definicji przydziału profilu 
             if (this.CzyPokazacZakladkePodagentow())
             {
+                HashSet<string> dodaneAgenci = new HashSet<string>();
                 foreach (FarPoint.Win.Spread.Row record in this.fpSubagenci_Dostepni.ActiveSheet.Rows)
                 {
-                    if (record.Tag != null && (record.Tag) is AgentSystem)
+                    if (record.Tag != null && (record.Tag) is AgentSystem && dodaneAgenci.Add((record.Tag as AgentSystem).IdAgent))
                     {
                         AgentSystem a = record.Tag as AgentSystem;
                         DataLayer.Akwizytor2Profile.AkwizytorDates2SubAgentRow  s=   (DataLayer.Akwizytor2Profile.AkwizytorDates2SubAgentRow)Controler_Agenci.Instance.Akwizytor2ProfileDataSet.AkwizytorDates2SubAgent.NewRow();
