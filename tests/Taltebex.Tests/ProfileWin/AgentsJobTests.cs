@@ -268,6 +268,28 @@ namespace Taltebex.Tests.ProfileWin
             Assert.All(Periods("A006").Akwizytor2DatesList, d => Assert.Null(d.DateTo));
         }
 
+        /// <summary>A split retried at another date after the service refused it adds one new period, not two.</summary>
+        [Fact]
+        public void SplitRetriedAfterARefusalAddsOneNewPeriod()
+        {
+            GivePeriod("A003", new DateTime(2030, 1, 1), Standard);
+            GivePeriod("A003", new DateTime(2030, 7, 1), Zagranica);
+            using (OnEachShown<Taltebex.FormSupport.frmError>(error => error.Close()))
+            using (var form = new frmAgenci_NadajProfil_Rozdziel(LoadedPeriods("A003").Single(d => d.DateFrom.Year == 2030 && d.DateFrom.Month == 1)))
+            {
+                form.Show();
+                var date = (DateTimePicker)Field(form, "dtDataRozdzielajaca");
+                var ok = ((Taltebex.FormSupport.CommonOkCancel)Field(form, "commonOkCancel1")).bOK;
+                date.Value = new DateTime(2030, 6, 30);
+                ok.PerformClick();
+                Application.DoEvents();
+                date.Value = new DateTime(2030, 5, 31);
+                ok.PerformClick();
+            }
+
+            Assert.Equal(new[] { new DateTime(2030, 1, 1), new DateTime(2030, 6, 1), new DateTime(2030, 7, 1) }, Periods("A003").Akwizytor2DatesList.Select(d => d.DateFrom).Where(d => d.Year == 2030));
+        }
+
         /// <summary>
         /// A search with one match closes the search dialog with OK and the agent chosen (the add
         /// form and show agent's search go on from there); one the dialog refuses is cancelled here.
