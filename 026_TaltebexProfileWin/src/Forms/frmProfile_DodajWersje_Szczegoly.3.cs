@@ -302,9 +302,8 @@ namespace Taltebex.Profile.Win.Forms
 
                 Carrier prz = PrzewoznikItems.Find(x => x.IdPrzewoznik == r.IdPrzewoznik);
                 // -1 means no profile is locked yet, so any carrier may start the list. After
-                // that, only carriers with the same ProfilEksport are accepted. prz is not checked
-                // for null here.
-                if (AktualnyProfilEksport == -1 || prz.ProfilEksport == AktualnyProfilEksport)
+                // that, only carriers with the same ProfilEksport are accepted.
+                if (AktualnyProfilEksport == -1 || (prz != null && prz.ProfilEksport == AktualnyProfilEksport))
                 {
                     try
                     {
