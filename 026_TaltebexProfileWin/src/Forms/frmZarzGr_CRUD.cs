@@ -177,6 +177,7 @@ namespace Taltebex.Profile.Win.Forms
         private bool Aktualizuj_Kopiuj(bool show, bool hide)
         {
             bool ret = true;
+            this.commonOkCancel1.bOK.Enabled = false;
 
             if (show) progressBar.Instance.Show(this);
             Application.DoEvents();
@@ -225,6 +226,7 @@ namespace Taltebex.Profile.Win.Forms
                     ret = false;
                 }
             }
+            this.commonOkCancel1.bOK.Enabled = true;
             if (hide) progressBar.Instance.Hide(this);
 
             return ret;
