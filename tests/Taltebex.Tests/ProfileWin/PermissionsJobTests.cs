@@ -163,6 +163,26 @@ namespace Taltebex.Tests.ProfileWin
             Assert.Equal(positions.Single(p => p.IdPozycji == added).Par1, positions.Single(p => p.IdPozycji == copy).Par1);
         }
 
+        /// <summary>A parameter the client has no page for gets none; Next on the last page still saves.</summary>
+        [Fact]
+        public void PermissionIsAddedWhenTheSubgroupHasAParameterWithoutAPage()
+        {
+            Grupy.PodgrupyRow subGroup = Controler_Uprawnienia.Instance.GrupyDataSet.Podgrupy.Single(s => s.IdPodgrupy == 21);
+            int[] lista = ((Grupy.ParametryRow[])subGroup.GetChildRows("FK_Podgrupy_Parametry")).Select(p => p.IdParametr).Concat(new[] { 999 }).ToArray();
+            using (var form = new frmUprawnienia_DodajZmienUprawnienieSzablon(21, lista, miUserControl.TrybEnum.FORINIC, Guid.Empty, "", subGroup.NazwaPodgrupy))
+            {
+                form.Show();
+                foreach (miUserControl page in (List<miUserControl>)form.GetType().GetField("Pages", Private).GetValue(form))
+                {
+                    Application.DoEvents();
+                    Pick(page, 1);
+                    form.GetType().GetMethod("bDalej_Click", Private).Invoke(form, new object[] { null, EventArgs.Empty });
+                }
+            }
+
+            Assert.Contains(Positions(21), p => p.IdPozycji == Controler_Uprawnienia.Instance.tmpGuid);
+        }
+
         /// <summary>As the screen's delete does: the position marked deleted is what the update sends.</summary>
         [Fact]
         public void PermissionDeletedIsGoneFromTheSubgroup()
