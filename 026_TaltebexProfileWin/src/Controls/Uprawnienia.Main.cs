@@ -66,7 +66,7 @@ namespace Taltebex.Profile.Win.Controls
         private string NadaneNodeName = "Nadane";
         private string OtrzymaneNodeName = "Otrzymane";
         private string NazwaKolumnyBlokada = "Blokada";
-        /// <summary>The eleven columns of the results view, in the order Uprawnienia.2 fills them.</summary>
+        /// <summary>The eleven columns of the results view, in the order Uprawnienia.TreeSelection fills them.</summary>
         private List<string> nazwyKolumn;
 
         public Uprawnienia()
