@@ -473,7 +473,7 @@ namespace Taltebex.Profile.Win.Forms
         }
 
 
-        // toDelStructGroup and toMoveStruct: the built ones are in frmProfile_DodajWersje_Szczegoly.4.cs (with the constructors used).
+        // toDelStructGroup and toMoveStruct: the built ones are in frmProfile_DodajWersje_Szczegoly.Structs.cs (with the constructors used).
 
         private void PrzeniesElementGrupy(FarPoint.Win.Spread.FpSpread zrodlo, FarPoint.Win.Spread.FpSpread cel, string znak)
         {
