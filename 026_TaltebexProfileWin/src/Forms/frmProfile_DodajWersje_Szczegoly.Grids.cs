@@ -344,17 +344,17 @@ namespace Taltebex.Profile.Win.Forms
             }
             else if (row.Tag is string)
             {
-                string nazwaKraju = row.Tag as string;
+                string przewoznik = row.Tag as string;
                 // Recording the carrier here is what drives the clean-up pass in DodajTrase that
                 // returns that carrier's single routes from the target list.
-                this.PrzewoznicyDoUsuniecia.Add(nazwaKraju);
+                this.PrzewoznicyDoUsuniecia.Add(przewoznik);
 
                 cel.ActiveSheet.Rows.Add(0, 1);
-                cel.ActiveSheet.Cells[0, 0].Value = this.Przewoznicy[nazwaKraju];
+                cel.ActiveSheet.Cells[0, 0].Value = this.Przewoznicy[przewoznik];
                 cel.ActiveSheet.Cells[0, 0].Locked = true;
                 cel.ActiveSheet.Cells[0, 1].Value = "*";
                 cel.ActiveSheet.Cells[0, 1].Locked = true;
-                cel.ActiveSheet.Rows[0].Tag = nazwaKraju;
+                cel.ActiveSheet.Rows[0].Tag = przewoznik;
                 row.Tag = false;
 
                 cel.ActiveSheet.SetActiveCell(0, 0);
@@ -379,18 +379,18 @@ namespace Taltebex.Profile.Win.Forms
             }
             else if (row.Tag is string)
             {
-                string pradawnyRodaki = row.Tag as string;
+                string przewoznik = row.Tag as string;
                 // Taking the carrier off PrzewoznicyDoUsuniecia lets single routes of that carrier
                 // be added again later.
-                PrzewoznicyDoUsuniecia.Remove(pradawnyRodaki);
+                PrzewoznicyDoUsuniecia.Remove(przewoznik);
 
                 // stworzenie przewoznika
                 cel.ActiveSheet.Rows.Add(0, 1);
-                cel.ActiveSheet.Cells[0, 0].Value = this.Przewoznicy[pradawnyRodaki];
+                cel.ActiveSheet.Cells[0, 0].Value = this.Przewoznicy[przewoznik];
                 cel.ActiveSheet.Cells[0, 0].Locked = true;
                 cel.ActiveSheet.Cells[0, 1].Value = "*";
                 cel.ActiveSheet.Cells[0, 1].Locked = true;
-                cel.ActiveSheet.Rows[0].Tag = pradawnyRodaki;
+                cel.ActiveSheet.Rows[0].Tag = przewoznik;
                 row.Tag = false;
             }
         }
@@ -595,12 +595,12 @@ namespace Taltebex.Profile.Win.Forms
                 );
 
 
-                object lol = ObjSelect.Find(x => x == ActiveCell);
+                object przeniesionyAktywny = ObjSelect.Find(x => x == ActiveCell);
 
 
                 foreach (FarPoint.Win.Spread.Row tmpwrp in cel.ActiveSheet.Rows)
                 {
-                    if (tmpwrp.Tag == lol)
+                    if (tmpwrp.Tag == przeniesionyAktywny)
                     {
                         cel.ActiveSheet.SetActiveCell(tmpwrp.Index, 0);
                     }
