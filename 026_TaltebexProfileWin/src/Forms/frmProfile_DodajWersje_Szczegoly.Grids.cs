@@ -628,9 +628,6 @@ namespace Taltebex.Profile.Win.Forms
 
             for (int i = toDelIndex.Count - 1; i >= 0; i--)
             {
-                FarPoint.Win.Spread.Row wierszek = zrodlo.ActiveSheet.Rows[toDelIndex[i].IndexZrodlo];
-                object refiner = wierszek.Tag;
-
                 // Rows are removed from the highest source index down, because toDelIndex is
                 // sorted ascending and removing a lower row first would shift every later index by
                 // one and delete the wrong group.
