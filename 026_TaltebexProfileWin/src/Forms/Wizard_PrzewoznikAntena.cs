@@ -600,36 +600,36 @@ namespace Taltebex.Profile.Win.Forms
 
             if (sender is FarPoint.Win.Spread.FpSpread)
             {
-                FarPoint.Win.Spread.FpSpread sklep = sender as FarPoint.Win.Spread.FpSpread;
+                FarPoint.Win.Spread.FpSpread fp = sender as FarPoint.Win.Spread.FpSpread;
                 // gdy w arkuszu nie ma żadnych rekordów to wychodzimy
-                if (sklep.ActiveSheet.Rows.Count == 0)
+                if (fp.ActiveSheet.Rows.Count == 0)
                 {
                     return;
                 }
 
                 // tworze liste selekcji - wiersze zaznaczone przez użytkownika
-                List<object> selectionList = getSelectionList(sklep);
-                if (sklep.ActiveSheet.ActiveCell == null)
+                List<object> selectionList = getSelectionList(fp);
+                if (fp.ActiveSheet.ActiveCell == null)
                 {
-                    sklep.ActiveSheet.SetActiveCell(0, 0);
+                    fp.ActiveSheet.SetActiveCell(0, 0);
                 }
                 // This holds the active column index, despite the variable name; it is restored
                 // together with the new row after sorting.
-                int activeRow = sklep.ActiveSheet.ActiveCell.Column.Index;
+                int activeRow = fp.ActiveSheet.ActiveCell.Column.Index;
                 // The active row and the selected rows are remembered by tag, since SortRows moves
                 // rows and their old indexes no longer apply.
-                object ActiveCell = sklep.ActiveSheet.ActiveCell.Row.Tag;
+                object ActiveCell = fp.ActiveSheet.ActiveCell.Row.Tag;
 
                 // resetuje selekcje bez utraty komorki aktywnej
-                sklep.ActiveSheet.ClearSelection();
+                fp.ActiveSheet.ClearSelection();
 
                 // jeżeli jest Ascending to ustaw Descending
-                if (sklep.ActiveSheet.Columns[kolumna].SortIndicator == SortIndicator.Ascending)
+                if (fp.ActiveSheet.Columns[kolumna].SortIndicator == SortIndicator.Ascending)
                 {
                     ASCENDING = false;
                 }
                 // jeżeli jest Descending to ustaw Ascending
-                else if (sklep.ActiveSheet.Columns[kolumna].SortIndicator == SortIndicator.Descending)
+                else if (fp.ActiveSheet.Columns[kolumna].SortIndicator == SortIndicator.Descending)
                 {
                     ASCENDING = true;
                 }
@@ -649,23 +649,23 @@ namespace Taltebex.Profile.Win.Forms
                 list = utworzSortInfo(kolejnoscKolumn, ASCENDING);
 
                 // sortuje arkusz
-                sklep.ActiveSheet.SortRows(0, sklep.ActiveSheet.RowCount, list);
+                fp.ActiveSheet.SortRows(0, fp.ActiveSheet.RowCount, list);
                 // ustaw informacje o sortowaniu
                 if (ASCENDING)
                 {
-                    sklep.ActiveSheet.Columns[kolumna].SortIndicator = SortIndicator.Ascending;
+                    fp.ActiveSheet.Columns[kolumna].SortIndicator = SortIndicator.Ascending;
                 }
                 else
                 {
-                    sklep.ActiveSheet.Columns[kolumna].SortIndicator = SortIndicator.Descending;
+                    fp.ActiveSheet.Columns[kolumna].SortIndicator = SortIndicator.Descending;
                 }
 
                 // kolumny inne niz aktualnie sortowanoa
-                foreach (FarPoint.Win.Spread.Column c in sklep.ActiveSheet.Columns)
+                foreach (FarPoint.Win.Spread.Column c in fp.ActiveSheet.Columns)
                 {
                     if (c.Index != kolumna)
                     {
-                        sklep.ActiveSheet.Columns[c.Index].SortIndicator = SortIndicator.None;
+                        fp.ActiveSheet.Columns[c.Index].SortIndicator = SortIndicator.None;
                     }
                 }
 
@@ -673,7 +673,7 @@ namespace Taltebex.Profile.Win.Forms
                 // ustawic nową komorke aktywną   
                 int NewActiveRow = 0;
                 List<int> ind = new List<int>();
-                foreach (FarPoint.Win.Spread.Row r in sklep.ActiveSheet.Rows)
+                foreach (FarPoint.Win.Spread.Row r in fp.ActiveSheet.Rows)
                 {
                     if (r.Tag == ActiveCell)
                     {
@@ -685,11 +685,11 @@ namespace Taltebex.Profile.Win.Forms
                     }
 
                 }
-                sklep.ActiveSheet.SetActiveCell(NewActiveRow, activeRow);
+                fp.ActiveSheet.SetActiveCell(NewActiveRow, activeRow);
                 // dodaj selekcje
                 foreach (int i in ind)
                 {
-                    sklep.ActiveSheet.AddSelection(i, 0, 1, sklep.ActiveSheet.Columns.Count);
+                    fp.ActiveSheet.AddSelection(i, 0, 1, fp.ActiveSheet.Columns.Count);
                 }
             }
         }
