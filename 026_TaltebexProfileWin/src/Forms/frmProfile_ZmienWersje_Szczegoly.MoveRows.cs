@@ -548,8 +548,8 @@ namespace Taltebex.Profile.Win.Forms
                 fp.Tag = (fp.Tag as int?) * -1;
                 columnS = Math.Abs((int)fp.Tag) - 1;
             }
-            var ssss = new CellClickEventArgs(null, 0, columnS, 0, 0, MouseButtons.Left, true, false);
-            Utils.KlikniecieKomorki(fp, ssss);
+            var args = new CellClickEventArgs(null, 0, columnS, 0, 0, MouseButtons.Left, true, false);
+            Utils.KlikniecieKomorki(fp, args);
         }
 
         /// <summary>
