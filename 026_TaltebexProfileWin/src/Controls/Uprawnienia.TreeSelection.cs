@@ -733,9 +733,9 @@ namespace Taltebex.Profile.Win.Controls
                     }
                 }
 
-                // countrus is the index of the row just appended. This holds because rows were
+                // nrWiersza is the index of the row just appended. This holds because rows were
                 // cleared above and each new row is added at the end.
-                int countrus = 0;
+                int nrWiersza = 0;
                 // dodane[i] becomes true once any result row has a value for column i. Columns
                 // never filled are hidden afterwards. With no result rows at all, every column,
                 // including permissions, is hidden.
@@ -749,37 +749,37 @@ namespace Taltebex.Profile.Win.Controls
                     if (!string.IsNullOrEmpty(row.IdOd))
                     {
                         dodane[0] = true;
-                        fp.ActiveSheet.Cells[countrus, 0].Value = row.IdOd;
+                        fp.ActiveSheet.Cells[nrWiersza, 0].Value = row.IdOd;
                     }
 
                     if (!string.IsNullOrEmpty(row.SubGroupName))
                     {
                         dodane[1] = true;
-                        fp.ActiveSheet.Cells[countrus, 1].Value = row.SubGroupName;
+                        fp.ActiveSheet.Cells[nrWiersza, 1].Value = row.SubGroupName;
                     }
 
                     if (!row.IsPar1Null())
                     {
                         dodane[2] = true;
-                        fp.ActiveSheet.Cells[countrus, 2].Value = row.Par1;
+                        fp.ActiveSheet.Cells[nrWiersza, 2].Value = row.Par1;
                     }
 
                     if (!row.IsPar2Null())
                     {
                         dodane[3] = true;
-                        fp.ActiveSheet.Cells[countrus, 3].Value = row.Par2;
+                        fp.ActiveSheet.Cells[nrWiersza, 3].Value = row.Par2;
                     }
 
                     if (!row.IsPar3Null())
                     {
                         dodane[4] = true;
-                        fp.ActiveSheet.Cells[countrus, 4].Value = row.Par3;
+                        fp.ActiveSheet.Cells[nrWiersza, 4].Value = row.Par3;
                     }
 
                     if (!string.IsNullOrEmpty(row.Akwizytorzy))
                     {
                         dodane[5] = true;
-                        fp.ActiveSheet.Cells[countrus, 5].Value = row.Akwizytorzy;
+                        fp.ActiveSheet.Cells[nrWiersza, 5].Value = row.Akwizytorzy;
                     }
 
                     if (!string.IsNullOrEmpty(row.Anteny))
@@ -797,19 +797,19 @@ namespace Taltebex.Profile.Win.Controls
                         ZawartoscKomorki = ZawartoscKomorki.Replace(SzukanaWartosc1, ">");
                         ZawartoscKomorki = ZawartoscKomorki.Replace(SzukanaWartosc2, "<");
 
-                        fp.ActiveSheet.Cells[countrus, 6].Value = ZawartoscKomorki;
+                        fp.ActiveSheet.Cells[nrWiersza, 6].Value = ZawartoscKomorki;
                     }
 
                     if (!string.IsNullOrEmpty(row.NazwaBGrupaB))
                     {
                         dodane[7] = true;
-                        fp.ActiveSheet.Cells[countrus, 7].Value = row.NazwaBGrupaB;
+                        fp.ActiveSheet.Cells[nrWiersza, 7].Value = row.NazwaBGrupaB;
                     }
 
                     if (!string.IsNullOrEmpty(row.Taryfy))
                     {
                         dodane[8] = true;
-                        fp.ActiveSheet.Cells[countrus, 8].Value = row.Taryfy;
+                        fp.ActiveSheet.Cells[nrWiersza, 8].Value = row.Taryfy;
                     }
 
                     if (!string.IsNullOrEmpty(row.Trasy))
@@ -824,16 +824,16 @@ namespace Taltebex.Profile.Win.Controls
                         ZawartoscKomorki = ZawartoscKomorki.Replace(SzukanaWartosc1, ">");
                         ZawartoscKomorki = ZawartoscKomorki.Replace(SzukanaWartosc2, "<");
 
-                        fp.ActiveSheet.Cells[countrus, 9].Value = ZawartoscKomorki;
+                        fp.ActiveSheet.Cells[nrWiersza, 9].Value = ZawartoscKomorki;
                     }
 
                     if (!string.IsNullOrEmpty(row.Permissions))
                     {
-                        fp.ActiveSheet.Cells[countrus, 10].Value = row.Permissions;
+                        fp.ActiveSheet.Cells[nrWiersza, 10].Value = row.Permissions;
                     }
                     else
                     {
-                        fp.ActiveSheet.Cells[countrus, 10].Value = "";
+                        fp.ActiveSheet.Cells[nrWiersza, 10].Value = "";
                     }
                     // The permissions column counts as filled for every result row, even when its
                     // text is empty, so it stays visible whenever there is at least one row.
@@ -842,18 +842,18 @@ namespace Taltebex.Profile.Win.Controls
 
 
 
-                    fp.ActiveSheet.Cells[countrus, 0].Locked = true;
-                    fp.ActiveSheet.Cells[countrus, 1].Locked = true;
-                    fp.ActiveSheet.Cells[countrus, 2].Locked = true;
-                    fp.ActiveSheet.Cells[countrus, 3].Locked = true;
-                    fp.ActiveSheet.Cells[countrus, 4].Locked = true;
-                    fp.ActiveSheet.Cells[countrus, 5].Locked = true;
-                    fp.ActiveSheet.Cells[countrus, 6].Locked = true;
-                    fp.ActiveSheet.Cells[countrus, 7].Locked = true;
-                    fp.ActiveSheet.Cells[countrus, 8].Locked = true;
-                    fp.ActiveSheet.Cells[countrus, 9].Locked = true;
-                    fp.ActiveSheet.Cells[countrus, 10].Locked = true;
-                    countrus++;
+                    fp.ActiveSheet.Cells[nrWiersza, 0].Locked = true;
+                    fp.ActiveSheet.Cells[nrWiersza, 1].Locked = true;
+                    fp.ActiveSheet.Cells[nrWiersza, 2].Locked = true;
+                    fp.ActiveSheet.Cells[nrWiersza, 3].Locked = true;
+                    fp.ActiveSheet.Cells[nrWiersza, 4].Locked = true;
+                    fp.ActiveSheet.Cells[nrWiersza, 5].Locked = true;
+                    fp.ActiveSheet.Cells[nrWiersza, 6].Locked = true;
+                    fp.ActiveSheet.Cells[nrWiersza, 7].Locked = true;
+                    fp.ActiveSheet.Cells[nrWiersza, 8].Locked = true;
+                    fp.ActiveSheet.Cells[nrWiersza, 9].Locked = true;
+                    fp.ActiveSheet.Cells[nrWiersza, 10].Locked = true;
+                    nrWiersza++;
 
                 }
                 foreach (FarPoint.Win.Spread.Column kolumna in fp.ActiveSheet.Columns)
