@@ -289,7 +289,7 @@ namespace Taltebex.Profile.Win.Forms
                         }
                         fpDodane.ActiveSheet.Cells[0, 0].Locked = true;
 
-                        fpDodane.ActiveSheet.Cells[0, 1].Value = 102;
+                        fpDodane.ActiveSheet.Cells[0, 1].Value = Consts._IMAGE_GROUP;
                         fpDodane.ActiveSheet.Cells[0, 1].Locked = true;
 
                         fpDodane.ActiveSheet.Cells[0, 2].Value = x._AkwizytorName;

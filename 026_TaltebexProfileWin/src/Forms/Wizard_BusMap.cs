@@ -131,7 +131,7 @@ namespace Taltebex.Profile.Win.Forms
                     // Each row is inserted at index 0, so the final order comes from
                     // PonowSortowanie, not from the order of the data set.
                     this.fpDostepne.ActiveSheet.Rows.Add(0, 1);
-                    this.fpDostepne.ActiveSheet.Cells[0, 0].Value = 103;
+                    this.fpDostepne.ActiveSheet.Cells[0, 0].Value = Consts._IMAGE_CAR;
                     this.fpDostepne.ActiveSheet.Cells[0, 0].Locked = true;
                     this.fpDostepne.ActiveSheet.Cells[0, 1].Value = r._PrzewoznikName;
                     this.fpDostepne.ActiveSheet.Cells[0, 1].Locked = true;
@@ -167,7 +167,7 @@ namespace Taltebex.Profile.Win.Forms
                     if(r2.Length == 0)
                     {
                         this.fpDostepne.ActiveSheet.Rows.Add(0, 1);
-                        this.fpDostepne.ActiveSheet.Cells[0, 0].Value = 103;
+                        this.fpDostepne.ActiveSheet.Cells[0, 0].Value = Consts._IMAGE_CAR;
                         this.fpDostepne.ActiveSheet.Cells[0, 0].Locked = true;
                         this.fpDostepne.ActiveSheet.Cells[0, 1].Value = r._PrzewoznikName;
                         this.fpDostepne.ActiveSheet.Cells[0, 1].Locked = true;
@@ -190,7 +190,7 @@ namespace Taltebex.Profile.Win.Forms
                             this.fpDodane.ActiveSheet.Cells[0, 0].Value = 22;
                         }
                         this.fpDodane.ActiveSheet.Cells[0, 0].Locked = true;
-                        this.fpDodane.ActiveSheet.Cells[0, 1].Value = 103;
+                        this.fpDodane.ActiveSheet.Cells[0, 1].Value = Consts._IMAGE_CAR;
                         this.fpDodane.ActiveSheet.Cells[0, 1].Locked = true;
                         // A null name is shown as "*".
                         if (r.IsBusMapNameNull())
@@ -244,7 +244,7 @@ namespace Taltebex.Profile.Win.Forms
                             this.fpDodane.ActiveSheet.Cells[0, 0].Value =  22;
                         }
                         this.fpDodane.ActiveSheet.Cells[0, 0].Locked = true;
-                        this.fpDodane.ActiveSheet.Cells[0, 1].Value = 103;
+                        this.fpDodane.ActiveSheet.Cells[0, 1].Value = Consts._IMAGE_CAR;
                         this.fpDodane.ActiveSheet.Cells[0, 1].Locked = true;
                         if (dr3.IsBusMapNameNull())
                         {

@@ -153,7 +153,7 @@ namespace Taltebex.Profile.Win.Forms
                     // Each row is inserted at index 0, so the visible order is reversed until
                     // PonowSortowanie re-sorts the list.
                     fpDostepne.ActiveSheet.Rows.Add(0, 1);
-                    fpDostepne.ActiveSheet.Cells[0, 0].Value = 102;
+                    fpDostepne.ActiveSheet.Cells[0, 0].Value = Consts._IMAGE_GROUP;
                     fpDostepne.ActiveSheet.Cells[0, 0].Locked = true;
                     fpDostepne.ActiveSheet.Cells[0, 1].Value = row.PrzewoznikTrasaGroupName;
                     fpDostepne.ActiveSheet.Cells[0, 1].Locked = true;
@@ -163,7 +163,7 @@ namespace Taltebex.Profile.Win.Forms
                 foreach (ParPrzewoznikTrasaDataSet.ParPrzewoznikTrasaRow row in Controler_Uprawnienia.Instance.parPrzewoznikTrasaDataSet.ParPrzewoznikTrasa)
                 {
                     fpDostepne.ActiveSheet.Rows.Add(0, 1);
-                    fpDostepne.ActiveSheet.Cells[0, 0].Value = 103;
+                    fpDostepne.ActiveSheet.Cells[0, 0].Value = Consts._IMAGE_CAR;
                     fpDostepne.ActiveSheet.Cells[0, 0].Locked = true;
                     fpDostepne.ActiveSheet.Cells[0, 1].Value = row._PrzewoznikName;
                     fpDostepne.ActiveSheet.Cells[0, 1].Locked = true;
@@ -184,7 +184,7 @@ namespace Taltebex.Profile.Win.Forms
                     if (Znaleziono.Length == 0)
                     {
                         fpDostepne.ActiveSheet.Rows.Add(0, 1);
-                        fpDostepne.ActiveSheet.Cells[0, 0].Value = 102;
+                        fpDostepne.ActiveSheet.Cells[0, 0].Value = Consts._IMAGE_GROUP;
                         fpDostepne.ActiveSheet.Cells[0, 0].Locked = true;
                         fpDostepne.ActiveSheet.Cells[0, 1].Value = row.PrzewoznikTrasaGroupName;
                         fpDostepne.ActiveSheet.Cells[0, 1].Locked = true;
@@ -201,7 +201,7 @@ namespace Taltebex.Profile.Win.Forms
                         else
                             fpDodane.ActiveSheet.Cells[0, 0].Value = 22;
                         fpDodane.ActiveSheet.Cells[0, 0].Locked = true;
-                        fpDodane.ActiveSheet.Cells[0, 1].Value = 102;
+                        fpDodane.ActiveSheet.Cells[0, 1].Value = Consts._IMAGE_GROUP;
                         fpDodane.ActiveSheet.Cells[0, 1].Locked = true;
                         fpDodane.ActiveSheet.Cells[0, 2].Value = row.PrzewoznikTrasaGroupName;
                         fpDodane.ActiveSheet.Cells[0, 2].Locked = true;
@@ -229,7 +229,7 @@ namespace Taltebex.Profile.Win.Forms
                     if (add)
                     {
                         fpDostepne.ActiveSheet.Rows.Add(0, 1);
-                        fpDostepne.ActiveSheet.Cells[0, 0].Value = 103;
+                        fpDostepne.ActiveSheet.Cells[0, 0].Value = Consts._IMAGE_CAR;
                         fpDostepne.ActiveSheet.Cells[0, 0].Locked = true;
                         fpDostepne.ActiveSheet.Cells[0, 1].Value = row._PrzewoznikName;
                         fpDostepne.ActiveSheet.Cells[0, 1].Locked = true;
@@ -243,7 +243,7 @@ namespace Taltebex.Profile.Win.Forms
                         else
                             fpDodane.ActiveSheet.Cells[0, 0].Value = 22;
                         fpDodane.ActiveSheet.Cells[0, 0].Locked = true;
-                        fpDodane.ActiveSheet.Cells[0, 1].Value = 103;
+                        fpDodane.ActiveSheet.Cells[0, 1].Value = Consts._IMAGE_CAR;
                         fpDodane.ActiveSheet.Cells[0, 1].Locked = true;
                         fpDodane.ActiveSheet.Cells[0, 2].Value = row._PrzewoznikName;
                         fpDodane.ActiveSheet.Cells[0, 2].Locked = true;
@@ -281,7 +281,7 @@ namespace Taltebex.Profile.Win.Forms
                             else
                                 fpDodane.ActiveSheet.Cells[0, 0].Value = 22;
                             fpDodane.ActiveSheet.Cells[0, 0].Locked = true;
-                            fpDodane.ActiveSheet.Cells[0, 1].Value = 103;
+                            fpDodane.ActiveSheet.Cells[0, 1].Value = Consts._IMAGE_CAR;
                             fpDodane.ActiveSheet.Cells[0, 1].Locked = true;
                             fpDodane.ActiveSheet.Cells[0, 2].Value = row._PrzewoznikName;
                             fpDodane.ActiveSheet.Cells[0, 2].Locked = true;
@@ -307,7 +307,7 @@ namespace Taltebex.Profile.Win.Forms
                             else
                                 fpDodane.ActiveSheet.Cells[0, 0].Value = 22;
                             fpDodane.ActiveSheet.Cells[0, 0].Locked = true;
-                            fpDodane.ActiveSheet.Cells[0, 1].Value = 102;
+                            fpDodane.ActiveSheet.Cells[0, 1].Value = Consts._IMAGE_GROUP;
                             fpDodane.ActiveSheet.Cells[0, 1].Locked = true;
                             fpDodane.ActiveSheet.Cells[0, 2].Value = row.PrzewoznikTrasaGroupName;
                             fpDodane.ActiveSheet.Cells[0, 2].Locked = true;

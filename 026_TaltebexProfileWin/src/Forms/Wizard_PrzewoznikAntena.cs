@@ -186,7 +186,7 @@ namespace Taltebex.Profile.Win.Forms
                     // New rows are always inserted at index 0, so every cell write below targets
                     // row 0; the grid is re-sorted afterwards to restore the display order.
                     fpDostepne.ActiveSheet.Rows.Add(0, 1);
-                    fpDostepne.ActiveSheet.Cells[0, 0].Value = 103;
+                    fpDostepne.ActiveSheet.Cells[0, 0].Value = Consts._IMAGE_CAR;
                     fpDostepne.ActiveSheet.Cells[0, 0].Locked = true;
                     fpDostepne.ActiveSheet.Cells[0, 1].Value = r._PrzewoznikName;
                     fpDostepne.ActiveSheet.Cells[0, 1].Locked = true;
@@ -205,7 +205,7 @@ namespace Taltebex.Profile.Win.Forms
                 foreach (ParPrzewoznikAntenaDataSet.ParPrzewoznikAntenaGroupRow r in Controler_Uprawnienia.Instance.parPrzewoznikAntenaDataSet.ParPrzewoznikAntenaGroup)
                 {
                     fpDostepne.ActiveSheet.Rows.Add(0, 1);
-                    fpDostepne.ActiveSheet.Cells[0, 0].Value = 102;
+                    fpDostepne.ActiveSheet.Cells[0, 0].Value = Consts._IMAGE_GROUP;
                     fpDostepne.ActiveSheet.Cells[0, 0].Locked = true;
                     fpDostepne.ActiveSheet.Cells[0, 1].Value = " ";
                     fpDostepne.ActiveSheet.Cells[0, 1].Locked = true;
@@ -256,7 +256,7 @@ namespace Taltebex.Profile.Win.Forms
                     if (Dostepna)
                     {
                         fpDostepne.ActiveSheet.Rows.Add(0, 1);
-                        fpDostepne.ActiveSheet.Cells[0, 0].Value = 102;
+                        fpDostepne.ActiveSheet.Cells[0, 0].Value = Consts._IMAGE_GROUP;
                         fpDostepne.ActiveSheet.Cells[0, 0].Locked = true;
                         fpDostepne.ActiveSheet.Cells[0, 1].Value = r._PrzewoznikName;
                         fpDostepne.ActiveSheet.Cells[0, 1].Locked = true;
@@ -283,7 +283,7 @@ namespace Taltebex.Profile.Win.Forms
                             fpDodane.ActiveSheet.Cells[0, 0].Value = 22;
                         }
                         fpDodane.ActiveSheet.Cells[0, 0].Locked = true;
-                        fpDodane.ActiveSheet.Cells[0, 1].Value = 102;
+                        fpDodane.ActiveSheet.Cells[0, 1].Value = Consts._IMAGE_GROUP;
                         fpDodane.ActiveSheet.Cells[0, 1].Locked = true;
                         fpDodane.ActiveSheet.Cells[0, 2].Value = r._PrzewoznikName;
                         fpDodane.ActiveSheet.Cells[0, 2].Locked = true;
@@ -329,7 +329,7 @@ namespace Taltebex.Profile.Win.Forms
                     if (Dostepna)
                     {
                         fpDostepne.ActiveSheet.Rows.Add(0, 1);
-                        fpDostepne.ActiveSheet.Cells[0, 0].Value = 102;
+                        fpDostepne.ActiveSheet.Cells[0, 0].Value = Consts._IMAGE_GROUP;
                         fpDostepne.ActiveSheet.Cells[0, 0].Locked = true;
                         fpDostepne.ActiveSheet.Cells[0, 1].Value = " ";
                         fpDostepne.ActiveSheet.Cells[0, 1].Locked = true;
@@ -352,7 +352,7 @@ namespace Taltebex.Profile.Win.Forms
                             fpDodane.ActiveSheet.Cells[0, 0].Value = 22;
                         }
                         fpDodane.ActiveSheet.Cells[0, 0].Locked = true;
-                        fpDodane.ActiveSheet.Cells[0, 1].Value = 102;
+                        fpDodane.ActiveSheet.Cells[0, 1].Value = Consts._IMAGE_GROUP;
                         fpDodane.ActiveSheet.Cells[0, 1].Locked = true;
                         fpDodane.ActiveSheet.Cells[0, 2].Value = " ";
                         fpDodane.ActiveSheet.Cells[0, 2].Locked = true;
@@ -422,7 +422,7 @@ namespace Taltebex.Profile.Win.Forms
                         if (r.IsGIDGroupNull())
                         {
                             fpDodane.ActiveSheet.Cells[0, 0].Locked = true;
-                            fpDodane.ActiveSheet.Cells[0, 1].Value = 102;
+                            fpDodane.ActiveSheet.Cells[0, 1].Value = Consts._IMAGE_GROUP;
                             fpDodane.ActiveSheet.Cells[0, 1].Locked = true;
                             fpDodane.ActiveSheet.Cells[0, 2].Value = r._PrzewoznikName;
                             fpDodane.ActiveSheet.Cells[0, 2].Locked = true;
@@ -439,7 +439,7 @@ namespace Taltebex.Profile.Win.Forms
                         else
                         {
                             fpDodane.ActiveSheet.Cells[0, 0].Locked = true;
-                            fpDodane.ActiveSheet.Cells[0, 1].Value = 102;
+                            fpDodane.ActiveSheet.Cells[0, 1].Value = Consts._IMAGE_GROUP;
                             fpDodane.ActiveSheet.Cells[0, 1].Locked = true;
                             fpDodane.ActiveSheet.Cells[0, 2].Value = " ";
                             fpDodane.ActiveSheet.Cells[0, 2].Locked = true;
