@@ -113,12 +113,12 @@ namespace Taltebex.Profile.Win.Controls
                             {
                                 // The lock column uses an image cell type that is fed the number:
                                 // -1000 when Blokada is false, 0 when it is true.
-                                fp.ActiveSheet.Cells[0, 0].Value = -1000;
+                                fp.ActiveSheet.Cells[0, 0].Value = Consts._IMAGE_NOLOCK;
 
                             }
                             else
                             {
-                                fp.ActiveSheet.Cells[0, 0].Value = 0;
+                                fp.ActiveSheet.Cells[0, 0].Value = Consts._IMAGE_LOCK;
                             }
 
                             // This limit counts entries, not characters. After 100 entries the
