@@ -202,15 +202,15 @@ namespace Taltebex.Profile.Win.Controls
 			// With automatic columns off, only the fields bound by name below appear, and they
 			// keep the fixed positions set here.
 			this.fpSpread1.ActiveSheet.AutoGenerateColumns = false;
-			this.fpSpread1.ActiveSheet.Columns[0].DataField = "_IdAkwizytor";
-			this.fpSpread1.ActiveSheet.Columns[1].DataField = "LockCode";
-			this.fpSpread1.ActiveSheet.Columns[2].DataField = "AkwizytorNo";
-			this.fpSpread1.ActiveSheet.Columns[3].DataField = "AkwizytorName";
-			this.fpSpread1.ActiveSheet.Columns[5].DataField = "IdAkwizytor";
-			this.fpSpread1.ActiveSheet.Columns[6].DataField = "CityName";
-			this.fpSpread1.ActiveSheet.Columns[7].DataField = "VoivodeshipName";
-			this.fpSpread1.ActiveSheet.Columns[8].DataField = "CountryName";
-			this.fpSpread1.ActiveSheet.Columns[9].DataField = "NIP";
+			this.fpSpread1.ActiveSheet.Columns[_IdAkwizytor_Index].DataField = "_IdAkwizytor";
+			this.fpSpread1.ActiveSheet.Columns[LockCode_Index].DataField = "LockCode";
+			this.fpSpread1.ActiveSheet.Columns[AkwizytorNo_Index].DataField = "AkwizytorNo";
+			this.fpSpread1.ActiveSheet.Columns[AkwizytorName_Index].DataField = "AkwizytorName";
+			this.fpSpread1.ActiveSheet.Columns[IdAkwizytor_Index].DataField = "IdAkwizytor";
+			this.fpSpread1.ActiveSheet.Columns[CityName_Index].DataField = "CityName";
+			this.fpSpread1.ActiveSheet.Columns[VoivodeshipName_Index].DataField = "VoivodeshipName";
+			this.fpSpread1.ActiveSheet.Columns[CountryName_Index].DataField = "CountryName";
+			this.fpSpread1.ActiveSheet.Columns[NIP_Index].DataField = "NIP";
 			this.fpSpread1.ActiveSheet.Columns[Contact_Index].DataField = "Contact";
 			this.fpSpread1.ActiveSheet.Columns[Description_Index].DataField = "Description";
 			this.fpSpread1.ActiveSheet.Columns[IsActive_Index].DataField = "_IsActive";
@@ -218,7 +218,7 @@ namespace Taltebex.Profile.Win.Controls
 			this.fpSpread1.ActiveSheet.Columns[IsTaltebex_Index].DataField = "IsTaltebex";
 			this.fpSpread1.ActiveSheet.Columns[IsVat_Index].DataField = "IsVat";
 			this.fpSpread1.ActiveSheet.Columns[IsRegional_Index].DataField = "IsRegional";
-			this.fpSpread1.ActiveSheet.Columns[4].DataField = "AkwizytorNameSkr";
+			this.fpSpread1.ActiveSheet.Columns[AkwizytorNameSkr_Index].DataField = "AkwizytorNameSkr";
 			// Column 2, the contract number, is the default sort column.
 			fpSpread1.defaultSortColumn = 2;
 			fpSpread1.DefaultSortMethod = true;
