@@ -715,7 +715,7 @@ namespace Taltebex.Profile.Win.Controls
       {
         // Column 5 holds the IdAkwizytor key used by SubagentDict. If the cell value is null,
         // ToString throws here.
-        string key = fpSpread1.ActiveSheet.Cells[fpSpread1.ActiveSheet.ActiveRowIndex, 5].Value.ToString();
+        string key = fpSpread1.ActiveSheet.Cells[fpSpread1.ActiveSheet.ActiveRowIndex, IdAkwizytor_Index].Value.ToString();
         if (SubagentDict.ContainsKey(key))
           Selected = SubagentDict[key];
       }

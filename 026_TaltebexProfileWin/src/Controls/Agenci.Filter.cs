@@ -182,7 +182,7 @@ namespace Taltebex.Profile.Win.Controls
             SubAgent sa = null;
             if (fpSpread1.ActiveSheet.ActiveRow != null)
             {
-                String transret = fpSpread1.ActiveSheet.Cells[fpSpread1.ActiveSheet.ActiveRowIndex, 5].Value.ToString();
+                String transret = fpSpread1.ActiveSheet.Cells[fpSpread1.ActiveSheet.ActiveRowIndex, IdAkwizytor_Index].Value.ToString();
                 if (SubagentDict.ContainsKey(transret))
                 {
                     sa = SubagentDict[transret];

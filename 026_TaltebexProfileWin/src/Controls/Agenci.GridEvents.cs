@@ -47,7 +47,7 @@ namespace Taltebex.Profile.Win.Controls
                     // Column 5 holds the agent code that keys SubagentDict and matches
                     // IdAkwizytor. Every lookup from a grid row in this control relies on that
                     // column position.
-                    string ag = fpSpread1.ActiveSheet.Cells[e.Row, 5].Value.ToString();
+                    string ag = fpSpread1.ActiveSheet.Cells[e.Row, IdAkwizytor_Index].Value.ToString();
                     SubAgent sa = null;
                     if (SubagentDict.ContainsKey(ag))
                         sa = SubagentDict[ag];
@@ -102,7 +102,7 @@ namespace Taltebex.Profile.Win.Controls
                 if (ic == 0)
                 {
                     fpSpread1.ActiveSheet.SetActiveCell(row, 0);
-                    fpSpread1.selectedItem = fpSpread1.ActiveSheet.Cells[row, 5].Value.ToString();
+                    fpSpread1.selectedItem = fpSpread1.ActiveSheet.Cells[row, IdAkwizytor_Index].Value.ToString();
                     if (rev)
                         this.setFilter(false, true, true);
                     else
@@ -223,7 +223,7 @@ namespace Taltebex.Profile.Win.Controls
             if (e.ColumnHeader)
                 return;
 
-            string ag = fpSpread1.ActiveSheet.Cells[e.Row, 5].Value.ToString();
+            string ag = fpSpread1.ActiveSheet.Cells[e.Row, IdAkwizytor_Index].Value.ToString();
             SubAgent sa = null;
             if (SubagentDict.ContainsKey(ag))
                 sa = SubagentDict[ag];
@@ -585,7 +585,7 @@ namespace Taltebex.Profile.Win.Controls
             HashSet<string> SubAgenci = new HashSet<string>();
             foreach (FarPoint.Win.Spread.Row r in fpSpread1.ActiveSheet.Rows)
             {
-                string subagent_code = fpSpread1.ActiveSheet.Cells[r.Index, 5].Value.ToString();
+                string subagent_code = fpSpread1.ActiveSheet.Cells[r.Index, IdAkwizytor_Index].Value.ToString();
                 SubAgenci.Add(subagent_code);
 
             }
@@ -609,7 +609,7 @@ namespace Taltebex.Profile.Win.Controls
             HashSet<string> SubAgenci = new HashSet<string>();
             foreach (FarPoint.Win.Spread.Row r in fpSpread1.ActiveSheet.Rows)
             {
-                string subagent_code = fpSpread1.ActiveSheet.Cells[r.Index, 5].Value.ToString();
+                string subagent_code = fpSpread1.ActiveSheet.Cells[r.Index, IdAkwizytor_Index].Value.ToString();
                 SubAgenci.Add(subagent_code);
 
             }
@@ -753,7 +753,7 @@ namespace Taltebex.Profile.Win.Controls
             foreach (FarPoint.Win.Spread.Row r in fpSpread1.ActiveSheet.Rows)
             {
                 if (fpSpread1.ActiveSheet.Cells[r.Index, 0].Value.Equals(601))
-                    Zaznaczenia.Add(fpSpread1.ActiveSheet.Cells[r.Index, 5].Value.ToString());
+                    Zaznaczenia.Add(fpSpread1.ActiveSheet.Cells[r.Index, IdAkwizytor_Index].Value.ToString());
             }
             var wybraniAgenci = subAgentsList.FindAll(x => Zaznaczenia.Contains(x.IdAkwizytor));
             if (wybraniAgenci.Count > 0)
