@@ -42,9 +42,9 @@ namespace Taltebex.Profile.Win.Controls {
                 if (this.fpProfile.ActiveSheet.ActiveRow != null && this.fpProfile.ActiveSheet.ActiveRow.Tag != null) {
                     ProfilGlownyRow glownyRow = (ProfilGlownyRow)this.fpProfile.ActiveSheet.ActiveRow.Tag;
                     if (glownyRow != null && glownyRow.isCopy) {
-                        this.fpTrasy.ActiveSheet.Columns[0].Visible = true;
+                        this.fpTrasy.ActiveSheet.Columns[TRASY_COL_Podagent].Visible = true;
                     } else if (glownyRow != null && glownyRow.isCopy == false) {
-                        this.fpTrasy.ActiveSheet.Columns[0].Visible = false;
+                        this.fpTrasy.ActiveSheet.Columns[TRASY_COL_Podagent].Visible = false;
                     }
                 }
 
@@ -90,48 +90,48 @@ namespace Taltebex.Profile.Win.Controls {
                     }
                     Row row = this.fpTrasy.ActiveSheet.Rows[rca];
                     row.Tag = rowAkwi;
-                    this.fpTrasy.ActiveSheet.Cells[rca, 0].Value = rowAkwi.AgentName;
-                    this.fpTrasy.ActiveSheet.Cells[rca, 0].Locked = true;
+                    this.fpTrasy.ActiveSheet.Cells[rca, TRASY_COL_Podagent].Value = rowAkwi.AgentName;
+                    this.fpTrasy.ActiveSheet.Cells[rca, TRASY_COL_Podagent].Locked = true;
 
                     // An empty currency id means any currency and shows the _COM_DOWOLNAWALUTA
                     // text instead of a code.
                     if (rowAkwi.IdCurrency == "") {
-                        this.fpTrasy.ActiveSheet.Cells[rca, 1].Value = this._COM_DOWOLNAWALUTA;
-                        this.fpTrasy.ActiveSheet.Cells[rca, 1].Locked = true;
+                        this.fpTrasy.ActiveSheet.Cells[rca, TRASY_COL_Waluta].Value = this._COM_DOWOLNAWALUTA;
+                        this.fpTrasy.ActiveSheet.Cells[rca, TRASY_COL_Waluta].Locked = true;
                     } else {
-                        this.fpTrasy.ActiveSheet.Cells[rca, 1].Value = rowAkwi.IdCurrency;
-                        this.fpTrasy.ActiveSheet.Cells[rca, 1].Locked = true;
+                        this.fpTrasy.ActiveSheet.Cells[rca, TRASY_COL_Waluta].Value = rowAkwi.IdCurrency;
+                        this.fpTrasy.ActiveSheet.Cells[rca, TRASY_COL_Waluta].Locked = true;
                     }
-                    this.fpTrasy.ActiveSheet.Cells[rca, 2].Value = grupy;
-                    this.fpTrasy.ActiveSheet.Cells[rca, 2].Locked = true;
-                    this.fpTrasy.ActiveSheet.Cells[rca, 3].Value = trasy;
-                    this.fpTrasy.ActiveSheet.Cells[rca, 3].Locked = true;
+                    this.fpTrasy.ActiveSheet.Cells[rca, TRASY_COL_Grupy].Value = grupy;
+                    this.fpTrasy.ActiveSheet.Cells[rca, TRASY_COL_Grupy].Locked = true;
+                    this.fpTrasy.ActiveSheet.Cells[rca, TRASY_COL_Line].Value = trasy;
+                    this.fpTrasy.ActiveSheet.Cells[rca, TRASY_COL_Line].Locked = true;
 
                     // The amount is rounded to 2 places and written as a string, e.g. 12.345 gives
                     // 12.34 under banker's rounding and "N" adds group separators, so sorting on
                     // this column is textual.
                     decimal wartoscProwizji = Math.Round(rowAkwi.ProwizjaWartosc, 2);
                     string xx = wartoscProwizji.ToString("N");
-                    this.fpTrasy.ActiveSheet.Cells[rca, 4].Value = xx;
-                    this.fpTrasy.ActiveSheet.Cells[rca, 4].Locked = true;
+                    this.fpTrasy.ActiveSheet.Cells[rca, TRASY_COL_Prowizja].Value = xx;
+                    this.fpTrasy.ActiveSheet.Cells[rca, TRASY_COL_Prowizja].Locked = true;
 
                     // -1 marks a rule with no commission type; any other value must be a key of
                     // SlownikTypowProwizji or the indexer throws.
                     if (rowAkwi.RodzajProwizjiEnum != -1) {
-                        this.fpTrasy.ActiveSheet.Cells[rca, 5].Value = Controler_Profile.Instance.SlownikTypowProwizji[rowAkwi.RodzajProwizjiEnum].CommissionTypeName;
+                        this.fpTrasy.ActiveSheet.Cells[rca, TRASY_COL_TypProwizji].Value = Controler_Profile.Instance.SlownikTypowProwizji[rowAkwi.RodzajProwizjiEnum].CommissionTypeName;
                     } else {
-                        this.fpTrasy.ActiveSheet.Cells[rca, 5].Value = this._COM_Brak;
+                        this.fpTrasy.ActiveSheet.Cells[rca, TRASY_COL_TypProwizji].Value = this._COM_Brak;
                     }
-                    this.fpTrasy.ActiveSheet.Cells[rca, 5].Locked = true;
+                    this.fpTrasy.ActiveSheet.Cells[rca, TRASY_COL_TypProwizji].Locked = true;
 
                     // Rules without a commission type are painted red so incomplete entries stand
                     // out; the groups column is left in the default colour.
                     if (rowAkwi.RodzajProwizjiEnum == -1) {
-                        this.fpTrasy.ActiveSheet.Cells[rca, 0].ForeColor = Color.Red;
-                        this.fpTrasy.ActiveSheet.Cells[rca, 1].ForeColor = Color.Red;
-                        this.fpTrasy.ActiveSheet.Cells[rca, 3].ForeColor = Color.Red;
-                        this.fpTrasy.ActiveSheet.Cells[rca, 4].ForeColor = Color.Red;
-                        this.fpTrasy.ActiveSheet.Cells[rca, 5].ForeColor = Color.Red;
+                        this.fpTrasy.ActiveSheet.Cells[rca, TRASY_COL_Podagent].ForeColor = Color.Red;
+                        this.fpTrasy.ActiveSheet.Cells[rca, TRASY_COL_Waluta].ForeColor = Color.Red;
+                        this.fpTrasy.ActiveSheet.Cells[rca, TRASY_COL_Line].ForeColor = Color.Red;
+                        this.fpTrasy.ActiveSheet.Cells[rca, TRASY_COL_Prowizja].ForeColor = Color.Red;
+                        this.fpTrasy.ActiveSheet.Cells[rca, TRASY_COL_TypProwizji].ForeColor = Color.Red;
                     }
                     rca++;
                 }

@@ -329,12 +329,12 @@ namespace Taltebex.Profile.Win.Controls
             gbTrasy.Text = Text2Translate.text_5761;
             // The column indexes below match the TRASY_COL_ constants, from Podagent at 0 to
             // TypProwizji at 5.
-            fpTrasy.ActiveSheet.Columns[0].Label = Text2Translate.text_6197;
-            fpTrasy.ActiveSheet.Columns[1].Label = Text2Translate.text_5765;
-            fpTrasy.ActiveSheet.Columns[2].Label = "Grupy";
-            fpTrasy.ActiveSheet.Columns[3].Label = Text2Translate.text_5766;
-            fpTrasy.ActiveSheet.Columns[4].Label = Text2Translate.text_5953;
-            fpTrasy.ActiveSheet.Columns[5].Label = Text2Translate.text_5954;
+            fpTrasy.ActiveSheet.Columns[TRASY_COL_Podagent].Label = Text2Translate.text_6197;
+            fpTrasy.ActiveSheet.Columns[TRASY_COL_Waluta].Label = Text2Translate.text_5765;
+            fpTrasy.ActiveSheet.Columns[TRASY_COL_Grupy].Label = "Grupy";
+            fpTrasy.ActiveSheet.Columns[TRASY_COL_Line].Label = Text2Translate.text_5766;
+            fpTrasy.ActiveSheet.Columns[TRASY_COL_Prowizja].Label = Text2Translate.text_5953;
+            fpTrasy.ActiveSheet.Columns[TRASY_COL_TypProwizji].Label = Text2Translate.text_5954;
             //buttons
             bNowyProfil.Text = Text2Translate.text_5822; //profile
             bZmienProfil.Text = Text2Translate.text_5823;
