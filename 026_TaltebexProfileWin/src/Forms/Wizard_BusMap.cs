@@ -567,7 +567,7 @@ namespace Taltebex.Profile.Win.Forms
                 foreach (Row row in cel.ActiveSheet.Rows)
                 {
                     // Selects every moved row in the target so that the user can see what arrived.
-                    if (newRows.Find(x => x == (object)row.Tag) != null)
+                    if (newRows.Find(x => x == row.Tag) != null)
                     {
                         cel.ActiveSheet.AddSelection(row.Index, 0, 1, cel.ActiveSheet.Columns.Count);
                     }

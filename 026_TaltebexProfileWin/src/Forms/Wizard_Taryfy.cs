@@ -663,7 +663,7 @@ namespace Taltebex.Profile.Win.Forms
 
 				foreach (FarPoint.Win.Spread.Row r in cel.ActiveSheet.Rows)
 				{
-					if (selections.Find(delegate (object x) { return x == (object)r.Tag; }) != null)
+					if (selections.Find(delegate (object x) { return x == r.Tag; }) != null)
 					{
 						cel.ActiveSheet.AddSelection(r.Index, 0, 1, cel.ActiveSheet.Columns.Count);
 					}

@@ -518,7 +518,7 @@ namespace Taltebex.Profile.Win.Forms
                 var itr = lst.Find(x => x == ActiveCell);
                 foreach (Row c in cel.ActiveSheet.Rows)
                 {
-                    if ((object)c.Tag == itr)
+                    if (c.Tag == itr)
                         cel.ActiveSheet.SetActiveCell(c.Index, 0);
                 }
                 foreach (Row r in cel.ActiveSheet.Rows)

@@ -954,7 +954,7 @@ namespace Taltebex.Profile.Win.Forms
                                 ProfilGlownyRow profil = zrodlo.ActiveSheet.Rows[i].Tag as ProfilGlownyRow;
 
                                 cel.ActiveSheet.Rows.Add(0, 1);
-                                cel.ActiveSheet.Cells[0, 0].Value = (object)profil.ProfileName;
+                                cel.ActiveSheet.Cells[0, 0].Value = profil.ProfileName;
                                 cel.ActiveSheet.Cells[0, 0].Locked = true;
                                 cel.ActiveSheet.Rows[0].Tag = profil;
 

@@ -660,7 +660,7 @@ namespace Taltebex.Profile.Win.Forms
             // their positions.
             foreach (FarPoint.Win.Spread.Row row in cel.ActiveSheet.Rows)
             {
-                if (ObjSelect.Find(x => x == (object)row.Tag) != null)
+                if (ObjSelect.Find(x => x == row.Tag) != null)
                 {
                     cel.ActiveSheet.AddSelection(row.Index, 0, 1, cel.ActiveSheet.Columns.Count);
                 }
