@@ -77,8 +77,8 @@ namespace Taltebex.Bus6.ShellRibbon.Common
             // The completed handler hides the progress bar when it receives a Transporter_Log
             // here, or when this work fails.
             e.Result = transporter;
-            Profile_Presenter _LawyerServicesPresenter = new Profile_Presenter();
-            _LawyerServicesPresenter.SendMail(transporter);
+            Profile_Presenter profilePresenter = new Profile_Presenter();
+            profilePresenter.SendMail(transporter);
             // A pending thread exception or a nonzero ErrCode counts as failure. On failure the
             // log file is kept.
             result = HandleExceptionWS(transporter, result);
