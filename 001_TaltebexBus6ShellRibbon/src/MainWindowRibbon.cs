@@ -293,8 +293,8 @@ namespace Taltebex.Bus6.ShellRibbon
         string menuOpenedKey = "Taltebex.Bus6.ShellRibbon.MenuOpened";
         private void Button_Click(object sender, RoutedEventArgs e)
         {
-            ILimitManager lmw = Container.Resolve<ILimitManager>();
-            lmw.ShowLimitManager("SINDBADOPO", new DateTime(1910,5,13));
+            ILimitManager limitManager = Container.Resolve<ILimitManager>();
+            limitManager.ShowLimitManager("SINDBADOPO", new DateTime(1910,5,13));
         }
 
         private void barManager_BeforeCheckCloseAllPopups(object sender, MouseEventArgs e)

@@ -166,9 +166,9 @@ namespace Taltebex.Bus6.ShellRibbon.Views
         public void Init()
         {
             // Each call builds a new ServiceInfo, replacing the previous control.
-            ServiceInfo ari = new ServiceInfo(container);
-            control = ari;
-            IVControl = ari;
+            ServiceInfo serviceInfo = new ServiceInfo(container);
+            control = serviceInfo;
+            IVControl = serviceInfo;
         }
 
         public void GalridexControlFinalize()
