@@ -378,7 +378,6 @@ namespace Taltebex.Bus6.ShellRibbon
 
         private void test_Click(object sender, RoutedEventArgs e)
         {
-            var itemssxx = mainTabControl.SelectedItem;
             TabItem tabitem = (TabItem)mainTabControl.ItemContainerGenerator.ContainerFromItem(mainTabControl.SelectedItem);
 
             tabitem.GotFocus += new RoutedEventHandler(tabItem_GotFocus);

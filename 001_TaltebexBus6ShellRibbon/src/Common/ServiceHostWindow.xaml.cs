@@ -276,9 +276,7 @@ namespace Taltebex.Bus6.ShellRibbon.Common
                     {
                         if (System.Windows.Interop.ComponentDispatcher.IsThreadModal)
                         {
-                            var zz = (contentOfWindow as IView).DoClose4Host();
-
-                            DialogResult = zz;
+                            DialogResult = (contentOfWindow as IView).DoClose4Host();
                         }
 
                     }
