@@ -1918,8 +1918,8 @@ namespace Taltebex.Bus.TariffLimitsCore.ViewModel
                 // offered.
                 for (int i = 1; i <= TariffGroupsList4Filter.Count - 1; i++)
                 {
-                    TariffGroupEntity tgee = TariffGroupsList4Filter[i];
-                    temp.TariffGroupsList.Add(tgee);
+                    TariffGroupEntity tariffGroup = TariffGroupsList4Filter[i];
+                    temp.TariffGroupsList.Add(tariffGroup);
                 }
             }
             else
@@ -1987,8 +1987,8 @@ namespace Taltebex.Bus.TariffLimitsCore.ViewModel
                 temp.TariffGroupsList = new galridexObservableCollection<TariffGroupEntity>();
                 for (int i = 0; i <= TariffGroupsList4Filter.Count - 1; i++)
                 {
-                    TariffGroupEntity tgee = TariffGroupsList4Filter[i];
-                    temp.TariffGroupsList.Add(tgee);
+                    TariffGroupEntity tariffGroup = TariffGroupsList4Filter[i];
+                    temp.TariffGroupsList.Add(tariffGroup);
                 }
             }
             else
@@ -2114,8 +2114,8 @@ namespace Taltebex.Bus.TariffLimitsCore.ViewModel
                 temp.TariffGroupsList = new galridexObservableCollection<TariffGroupEntity>();
                 for (int i = 0; i <= TariffGroupsList4Filter.Count - 1; i++)
                 {
-                    TariffGroupEntity tgee = TariffGroupsList4Filter[i];
-                    temp.TariffGroupsList.Add(tgee);
+                    TariffGroupEntity tariffGroup = TariffGroupsList4Filter[i];
+                    temp.TariffGroupsList.Add(tariffGroup);
                 }
             }
             else

@@ -344,21 +344,21 @@ namespace Taltebex.Bus.TariffLimitsCore.ViewModel
                         List<DirectionEntity> dir = new List<DirectionEntity>();
                         foreach (ServiceDefEntity s in serv)
                         {
-                            DirectionEntity[] ddd = All_DirectionList.Where(x => x.SIdDirection == s.SIdDirection).ToArray();
-                            if (ddd.Length == 1)
+                            DirectionEntity[] matches = All_DirectionList.Where(x => x.SIdDirection == s.SIdDirection).ToArray();
+                            if (matches.Length == 1)
                             {
-                                dir.Add(ddd[0]);
+                                dir.Add(matches[0]);
                             }
                         }
                         // Ordered by name, and the DirectionList setter then selects the first
                         // one.
                         dir.Sort(delegate (DirectionEntity p1, DirectionEntity p2) { return p1.DirectionName.CompareTo(p2.DirectionName); });
-                        galridexObservableCollection<DirectionEntity> dire = new galridexObservableCollection<DirectionEntity>();
-                        foreach (DirectionEntity gi in dir)
+                        galridexObservableCollection<DirectionEntity> directions = new galridexObservableCollection<DirectionEntity>();
+                        foreach (DirectionEntity direction in dir)
                         {
-                            dire.Add(gi);
+                            directions.Add(direction);
                         }
-                        DirectionList = dire;
+                        DirectionList = directions;
                     }
                 }
                 // Raised after DirectionList is rebuilt, so listeners see the new suffix together
