@@ -54,11 +54,11 @@ namespace Taltebex.Bus.FenmeTo.Converters
             double.TryParse(parameter.ToString(), out maxItemCnt);
 
 
-            string aaa = value.ToString();
+            string text = value.ToString();
             int resultVal = 0;
             // Unlike Convert, text that is not an integer restores the last value rather than
             // giving 0.
-            if (Int32.TryParse(aaa, out resultVal) == true)
+            if (Int32.TryParse(text, out resultVal) == true)
             {
                 if (resultVal > maxItemCnt || resultVal < 0)
                 {

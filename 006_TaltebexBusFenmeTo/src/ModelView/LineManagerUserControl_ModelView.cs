@@ -1813,8 +1813,8 @@ namespace Taltebex.Bus.FenmeTo.ModelView
                                 {
                                     if (item is SegmentEntity)
                                     {
-                                        SegmentEntity romove = (item as SegmentEntity);
-                                        string idInternal = SegmentEntity.CreateIdInternal(romove.IdSegment, romove.IdLine, romove.IdLineDirection, romove.IdLineSuffix);
+                                        SegmentEntity childSegment = (item as SegmentEntity);
+                                        string idInternal = SegmentEntity.CreateIdInternal(childSegment.IdSegment, childSegment.IdLine, childSegment.IdLineDirection, childSegment.IdLineSuffix);
                                         this.SegmentDict.Remove(idInternal);
                                         int indexTmp = ResultList.IndexOf(item);
                                         if (indexTmp >= 0)
