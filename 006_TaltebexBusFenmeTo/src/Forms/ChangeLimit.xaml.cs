@@ -98,19 +98,19 @@ namespace Taltebex.Bus.FenmeTo.Forms
             type = CommonStuff.DialogType.Information;
             switch (message)
             {
-                case 0:
+                case DateRangeForm_ModelView.MessageWrongDates:
                     new HostWindow(this).ShowDialog(type, Translations[6451], Labels.Instance.Dialogs[CommonStuff.DialogType.Information]);
                     break;
 
-                case 1:
+                case DateRangeForm_ModelView.MessageNothingSelected:
                     new HostWindow(this).ShowDialog(type, Translations[6452], Labels.Instance.Dialogs[CommonStuff.DialogType.Information]);
                     break;
 
-                case 2:
+                case DateRangeForm_ModelView.MessageNoWeekday:
                     new HostWindow(this).ShowDialog(type, Translations[6453], Labels.Instance.Dialogs[CommonStuff.DialogType.Information]);
                     break;
 
-                case 3:
+                case DateRangeForm_ModelView.MessageNoValue:
                     new HostWindow(this).ShowDialog(type, Translations[6454], Labels.Instance.Dialogs[CommonStuff.DialogType.Information]);
                     break;
             }

@@ -97,19 +97,19 @@ namespace Taltebex.Bus.FenmeTo.Forms
             type = DialogType.Alert;
             switch (message)
             {
-                case 0:
+                case DateRangeForm_ModelView.MessageWrongDates:
                     // Translations is filled by Localize in the constructor, so these keys exist
                     // as long as GetTranslations returns every requested id. If one is missing,
                     // the indexer throws KeyNotFoundException.
                     new HostWindow(this).ShowDialog(type, Translations[6451], Labels.Instance.Dialogs[DialogType.Alert]);
                     break;
-                case 1:
+                case DateRangeForm_ModelView.MessageNothingSelected:
                     new HostWindow(this).ShowDialog(type, Translations[6452], Labels.Instance.Dialogs[DialogType.Alert]);
                     break;
-                case 2:
+                case DateRangeForm_ModelView.MessageNoWeekday:
                     new HostWindow(this).ShowDialog(type, Translations[6453], Labels.Instance.Dialogs[DialogType.Alert]);
                     break;
-                case 3:
+                case DateRangeForm_ModelView.MessageNoValue:
                     new HostWindow(this).ShowDialog(type, Translations[6461], Labels.Instance.Dialogs[DialogType.Alert]);
                     break;
             }
