@@ -123,7 +123,7 @@ namespace Taltebex.Bus6.Proxy
 
             thisImage = Taltebex.Bus6.Proxy.Properties.Resources.sk_max;
             Me_StalyKlient.LargeImage = thisImage;
-            Me_StalyKlient.SmallImage = (System.Drawing.Image)Taltebex.Bus6.Proxy.Properties.Resources.sk_mini;
+            Me_StalyKlient.SmallImage = Taltebex.Bus6.Proxy.Properties.Resources.sk_mini;
             Me_StalyKlient.ToolTip = ToolTip_StalyKlient;
             Me_StalyKlient.KeyTip = KeyTip_StalyKlient;
 
@@ -140,8 +140,8 @@ namespace Taltebex.Bus6.Proxy
             Me_Agenci.ItemUniqueName = ItemUniqueName_Agenci;
             Me_Agenci.ItemDisplayName = ItemDisplayName_Agenci;
             Me_Agenci.ExpectedParameters = ExpectedParameters_Agenci;
-            Me_Agenci.LargeImage = (System.Drawing.Image)Taltebex.Bus6.Proxy.Properties.Resources.Agenci;
-            Me_Agenci.SmallImage = (System.Drawing.Image)Taltebex.Bus6.Proxy.Properties.Resources.Agenci16;
+            Me_Agenci.LargeImage = Taltebex.Bus6.Proxy.Properties.Resources.Agenci;
+            Me_Agenci.SmallImage = Taltebex.Bus6.Proxy.Properties.Resources.Agenci16;
             Me_Agenci.ToolTip = ToolTip_Agenci;
             Me_Agenci.KeyTip = KeyTip_Agenci;
             hst.RegisterPlugin(Me_Agenci);
@@ -156,8 +156,8 @@ namespace Taltebex.Bus6.Proxy
             Me_Profile.ItemUniqueName = ItemUniqueName_Profile;
             Me_Profile.ItemDisplayName = ItemDisplayName_Profile;
             Me_Profile.ExpectedParameters = ExpectedParameters_Profile;
-            Me_Profile.LargeImage = (System.Drawing.Image)Taltebex.Bus6.Proxy.Properties.Resources.Profile32;
-            Me_Profile.SmallImage = (System.Drawing.Image)Taltebex.Bus6.Proxy.Properties.Resources.Profile16;
+            Me_Profile.LargeImage = Taltebex.Bus6.Proxy.Properties.Resources.Profile32;
+            Me_Profile.SmallImage = Taltebex.Bus6.Proxy.Properties.Resources.Profile16;
             Me_Profile.ToolTip = ToolTip_Profile;
             Me_Profile.KeyTip = KeyTip_Profile;
             hst.RegisterPlugin(Me_Profile);

@@ -131,7 +131,7 @@ namespace Taltebex.Bus6.Proxy
 
             thisImage = Taltebex.Bus6.Proxy.Properties.Resources.sk_max;
             Me_StalyKlient.LargeImage = thisImage;
-            Me_StalyKlient.SmallImage = (System.Drawing.Image)Taltebex.Bus6.Proxy.Properties.Resources.sk_mini;
+            Me_StalyKlient.SmallImage = Taltebex.Bus6.Proxy.Properties.Resources.sk_mini;
             Me_StalyKlient.ToolTip = ToolTip_StalyKlient;
             Me_StalyKlient.KeyTip = KeyTip_StalyKlient;
             Me_StalyKlient.KeyGesture = "Ctrl+S";
@@ -148,8 +148,8 @@ namespace Taltebex.Bus6.Proxy
             Me_Agenci.ItemUniqueName = ItemUniqueName_Agenci;
             Me_Agenci.ItemDisplayName = ItemDisplayName_Agenci;
             Me_Agenci.ExpectedParameters = ExpectedParameters_Agenci;
-            Me_Agenci.LargeImage = (System.Drawing.Image)Taltebex.Bus6.Proxy.Properties.Resources.Agenci;
-            Me_Agenci.SmallImage = (System.Drawing.Image)Taltebex.Bus6.Proxy.Properties.Resources.Agenci16;
+            Me_Agenci.LargeImage = Taltebex.Bus6.Proxy.Properties.Resources.Agenci;
+            Me_Agenci.SmallImage = Taltebex.Bus6.Proxy.Properties.Resources.Agenci16;
             Me_Agenci.ToolTip = ToolTip_Agenci;
             Me_Agenci.KeyTip = KeyTip_Agenci;
             // The agents screen uses its key tip string "F4" as its key gesture as well.
@@ -166,8 +166,8 @@ namespace Taltebex.Bus6.Proxy
             Me_Profile.ItemUniqueName = ItemUniqueName_Profile;
             Me_Profile.ItemDisplayName = ItemDisplayName_Profile;
             Me_Profile.ExpectedParameters = ExpectedParameters_Profile;
-            Me_Profile.LargeImage = (System.Drawing.Image)Taltebex.Bus6.Proxy.Properties.Resources.Profile32;
-            Me_Profile.SmallImage = (System.Drawing.Image)Taltebex.Bus6.Proxy.Properties.Resources.Profile16;
+            Me_Profile.LargeImage = Taltebex.Bus6.Proxy.Properties.Resources.Profile32;
+            Me_Profile.SmallImage = Taltebex.Bus6.Proxy.Properties.Resources.Profile16;
             Me_Profile.ToolTip = ToolTip_Profile;
             Me_Profile.KeyTip = KeyTip_Profile;
             Me_Profile.KeyGesture = "CTRL+P";
@@ -356,7 +356,7 @@ namespace Taltebex.Bus6.Proxy
         {
             // The agents view is wrapped in a WPF host control. The setter then derives IVControl
             // from this wrapper, not from the inner view.
-            control = new Taltebex.PresentationSupport.Common.WPFHostUserControl((Taltebex.Common.Loader.IGalridexControl)new Taltebex.Profile.Win.Controls.Agenci());
+            control = new Taltebex.PresentationSupport.Common.WPFHostUserControl(new Taltebex.Profile.Win.Controls.Agenci());
         }
 
         public void GalridexControlFinalize()

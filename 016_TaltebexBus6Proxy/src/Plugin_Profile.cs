@@ -190,7 +190,7 @@ namespace Taltebex.Bus6.Proxy
         {
             // The profile view is wrapped in the WPF host control, and IVControl comes from that
             // wrapper.
-            control = new Taltebex.PresentationSupport.Common.WPFHostUserControl((Taltebex.Common.Loader.IGalridexControl) new Taltebex.Profile.Win.Controls.ProfileII());
+            control = new Taltebex.PresentationSupport.Common.WPFHostUserControl(new Taltebex.Profile.Win.Controls.ProfileII());
         }
 
         public void GalridexControlFinalize()

@@ -192,7 +192,7 @@ namespace Taltebex.Bus6.Proxy
         public void Init()
         {
             // The view is wrapped in the host control, and IVControl is taken from that wrapper.
-            control = new Taltebex.PresentationSupport.Common.WPFHostUserControl((Taltebex.Common.Loader.IGalridexControl)new Taltebex.Profile.Win.Controls.StaliKlienci());
+            control = new Taltebex.PresentationSupport.Common.WPFHostUserControl(new Taltebex.Profile.Win.Controls.StaliKlienci());
         }
 
         public void GalridexControlFinalize()
