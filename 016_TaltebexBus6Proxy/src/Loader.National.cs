@@ -87,8 +87,6 @@ namespace Taltebex.Bus6.Proxy
             ExpectedParameters_StalyKlient.Add("National", true);
             IHost hst = container.Resolve<IHost>();
 
-            System.Drawing.Image thisImage;
-
             try
             {
                 // Ids come in groups of three per screen: item name, tab caption, tooltip.
@@ -121,8 +119,7 @@ namespace Taltebex.Bus6.Proxy
             Me_StalyKlient.ItemDisplayName = ItemDisplayName_StalyKlient;
             Me_StalyKlient.ExpectedParameters = ExpectedParameters_StalyKlient;
 
-            thisImage = Taltebex.Bus6.Proxy.Properties.Resources.sk_max;
-            Me_StalyKlient.LargeImage = thisImage;
+            Me_StalyKlient.LargeImage = Taltebex.Bus6.Proxy.Properties.Resources.sk_max;
             Me_StalyKlient.SmallImage = Taltebex.Bus6.Proxy.Properties.Resources.sk_mini;
             Me_StalyKlient.ToolTip = ToolTip_StalyKlient;
             Me_StalyKlient.KeyTip = KeyTip_StalyKlient;

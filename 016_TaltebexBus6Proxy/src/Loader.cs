@@ -92,8 +92,6 @@ namespace Taltebex.Bus6.Proxy
             // means a missing IHost stops loading before any plugin is built.
             IHost hst = container.Resolve<IHost>();
 
-            System.Drawing.Image thisImage;
-
             try
             {
                 // Nine caption ids, three per screen in the order item name, tab caption, tooltip.
@@ -129,8 +127,7 @@ namespace Taltebex.Bus6.Proxy
             Me_StalyKlient.ItemDisplayName = ItemDisplayName_StalyKlient;
             Me_StalyKlient.ExpectedParameters = ExpectedParameters_StalyKlient;
 
-            thisImage = Taltebex.Bus6.Proxy.Properties.Resources.sk_max;
-            Me_StalyKlient.LargeImage = thisImage;
+            Me_StalyKlient.LargeImage = Taltebex.Bus6.Proxy.Properties.Resources.sk_max;
             Me_StalyKlient.SmallImage = Taltebex.Bus6.Proxy.Properties.Resources.sk_mini;
             Me_StalyKlient.ToolTip = ToolTip_StalyKlient;
             Me_StalyKlient.KeyTip = KeyTip_StalyKlient;
