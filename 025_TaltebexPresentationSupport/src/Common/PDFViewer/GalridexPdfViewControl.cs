@@ -94,16 +94,16 @@ namespace Taltebex.PresentationSupport.Common.PDFViewer
             }
             catch
             {
-                DXMessageBoxHelper.Show(this, string.Format(PdfViewerLocalizer.GetString((PdfViewerStringId)185), (object)fileName), PdfViewerLocalizer.GetString((PdfViewerStringId)86), MessageBoxButton.OK, MessageBoxImage.Hand);
+                DXMessageBoxHelper.Show(this, string.Format(PdfViewerLocalizer.GetString((PdfViewerStringId)185), fileName), PdfViewerLocalizer.GetString((PdfViewerStringId)86), MessageBoxButton.OK, MessageBoxImage.Hand);
             }
         }
         private void SaveDocumentInternal(string fileName)
         {
             AssignableServiceHelper2<PdfViewerControl, SaveFileDialogService>.DoServiceAction((DependencyObject)this, MayBe.Return<DataTemplate, SaveFileDialogService>(this.SaveFileDialogTemplate, TemplateHelper.LoadFromTemplate<SaveFileDialogService>, this.CreateDefaultSaveFileDialogService), (Action<SaveFileDialogService>)(service =>
             {
-                MayBe.Do<ISaveFileDialogService>((ISaveFileDialogService)service, (Action<ISaveFileDialogService>)(x => x.DefaultFileName = fileName));
+                MayBe.Do<ISaveFileDialogService>(service, (Action<ISaveFileDialogService>)(x => x.DefaultFileName = fileName));
                 // Returns without saving when there is no service or the user cancels the dialog.
-                if (!MayBe.Return<ISaveFileDialogService, bool>((ISaveFileDialogService)service, (Func<ISaveFileDialogService, bool>)(x => x.ShowDialog()), (Func<bool>)(() => false)))
+                if (!MayBe.Return<ISaveFileDialogService, bool>(service, (Func<ISaveFileDialogService, bool>)(x => x.ShowDialog()), (Func<bool>)(() => false)))
                     return;
 
                 IFileInfo file = service.File;
@@ -170,21 +170,21 @@ namespace Taltebex.PresentationSupport.Common.PDFViewer
                 return;
             string title = PdfViewerLocalizer.GetString((PdfViewerStringId)101);
             PdfDocumentViewModel document = (PdfDocumentViewModel)this.Document;
-            Action<PdfPrintDialogViewModel> action = (Action<PdfPrintDialogViewModel>)(viewModel =>
+            Action<PdfPrintDialogViewModel> action = viewModel =>
             {
                 // The print notification is raised before printing starts.
                 if (this.PrintDialogPrintButtonClicked != null)
-                    this.PrintDialogPrintButtonClicked((object)this, new EventArgs());
+                    this.PrintDialogPrintButtonClicked(this, new EventArgs());
                 var printerResolutions = viewModel.PrinterSettings.Settings.PrinterResolutions;
                 document.Print(viewModel.PrinterSettings, this.CurrentPageNumber, true, 0);
-            });
+            };
             // The print button is enabled only while the dialog model reports EnableToPrint.
-            Func<PdfPrintDialogViewModel, bool> func = (Func<PdfPrintDialogViewModel, bool>)(viewModel => viewModel.EnableToPrint);
+            Func<PdfPrintDialogViewModel, bool> func = viewModel => viewModel.EnableToPrint;
             DelegateCommand<PdfPrintDialogViewModel> printCommand = new DelegateCommand<PdfPrintDialogViewModel>(action, func, new bool?());
             DelegateCommand cancelCommand = new DelegateCommand((Action)(() =>
             {
                 if (this.PrintDialogCancelButtonClicked != null)
-                    this.PrintDialogCancelButtonClicked((object)this, new EventArgs());
+                    this.PrintDialogCancelButtonClicked(this, new EventArgs());
             }));
             // A print dialog template, when set, takes precedence over the themed default.
             DialogService service = TemplateHelper.LoadFromTemplate<DialogService>(this.PrintPreviewDialogTemplate) ?? this.CreateDefaultPrintPreviewDialogService();
@@ -213,17 +213,17 @@ namespace Taltebex.PresentationSupport.Common.PDFViewer
             pdfDialogService.DialogWindowStartupLocation = WindowStartupLocation.CenterScreen;
             // Template and style are looked up under this control's editor theme, so the dialog
             // matches the viewer's theme.
-            pdfDialogService.ViewTemplate = (DataTemplate)this.FindResource((object)new PdfViewerThemeKeyExtension()
+            pdfDialogService.ViewTemplate = (DataTemplate)this.FindResource(new PdfViewerThemeKeyExtension()
             {
                 ResourceKey = (PdfViewerThemeKeys.PrintDialogTemplate),
                 ThemeName = ThemeHelper.GetEditorThemeName((DependencyObject)this)
             });
-            pdfDialogService.DialogStyle = (Style)this.FindResource((object)new PdfViewerThemeKeyExtension()
+            pdfDialogService.DialogStyle = (Style)this.FindResource(new PdfViewerThemeKeyExtension()
             {
                 ResourceKey = (PdfViewerThemeKeys.PrintDialogStyle),
                 ThemeName = ThemeHelper.GetEditorThemeName((DependencyObject)this)
             });
-            return (DialogService)pdfDialogService;
+            return pdfDialogService;
         }
         private bool CanPrint()
         {
