@@ -136,11 +136,11 @@ namespace Taltebex.PresentationSupport.Common.PDFViewer
         }
         private string GetDocumentName(object documentSource)
         {
-            string str1;
+            string name;
             if (documentSource is string)
             {
-                string str2 = documentSource as string;
-                str1 = Path.GetFileName(str2);
+                string path = documentSource as string;
+                name = Path.GetFileName(path);
             }
             else if (documentSource is Uri)
             {
@@ -148,11 +148,11 @@ namespace Taltebex.PresentationSupport.Common.PDFViewer
                 // Takes the last path segment, so "/docs/a.pdf" gives "a.pdf". A trailing slash
                 // gives an empty name.
                 List<string> list = uri.AbsolutePath.Split('/').ToList();
-                str1 = list.Last();
+                name = list.Last();
             }
             else
-                str1 = !(documentSource is FileStream) ? string.Empty : Path.GetFileName((documentSource as FileStream).Name);
-            return str1;
+                name = !(documentSource is FileStream) ? string.Empty : Path.GetFileName((documentSource as FileStream).Name);
+            return name;
         }
 
 
