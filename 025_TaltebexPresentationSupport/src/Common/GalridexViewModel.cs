@@ -572,8 +572,7 @@ namespace Taltebex.PresentationSupport.Common
 
         protected virtual string getCommonCurrentPath()
         {
-            var path = this.GetType().FullName;
-            return path;
+            return this.GetType().FullName;
         }
 
         protected virtual string getCurrentPathForXpanelChange()
