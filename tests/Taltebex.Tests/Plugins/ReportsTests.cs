@@ -63,7 +63,7 @@ namespace Taltebex.Tests.Plugins
 
             template.AddPrintItems(new[] { "SaleDate", "Price" });
 
-            Assert.Equal(new[] { "Price False", "SaleDate True" }, template.PrintItems.Select(PP => PP.FieldName + " " + PP.IsPrinted));
+            Assert.Equal(new[] { "Price False", "SaleDate True" }, template.PrintItems.Select(item => item.FieldName + " " + item.IsPrinted));
         }
 
         [Fact]
@@ -79,7 +79,7 @@ namespace Taltebex.Tests.Plugins
 
             var result = IssuerSeriesItemsFactory.IssuerSeriesFactory(all, selected);
 
-            Assert.Equal(new short?[] { 100, 101 }, result.Select(SS => SS.IdIssuerSeries).OrderBy(SS => SS).ToArray());
+            Assert.Equal(new short?[] { 100, 101 }, result.Select(series => series.IdIssuerSeries).OrderBy(id => id).ToArray());
         }
 
         [Fact]
@@ -94,7 +94,7 @@ namespace Taltebex.Tests.Plugins
 
             var result = IssuerSeriesItemsFactory.IssuerSeriesFactory(all, selected);
 
-            Assert.Equal(new short?[] { 100 }, result.Select(SS => SS.IdIssuerSeries).ToArray());
+            Assert.Equal(new short?[] { 100 }, result.Select(series => series.IdIssuerSeries).ToArray());
         }
 
         [Fact]
@@ -124,7 +124,7 @@ namespace Taltebex.Tests.Plugins
 
             var result = VirtualLineItemsFactory.VirtualLineFactory(all, selected);
 
-            Assert.Equal(new[] { a, b }.OrderBy(g => g), result.Select(LL => LL.IdLineSuffix.Value).OrderBy(g => g));
+            Assert.Equal(new[] { a, b }.OrderBy(g => g), result.Select(lineItem => lineItem.IdLineSuffix.Value).OrderBy(g => g));
         }
 
         [Fact]
