@@ -159,22 +159,22 @@ namespace Taltebex.Library
                 // the entry was already added to _list.
                 _dictionary.Add(dc.Name, endPointdictionary);
 
-                foreach (XmlNode endPoint in endPoints)
+                foreach (XmlNode endPointNode in endPoints)
                 {
-                    var endpoin = new EndPoint
+                    var endPoint = new EndPoint
                     {
-                        Key = endPoint.Attributes["name"].InnerText,
-                        Url = endPoint.Attributes["url"].InnerText
+                        Key = endPointNode.Attributes["name"].InnerText,
+                        Url = endPointNode.Attributes["url"].InnerText
                     };
 
                     try
                     {
-                        endPointdictionary.Add(endpoin.Key, endpoin);
+                        endPointdictionary.Add(endPoint.Key, endPoint);
                     }
                     catch (ArgumentException ex)
                     {
                         // The exception is wrapped so the message shows which endpoint collided.
-                        throw new ArgumentException(string.Format("Problem z dodaniem klucza: {0} ", endpoin), ex);
+                        throw new ArgumentException(string.Format("Problem z dodaniem klucza: {0} ", endPoint), ex);
                     }
                 }
             }
