@@ -185,18 +185,18 @@ namespace Taltebex.PresentationSupport.Common
                 this.Dispatcher.BeginInvoke(DispatcherPriority.Input,
                 (Action)(() =>
                 {
-                    GridControl sender2 = sender as GridControl;
-                    TableView sender2InView = sender2.View as TableView;
+                    GridControl grid = sender as GridControl;
+                    TableView view = grid.View as TableView;
                     // Current item change
                
-                    sender2InView.MoveFirstRow();
+                    view.MoveFirstRow();
 
                     // The selection is reset to the focused row alone, so that selection follows
                     // navigation.
-                    if (sender2.SelectedItems != null)
+                    if (grid.SelectedItems != null)
                     {
-                        sender2.SelectedItems.Clear();
-                        sender2.SelectedItems.Add(sender2InView.FocusedRow);
+                        grid.SelectedItems.Clear();
+                        grid.SelectedItems.Add(view.FocusedRow);
                     }      
                 }));
             }
@@ -209,16 +209,16 @@ namespace Taltebex.PresentationSupport.Common
                 this.Dispatcher.BeginInvoke(DispatcherPriority.Input,
                 (Action)(() =>
                 {
-                    GridControl sender2 = sender as GridControl;
-                    TableView sender2InView = sender2.View as TableView;
+                    GridControl grid = sender as GridControl;
+                    TableView view = grid.View as TableView;
                     // Current item change
 
-                    sender2InView.MovePrevRow();
+                    view.MovePrevRow();
 
-                    if (sender2.SelectedItems != null)
+                    if (grid.SelectedItems != null)
                     {
-                        sender2.SelectedItems.Clear();
-                        sender2.SelectedItems.Add(sender2InView.FocusedRow);
+                        grid.SelectedItems.Clear();
+                        grid.SelectedItems.Add(view.FocusedRow);
                     }
                 }));
                 
@@ -232,16 +232,16 @@ namespace Taltebex.PresentationSupport.Common
                 this.Dispatcher.BeginInvoke(DispatcherPriority.Input,
                 (Action)(() =>
                 {
-                    GridControl sender2 = sender as GridControl;
-                    TableView sender2InView = sender2.View as TableView;
+                    GridControl grid = sender as GridControl;
+                    TableView view = grid.View as TableView;
                     // Current item change
 
-                    sender2InView.MoveNextRow();
+                    view.MoveNextRow();
 
-                    if (sender2.SelectedItems != null)
+                    if (grid.SelectedItems != null)
                     {
-                        sender2.SelectedItems.Clear();
-                        sender2.SelectedItems.Add(sender2InView.FocusedRow);
+                        grid.SelectedItems.Clear();
+                        grid.SelectedItems.Add(view.FocusedRow);
                     }
                 }));
             }
@@ -261,22 +261,22 @@ namespace Taltebex.PresentationSupport.Common
                     this.Dispatcher.BeginInvoke(DispatcherPriority.Input,
                     (Action)(() =>
                     {
-                        GridControl sender2 = sender as GridControl;
-                        TableView sender2InView = sender2.View as TableView;
-                        if (sender2.SelectedItems != null)
+                        GridControl grid = sender as GridControl;
+                        TableView view = grid.View as TableView;
+                        if (grid.SelectedItems != null)
                         {
-                            sender2.SelectedItems.Clear();
+                            grid.SelectedItems.Clear();
                         }
                         // VisibleRowCount - 2 is the last data row, which skips the new-item row
                         // at the end. For example, with 5 visible rows, focus goes to index 3.
-                        toSelect = sender2.GetRowHandleByVisibleIndex(sender2.VisibleRowCount - 2);
-                        var row = sender2.GetRow(toSelect);
-                        sender2InView.MoveFocusedRow(sender2.VisibleRowCount - 2);
+                        toSelect = grid.GetRowHandleByVisibleIndex(grid.VisibleRowCount - 2);
+                        var row = grid.GetRow(toSelect);
+                        view.MoveFocusedRow(grid.VisibleRowCount - 2);
 
-                        if (sender2.SelectedItems != null)
+                        if (grid.SelectedItems != null)
                         {
-                            sender2.SelectedItems.Clear();
-                            sender2.SelectedItems.Add(sender2InView.FocusedRow);
+                            grid.SelectedItems.Clear();
+                            grid.SelectedItems.Add(view.FocusedRow);
                         }
                     }));
                 }
@@ -285,22 +285,22 @@ namespace Taltebex.PresentationSupport.Common
                     this.Dispatcher.BeginInvoke(DispatcherPriority.Input,
                          (Action)(() =>
                          {
-                             GridControl sender2 = sender as GridControl;
-                             TableView sender2InView = sender2.View as TableView;
-                             if (sender2.SelectedItems != null)
+                             GridControl grid = sender as GridControl;
+                             TableView view = grid.View as TableView;
+                             if (grid.SelectedItems != null)
                              {
-                                 sender2.SelectedItems.Clear();
+                                 grid.SelectedItems.Clear();
                              }
                              // Without a new-item row, the last visible index is VisibleRowCount -
                              // 1.
-                             toSelect = sender2.GetRowHandleByVisibleIndex(sender2.VisibleRowCount - 1);
-                             var row = sender2.GetRow(toSelect);
-                             sender2InView.MoveFocusedRow(sender2.VisibleRowCount - 1);
+                             toSelect = grid.GetRowHandleByVisibleIndex(grid.VisibleRowCount - 1);
+                             var row = grid.GetRow(toSelect);
+                             view.MoveFocusedRow(grid.VisibleRowCount - 1);
 
-                             if (sender2.SelectedItems != null)
+                             if (grid.SelectedItems != null)
                              {
-                                 sender2.SelectedItems.Clear();
-                                 sender2.SelectedItems.Add(sender2InView.FocusedRow);
+                                 grid.SelectedItems.Clear();
+                                 grid.SelectedItems.Add(view.FocusedRow);
                              }
                          }));
                 }
@@ -314,15 +314,15 @@ namespace Taltebex.PresentationSupport.Common
                 this.Dispatcher.BeginInvoke(DispatcherPriority.Input,
                 (Action)(() =>
                 {
-                    GridControl sender2 = sender as GridControl;
-                    TableView sender2InView = sender2.View as TableView;
+                    GridControl grid = sender as GridControl;
+                    TableView view = grid.View as TableView;
                     // MoveLastRow lands on the new-item row when the view shows one. btNew is
                     // collapsed when it doesn't.
-                    sender2InView.MoveLastRow();
-                    if (sender2.SelectedItems != null)
+                    view.MoveLastRow();
+                    if (grid.SelectedItems != null)
                     {
-                        sender2.SelectedItems.Clear();
-                        sender2.SelectedItems.Add(sender2InView.FocusedRow);
+                        grid.SelectedItems.Clear();
+                        grid.SelectedItems.Add(view.FocusedRow);
                     }
                 }));
 
