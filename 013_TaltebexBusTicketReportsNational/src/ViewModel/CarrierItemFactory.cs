@@ -311,7 +311,7 @@ namespace Taltebex.Bus.TicketReportsNational.ViewModel
                             ptariffDescription.IdIssuerSeries   = issuerSeriresEntyty.IdIssuerSeries;
                             ptariffDescription.IssuerName       = issuerSeriresEntyty.IssuerName;
                             ptariffDescription.IssuerSeriesName = issuerSeriresEntyty.IssuerSeriesName;
-                            // The issuer name comes from the row found on line 244, not from this
+                            // The issuer name comes from the issuer row found by IdIssuer above, not from this
                             // series row.
                             ptariffDescription.Description = carrierItem.CarrierName + "." + tariffDescription.IssuerName + "." + issuerSeriresEntyty.IssuerSeriesName;
 
