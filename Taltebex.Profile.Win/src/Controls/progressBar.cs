@@ -5,7 +5,8 @@ namespace Taltebex.Profile.Win.Controls
 {
     /// <summary>
     /// The "please wait" window shown while the screens wait for the web services: one for the
-    /// whole program, opened by the first Show and closed by the Hide that balances it.
+    /// whole program, opened by Show and closed by the next Hide, however many Shows came before
+    /// it (a delete shows it and leaves it to the reload that follows to hide it).
     /// </summary>
     public class progressBar
     {
@@ -22,11 +23,9 @@ namespace Taltebex.Profile.Win.Controls
         }
 
         private frmProgress frm;
-        private int licznik;
 
         public void Show(Control owner)
         {
-            licznik++;
             if (frm == null)
             {
                 frm = new frmProgress();
@@ -37,9 +36,7 @@ namespace Taltebex.Profile.Win.Controls
 
         public void Hide(Control owner)
         {
-            if (licznik > 0)
-                licznik--;
-            if (licznik == 0 && frm != null)
+            if (frm != null)
             {
                 frm.DoClose();
                 frm.Close();
