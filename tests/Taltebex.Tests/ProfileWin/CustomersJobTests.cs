@@ -231,6 +231,7 @@ namespace Taltebex.Tests.ProfileWin
                 Invoke(screen, "bUsun_Click", null, EventArgs.Empty);
 
                 Assert.Empty(Grid(screen));
+                Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), form => form is frmProgress);
             }
             Assert.Empty(Cards(1003, 1003));
         }
