@@ -254,7 +254,6 @@ namespace Taltebex.Profile.Win.Controls
                     frmError.Call(Controler_Uprawnienia.Instance.transporterUprawnienia.ErrMsg);
                     result = false;
                 }
-            if (Controler_Uprawnienia.Instance.transporterUprawnienia != null) result = result && Controler_Uprawnienia.Instance.transporterUprawnienia.ErrCode == 0;
 
             if (hide) progressBar.Instance.Hide(this);
 
@@ -286,7 +285,6 @@ namespace Taltebex.Profile.Win.Controls
                     frmError.Call(Controler_Uprawnienia.Instance.transporterUprawnienia.ErrMsg);
                     result = false;
                 }
-            if (Controler_Uprawnienia.Instance.transporterUprawnienia != null) result = result && Controler_Uprawnienia.Instance.transporterUprawnienia.ErrCode == 0;
 
             if (hide) progressBar.Instance.Hide(this);
 

@@ -379,10 +379,6 @@ namespace Taltebex.Profile.Win.Forms
                 frmError.Call(Controler_Uprawnienia.Instance.transporterUprawnienia.ErrMsg);
                 ret = false;
             }
-            if (Controler_Uprawnienia.Instance.transporterUprawnienia != null && ret)
-            {
-                ret = true;
-            }
 
             if (hide)
             {

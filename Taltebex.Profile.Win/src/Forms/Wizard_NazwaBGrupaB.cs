@@ -251,11 +251,6 @@ namespace Taltebex.Profile.Win.Forms
                 Taltebex.FormSupport.frmError.Call(Controler_Uprawnienia.Instance.transporterUprawnienia.ErrMsg);
                 wynik = false;
             }
-            // A transporter present keeps the result true only when no error was reported above.
-            if (Controler_Uprawnienia.Instance.transporterUprawnienia != null && wynik)
-            {
-                wynik = true;
-            }
             if (hide)
             {
                 progressBar.Instance.Hide(this);

@@ -538,10 +538,6 @@ namespace Taltebex.Profile.Win.Forms
             }
                    
 
-            if (Controler_Uprawnienia.Instance.transporterUprawnienia != null && b)
-            {
-                b = true;
-            }
 
             if (hide)
             {

@@ -394,10 +394,6 @@ namespace Taltebex.Profile.Win.Forms
 					ret = false;
 				}
 
-			if (ret && Controler_Uprawnienia.Instance.transporterUprawnienia != null)
-			{
-				ret = true;
-			}
 
 			if (hide)
 				progressBar.Instance.Hide(this);

@@ -316,8 +316,6 @@ namespace Taltebex.Profile.Win.Forms
                     frmError.Call(Controler_Uprawnienia.Instance.transporterUprawnienia.ErrMsg);
                     ret = false;
                 }
-            if (ret && Controler_Uprawnienia.Instance.transporterUprawnienia != null)
-                ret = true;
 
             if (hide)
                 progressBar.Instance.Hide(this);

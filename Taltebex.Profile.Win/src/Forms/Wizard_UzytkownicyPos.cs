@@ -337,10 +337,6 @@ namespace Taltebex.Profile.Win.Forms
                 Taltebex.FormSupport.frmError.Call(Taltebex.Profile.Win.Controls.Controler_Uprawnienia.Instance.transporterUprawnienia.ErrMsg);
                 res = false;
             }
-            if ((Taltebex.Profile.Win.Controls.Controler_Uprawnienia.Instance.transporterUprawnienia != null) && res)
-            {
-                res = true;
-            }
 
             if (hide)
                 progressBar.Instance.Hide(this);
