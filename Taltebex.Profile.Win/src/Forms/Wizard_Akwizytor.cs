@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
@@ -770,7 +771,7 @@ namespace Taltebex.Profile.Win.Forms
         /// </summary>
         private void bZnak_Click(object sender, EventArgs e)
         {
-            foreach (int x in new HashSet<int>(getSelection(fpDodane)))
+            foreach (int x in getSelection(fpDodane).Distinct())
             {
                 if (fpDodane.ActiveSheet.Rows[x].Tag != null) // nie mogę zmienić uprawnień jeżeli nie mam poprawnego rekordu.
                 {

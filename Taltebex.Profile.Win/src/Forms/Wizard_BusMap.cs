@@ -656,10 +656,7 @@ namespace Taltebex.Profile.Win.Forms
                 {
                     for (int i = s.Row; i < s.RowCount + s.Row; i++)
                     {
-                        if (!result.Contains(i))
-                        {
-                            result.Add(i);
-                        }
+                        result.Add(i);
                     }
                 }
             }
@@ -679,7 +676,7 @@ namespace Taltebex.Profile.Win.Forms
         /// </summary>
         private void bZnak_Click(object sender, EventArgs e)
         {
-            foreach (int i in getSelection(fpDodane))
+            foreach (int i in getSelection(fpDodane).Distinct())
             {
                 if(fpDodane.ActiveSheet.Rows[i].Tag != null)
                 {

@@ -817,8 +817,7 @@ namespace Taltebex.Profile.Win.Forms
                 {
                     for (int i = SELECT.Row; i < SELECT.RowCount + SELECT.Row; i++)
                     {
-                        if (!ActiveRow.Contains(i))
-                            ActiveRow.Add(i);
+                        ActiveRow.Add(i);
                     }
                 }
             }
@@ -845,7 +844,7 @@ namespace Taltebex.Profile.Win.Forms
         /// <param name="e">        Event information. </param>
         private void bZnak_Click(object sender, EventArgs e)
         {
-            foreach (var i in getSelection(fpDodane))
+            foreach (var i in getSelection(fpDodane).Distinct())
             {
                 // Rows with a null tag are the red rows without source data; their mark is left as
                 // it is.

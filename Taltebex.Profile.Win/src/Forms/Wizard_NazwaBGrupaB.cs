@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Taltebex.Profile.Win.Controls;
@@ -513,7 +514,7 @@ namespace Taltebex.Profile.Win.Forms
 
         /// <summary>
         /// Adds the active row to the selection and then expands every range into row indexes. A
-        /// row covered by overlapping ranges is listed only once, so bZnak_Click toggles it once.
+        /// row covered by overlapping ranges can show up more than once; bZnak_Click takes each row once.
         /// </summary>
         private int[] getSelection(FarPoint.Win.Spread.FpSpread fp)
         {
@@ -525,10 +526,7 @@ namespace Taltebex.Profile.Win.Forms
                 {
                     for (int w = zakres.Row; w < zakres.RowCount + zakres.Row; w++)
                     {
-                        if (!wiersze.Contains(w))
-                        {
-                            wiersze.Add(w);
-                        }
+                        wiersze.Add(w);
                     }
                 }
             }
@@ -551,7 +549,7 @@ namespace Taltebex.Profile.Win.Forms
         {
             // Toggles the mark of each selected row with a Tag. The nullable IsLocked value is
             // flipped, and the image value is switched between 33 and 22.
-            foreach (int w in getSelection(fpDodane))
+            foreach (int w in getSelection(fpDodane).Distinct())
             {
                 if (fpDodane.ActiveSheet.Rows[w].Tag != null)
                 {

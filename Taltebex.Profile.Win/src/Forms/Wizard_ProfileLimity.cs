@@ -735,7 +735,7 @@ namespace Taltebex.Profile.Win.Forms
             if (fp.ActiveSheet.ActiveCell != null)
             {
                 // The active row is always added to the selection first, so it is included even
-                // when nothing else is selected. Each row is listed once, even if ranges overlap.
+                // when nothing else is selected. Overlapping ranges can list the same row twice.
                 fp.ActiveSheet.AddSelection(fp.ActiveSheet.ActiveCell.Row.Index, fp.ActiveSheet.ActiveCell.Column.Index, 1, fp.ActiveSheet.Columns.Count);
 
                 foreach (var s in fp.ActiveSheet.GetSelections())
@@ -743,10 +743,7 @@ namespace Taltebex.Profile.Win.Forms
 
                     for (int j = s.Row; j < s.RowCount + s.Row; j++)
                     {
-                        if (!selection.Contains(j))
-                        {
-                            selection.Add(j);
-                        }
+                        selection.Add(j);
 
                     }
                 }
@@ -771,7 +768,7 @@ namespace Taltebex.Profile.Win.Forms
         {
             // Toggles granted/blocked for the selected assigned rows. Red rows (null tag) are
             // skipped.
-            var rows = getSelection(fpDodane);
+            var rows = getSelection(fpDodane).Distinct();
             foreach (var r in rows)
             {
                 if (fpDodane.ActiveSheet.Rows[r].Tag != null)

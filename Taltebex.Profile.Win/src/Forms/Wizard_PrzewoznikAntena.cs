@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Drawing;
 using System.Windows.Forms;
 using FarPoint.Win.Spread;
@@ -1200,12 +1201,11 @@ namespace Taltebex.Profile.Win.Forms
                 // pobiera indeksy wszystkich zaznaczonych wierszy
                 foreach (FarPoint.Win.Spread.Model.CellRange c in Selekcja)
                 {
-                    // A row covered by overlapping selections is listed once, so the sign
-                    // toggle flips it once.
+                    // A row can be listed more than once when selections overlap; the sign
+                    // toggle takes each row once.
                     for (int i = c.Row; i < c.RowCount + c.Row; i++)
                     {
-                        if (!ret.Contains(i))
-                            ret.Add(i);
+                        ret.Add(i);
                     }
                 }
             }
@@ -1230,7 +1230,7 @@ namespace Taltebex.Profile.Win.Forms
         #region bZnak_Click
         private void bZnak_Click(object sender, EventArgs e)
         {
-            foreach (int ind in getSelection(fpDodane))
+            foreach (int ind in getSelection(fpDodane).Distinct())
             {
                 // pobierz IsLocked
                 if (fpDodane.ActiveSheet.Rows[ind].Tag != null)

@@ -758,8 +758,7 @@ namespace Taltebex.Profile.Win.Forms
 				foreach (var sel in sh)
 					for (int j = sel.Row; j < (sel.RowCount + sel.Row); j++)
 					{
-						if (!ret.Contains(j))
-							ret.Add(j);
+						ret.Add(j);
 					}
 			}
 			return ret.ToArray();
@@ -785,7 +784,7 @@ namespace Taltebex.Profile.Win.Forms
 		/// </summary>
 		private void bZnak_Click(object sender, EventArgs e)
 		{
-			foreach (var i in getSelection(fpDodane))
+			foreach (var i in getSelection(fpDodane).Distinct())
 				if (fpDodane.ActiveSheet.Rows[i].Tag != null)
 				{
 					System.Reflection.PropertyInfo info = fpDodane.ActiveSheet.Rows[i].Tag.GetType().GetProperty("IsLocked");

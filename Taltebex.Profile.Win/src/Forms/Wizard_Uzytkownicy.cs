@@ -591,7 +591,7 @@ namespace Taltebex.Profile.Win.Forms
         }
         /// <summary>
         /// Adds the active cell to the selection before collecting row indices. The active row is
-        /// therefore always included, and each row index appears only once.
+        /// therefore always included, and may appear twice if it was already selected.
         /// </summary>
         private int[] getSelection(FpSpread fp)
         {
@@ -603,8 +603,7 @@ namespace Taltebex.Profile.Win.Forms
                 {
                     for (int i = Selection.Row; i < (Selection.RowCount + Selection.Row); i++)
                     {
-                        if (!rows.Contains(i))
-                            rows.Add(i);
+                        rows.Add(i);
                     }
                 }
             }
@@ -632,7 +631,7 @@ namespace Taltebex.Profile.Win.Forms
         /// </summary>
         private void bZnak_Click(object sender, EventArgs e)
         {
-            foreach (var r in getSelection(fpDodane))
+            foreach (var r in getSelection(fpDodane).Distinct())
             {
                 if (fpDodane.Sheets[0].Rows[r].Tag != null)
                 {
