@@ -168,7 +168,7 @@ namespace Taltebex.Bus6.ShellRibbon.Views
             }
             else
             {
-                // Guarded like the false case; this throws if the window was not opened with ShowDialog.
+                // Guarded like the false case: setting it throws if the window was not opened with ShowDialog.
                 try
                 {
                     DialogResult = true;

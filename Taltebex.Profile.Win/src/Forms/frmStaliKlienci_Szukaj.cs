@@ -637,58 +637,56 @@ namespace Taltebex.Profile.Win.Forms
                     filtr.AddressProcess = false;
                 }
             }
+            // For each consent, "Pomiń" leaves the field unset. The Z option gives true, and
+            // the B option gives false.
+            if (cbZgody.Checked)
             {
-                // For each consent, "Pomiń" leaves the field unset. The Z option gives true, and
-                // the B option gives false.
-                if (cbZgody.Checked)
+                if(!rbPMUW.Checked)
                 {
-                    if(!rbPMUW.Checked)
+                    if (rbZMUW.Checked)
                     {
-                        if (rbZMUW.Checked)
-                        {
-                            filtr.ZgodaMUW = true;
-                        }
-                        else
-                        {
-                            filtr.ZgodaMUW = false;
-                        }
+                        filtr.ZgodaMUW = true;
                     }
-                    if (!rbPWUW.Checked)
+                    else
                     {
-                        if (rbZWUW.Checked)
-                        {
-                            filtr.ZgodaWUW = true;
-                        }
-                        else
-                        {
-                            filtr.ZgodaWUW = false;
-                        }
-                    }
-                    if (!rbPMPO.Checked)
-                    {
-                        if (rbZMPO.Checked)
-                        {
-                            filtr.ZgodaMPO = true;
-                        }
-                        else
-                        {
-                            filtr.ZgodaMPO = false;
-                        }
-                    }
-                    if (!rbPWPO.Checked)
-                    {
-                        if (rbZWPO.Checked)
-                        {
-                            filtr.ZgodaWPO = true;
-                        }
-                        else
-                        {
-                            filtr.ZgodaWPO = false;
-                        }
+                        filtr.ZgodaMUW = false;
                     }
                 }
-                
+                if (!rbPWUW.Checked)
+                {
+                    if (rbZWUW.Checked)
+                    {
+                        filtr.ZgodaWUW = true;
+                    }
+                    else
+                    {
+                        filtr.ZgodaWUW = false;
+                    }
+                }
+                if (!rbPMPO.Checked)
+                {
+                    if (rbZMPO.Checked)
+                    {
+                        filtr.ZgodaMPO = true;
+                    }
+                    else
+                    {
+                        filtr.ZgodaMPO = false;
+                    }
+                }
+                if (!rbPWPO.Checked)
+                {
+                    if (rbZWPO.Checked)
+                    {
+                        filtr.ZgodaWPO = true;
+                    }
+                    else
+                    {
+                        filtr.ZgodaWPO = false;
+                    }
+                }
             }
+            
 
             // Sort 1 always has an item, because initIU selects index 0.
             item = (ComboItem)clcSort1.txValue.SelectedItem;
