@@ -73,16 +73,14 @@ namespace Taltebex.Bus6.ShellRibbon {
             try
             {
                 Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(e.Exception, "OnlyLog");
-                // Setting Handled is overridden below, so the exception is always left unhandled
-                // after logging.
+                // Once logged the exception counts as handled; only a failure to log leaves it unhandled.
                 e.Handled = true;
 
             }
             catch
             {
+                e.Handled = false;
             }
-
-            e.Handled = false;
         }
     }
 }
