@@ -200,8 +200,8 @@ namespace Taltebex.Library.Login
             }
             else 
             {
-                // With a language already set in ApplicationContext, no login runs here and the
-                // empty context is stored below.
+                // With a language already set in ApplicationContext the host has signed in: no login
+                // runs here and its context stays.
                 if (String.IsNullOrEmpty(ApplicationContext.Instance.IdLanguage))
                 {
                     TestSelectLanguage testLangEnum = new TestSelectLanguage();
@@ -223,6 +223,8 @@ namespace Taltebex.Library.Login
                         }
                     }
                 }
+                else
+                    return;
             }
             // Only a sign-in without an error is stored; otherwise the error recorded by the
             // completion handler is rethrown.

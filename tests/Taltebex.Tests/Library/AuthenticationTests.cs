@@ -87,6 +87,29 @@ namespace Taltebex.Tests.Library
             }
         }
 
+        /// <summary>
+        /// With the language set by a host that has signed in, no login runs and the host's
+        /// context stays the signed-in one.
+        /// </summary>
+        [Fact]
+        public void HostsContextStaysWhenItsLanguageIsSet()
+        {
+            SignInSetUp().Dispose();
+            var signedIn = new Taltebex.Common.ServiceContext { IdSessionPublic = Guid.NewGuid() };
+            ManagerServices.Manager.ServiceContextAuthentication = signedIn;
+            Taltebex.Bus.CommonLibrary.ApplicationContext.Instance.AddValue("IdLanguage", "PL");
+            try
+            {
+                new TaltebexAuthenticationService().Authenticate();
+            }
+            finally
+            {
+                Taltebex.Bus.CommonLibrary.ApplicationContext.Instance.AddValue("IdLanguage", "");
+            }
+
+            Assert.Same(signedIn, ManagerServices.Manager.ServiceContextAuthentication);
+        }
+
         [Fact]
         public void LogoutIsSentOnlyWhenTheLastRequestEnds()
         {
