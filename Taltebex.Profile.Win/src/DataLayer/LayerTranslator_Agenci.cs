@@ -421,6 +421,7 @@ namespace Taltebex.Profile.Win.DataLayer
             // Profile links are only added or removed; a modified link row is not sent at all.
             var changesPr = Controls.Controler_Agenci.Instance.Akwizytor2ProfileDataSet.AkwizytorDates2Profile.GetChanges() as Akwizytor2Profile.AkwizytorDates2ProfileDataTable;
             List<AkwizytorDates2Profile> rowsPrAdd = new List<AkwizytorDates2Profile>();
+            List<Guid> rowsPrRemove = new List<Guid>();
             if (changesPr != null)
             {
                 foreach (var row in changesPr)
@@ -438,7 +439,7 @@ namespace Taltebex.Profile.Win.DataLayer
                         // Deleted rows only expose their Original version, so the link key is read
                         // through it rather than through the typed property.
                         var id = (Guid)row["IdAgentDates2Profile", System.Data.DataRowVersion.Original];
-                        rowsRemove.Add(id);
+                        rowsPrRemove.Add(id);
                     }
                 }
             }
@@ -475,7 +476,7 @@ namespace Taltebex.Profile.Win.DataLayer
             data.ADSAInsert = rowsSaAdd.ToArray();
             data.ADSADelete = rowsSaRemove.ToArray();
             data.ADPInsert = rowsPrAdd.ToArray();
-            data.ADPDelete = rowsRemove.ToArray();
+            data.ADPDelete = rowsPrRemove.ToArray();
 
             return data;
         }
