@@ -56,6 +56,39 @@ namespace Taltebex.Tests.ProfileWin
         }
 
         [Fact]
+        public void RemovedPeriodAndProfileLinkGoEachToTheirOwnDeletes()
+        {
+            Akwizytor2Profile ds = Controler_Agenci.Instance.Akwizytor2ProfileDataSet;
+            ds.Clear();
+            Akwizytor2Profile.Akwizytor2DatesRow kept = ds.Akwizytor2Dates.NewAkwizytor2DatesRow();
+            kept.IdAgent2Dates = Guid.NewGuid();
+            kept.IdAkwizytor = "SUB1";
+            kept.DateFrom = new DateTime(2020, 1, 1);
+            kept.Agent2DatesType = 0;
+            ds.Akwizytor2Dates.AddAkwizytor2DatesRow(kept);
+            Akwizytor2Profile.Akwizytor2DatesRow period = ds.Akwizytor2Dates.NewAkwizytor2DatesRow();
+            period.IdAgent2Dates = Guid.NewGuid();
+            period.IdAkwizytor = "SUB1";
+            period.DateFrom = new DateTime(2021, 1, 1);
+            period.Agent2DatesType = 0;
+            ds.Akwizytor2Dates.AddAkwizytor2DatesRow(period);
+            Akwizytor2Profile.AkwizytorDates2ProfileRow link = ds.AkwizytorDates2Profile.NewAkwizytorDates2ProfileRow();
+            link.IdAgent2Dates = kept.IdAgent2Dates;
+            link.IdAgentDates2Profile = Guid.NewGuid();
+            link.IdProfile = Guid.NewGuid();
+            ds.AkwizytorDates2Profile.AddAkwizytorDates2ProfileRow(link);
+            ds.AcceptChanges();
+            Guid periodId = period.IdAgent2Dates, linkId = link.IdAgentDates2Profile;
+            period.Delete();
+            link.Delete();
+
+            var request = (Akwizytor2ProfileUpdateRequest)CallStatic(typeof(LayerTranslator_Agenci), "BusinessToData16", new TransporterProfile());
+
+            Assert.Equal(new[] { periodId }, request.ADDelete);
+            Assert.Equal(new[] { linkId }, request.ADPDelete);
+        }
+
+        [Fact]
         public void GroupListAnswerFillsGroupsSubgroupsAndTheirParameters()
         {
             var response = new GroupListResponse
