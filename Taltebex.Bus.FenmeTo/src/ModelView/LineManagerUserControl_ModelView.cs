@@ -2028,7 +2028,7 @@ namespace Taltebex.Bus.FenmeTo.ModelView
                             {
                                 // it could already been there
                                 string idInternal = BusStopEntity.CreateIdInternal(busstop.IdLine, busstop.LineDirection, busstop.LineSuffix, busstop.IdSegment, busstop.IdBusStop);
-                                var tmpBusStop = ResultList.Where(x => x.IdInternal == idInternal);
+                                var tmpBusStop = ResultList.Where(x => x.IdInternal == idInternal).ToArray();
                                 if (tmpBusStop.Count() > 0)
                                 {
                                     foreach (var item in tmpBusStop)
