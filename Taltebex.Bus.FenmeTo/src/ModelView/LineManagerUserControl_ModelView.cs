@@ -2264,8 +2264,9 @@ namespace Taltebex.Bus.FenmeTo.ModelView
             OnPropertyChanged("CarriersCount");
             
             // With hide false, the progress is left for the refresh started by setting
-            // SelectedCarrier, which hides it when its own load finishes.
-            if (tmp == null || tmp.Hide)
+            // SelectedCarrier, which hides it when its own load finishes. When no carrier was set
+            // (an empty or failed list), no refresh starts, so it is hidden here.
+            if (tmp == null || tmp.Hide || SelectedCarrier < 0)
                 DoProgressHide(false);
         }
 
