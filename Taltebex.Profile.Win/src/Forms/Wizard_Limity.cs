@@ -74,8 +74,8 @@ namespace Taltebex.Profile.Win.Forms
 
             bool blok = PobierzLimity(false, false);
 
-            // Errors while filling the grids are caught here and do not change the result, which
-            // comes only from PobierzLimity.
+            // Errors while filling the grids are caught here, shown and reported as a failure, the
+            // same way as a failed PobierzLimity.
             try
             {
                 WyswietlDane();
@@ -85,6 +85,8 @@ namespace Taltebex.Profile.Win.Forms
             {
                 string msg;
             msg=    x.Message;
+                frmError.Call(msg, this);
+                blok = false;
             }
             // Sets the accept button behaviour for the assigned grid once both lists are filled.
             Utils.ustawAcceptButtonEx(this, this.fpDodane);

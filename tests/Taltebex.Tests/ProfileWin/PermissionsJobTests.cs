@@ -210,6 +210,28 @@ namespace Taltebex.Tests.ProfileWin
             Assert.True(Positions(22).Single(p => p.IdPozycji == Controler_Uprawnienia.Instance.UpranieniaTmp).Blokada);
         }
 
+        /// <summary>A limit of the position that came without its agent cannot be shown: the page says so and reports a failure.</summary>
+        [Fact]
+        public void LimitPageThatCannotShowThePositionsLimitsReportsAFailure()
+        {
+            Guid position = Guid.NewGuid();
+            Grupy.parLimitRow limit = Controler_Uprawnienia.Instance.GrupyDataSet.parLimit.NewparLimitRow();
+            limit.IdLimit = 1;
+            limit.IdPosition = position;
+            limit.IsLocked = false;
+            limit.LimitNazwa = "Limit weekendowy";
+            Controler_Uprawnienia.Instance.GrupyDataSet.parLimit.AddparLimitRow(limit);
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (sender, e) => { foreach (Taltebex.FormSupport.frmError error in Application.OpenForms.OfType<Taltebex.FormSupport.frmError>().ToArray()) error.Close(); };
+            timer.Start();
+            using (timer)
+            using (var page = new Wizard_Limity())
+            {
+                Assert.False(page.InitMe(23, miUserControl.TrybEnum.MODYFIKACJA, position));
+            }
+            Controler_Uprawnienia.Instance.GrupyDataSet.parLimit.Rows.Remove(limit);
+        }
+
         [Fact]
         public void UpdateRefusedByTheServiceComesBackAsErrorOfTheTransporter()
         {
