@@ -28,10 +28,8 @@ namespace Taltebex.Bus.PassengerListNational.DataLayer
 
         public void GetLineListSync(Transporters.Transporter_PL transporter)
         {
-            PL_DataLayer.GetLineListSync(service, transporter);
-
-            // The endpoint is looked up only after the line list has loaded, so that first call
-            // uses the configured address. Later calls use the resolved "PL" endpoint.
+            // The line list is the first call, so the "PL" endpoint is looked up before it and
+            // every call goes to the resolved address.
             if ((PrismSupport.UnityManager.Instance.UnityContainer != null) && (PrismSupport.UnityManager.Instance.UnityContainer.IsRegistered<IEndpointFinder>()))
             {
                 IEndpointFinder endpointFinder = null;
@@ -49,6 +47,8 @@ namespace Taltebex.Bus.PassengerListNational.DataLayer
                     service.Endpoint.Address = new EndpointAddress(endpointFinder.GetEndpointUrl("PL"));
                 }
             }
+
+            PL_DataLayer.GetLineListSync(service, transporter);
         }
 
         public void GetTicketListSync(Transporters.Transporter_PL transporter)
