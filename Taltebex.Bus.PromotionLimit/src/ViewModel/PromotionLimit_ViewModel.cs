@@ -783,10 +783,14 @@ namespace Taltebex.Bus.PromotionLimit.ViewModel
                 Transporter_Promotion transporter = e.Result as Transporter_Promotion;
                 if (ErrorHandling(transporter))
                 {
-                    // IndexOf finds the promotion that was sent to the worker by its id, so a
-                    // promotion of that id must still be in the current collection when the
-                    // details arrive.
-                    int index = PromotionLimitEntityCollection.IndexOf(transporter.CurrentPromotionLimit);
+                    // IndexOf finds the promotion that was sent to the worker by its id. A carrier
+                    // change or reload while the details load can leave no list or no promotion of
+                    // that id; the details are then dropped.
+                    int index = PromotionLimitEntityCollection == null ? -1 : PromotionLimitEntityCollection.IndexOf(transporter.CurrentPromotionLimit);
+                    if (index < 0)
+                    {
+                        return;
+                    }
                     PromotionLimitEntityCollection[index].PromotionLimitDefEntityColl = new ObservableCollection<PromotionLimitDefEntity>(transporter.PromotionLimitDefEntityList);
                     foreach (var item in PromotionLimitEntityCollection[index].PromotionLimitDefEntityColl)
                     {
