@@ -1,8 +1,15 @@
 using System;
 using System.ServiceModel;
+using System.Windows.Threading;
+using Microsoft.Practices.Unity;
+using Taltebex.Bus.PrismSupport.Interfaces;
+using Taltebex.Bus.TariffLimitsCore;
+using Taltebex.Bus.TariffLimitsCore.Entities;
 using Taltebex.Bus.TariffLimitsCore.LT;
+using Taltebex.Bus.TariffLimitsCore.ViewModel;
 using Taltebex.Common;
 using Taltebex.Internal;
+using Taltebex.PresentationSupport.Common;
 using Xunit;
 
 namespace Taltebex.Tests.Plugins
@@ -56,6 +63,34 @@ namespace Taltebex.Tests.Plugins
             {
                 client.Abort();
                 host.Close();
+            }
+        }
+
+        /// <summary>
+        /// The operations dialog, built as the main screen builds it: national lines, carrier 7,
+        /// one virtual line V1 that has no services.
+        /// </summary>
+        static ucTariffOperations_ViewModel Open(UITransporter.DisplayModeEnum mode)
+        {
+            var t = new UITransporter
+            {
+                DisplayMode = mode, EnviromentType = 0, SelectedCarrier = "7", DateFrom = DateTime.Today, DateTo = DateTime.Today,
+                VirtualList = new galridexObservableCollection<VirtualEntity> { new VirtualEntity { SIdVirtual = "V1" } },
+                CarriersList = new galridexObservableCollection<CarrierEntity>(), LineSuffixList = new galridexObservableCollection<LineSuffixEntity>(),
+                LineSuffixDirectionList = new galridexObservableCollection<LineSuffixDirectionEntity>(), DirectionList = new galridexObservableCollection<DirectionEntity>(),
+                TariffGroupsList = new galridexObservableCollection<TariffGroupEntity>(), All_ServiceDefList = new galridexObservableCollection<ServiceDefEntity>(),
+                All_DirectionList = new galridexObservableCollection<DirectionEntity>(), All_LineSuffixList = new galridexObservableCollection<LineSuffixEntity>(),
+                All_VirtualList = new galridexObservableCollection<VirtualEntity>()
+            };
+            return new ucTariffOperations_ViewModel(t, Dispatcher.CurrentDispatcher, new UnityContainer().RegisterInstance<IExceptionService>(new Errors()));
+        }
+
+        [Fact]
+        public void OperationsDialogOpensForTheModesThatPickNoRows()
+        {
+            foreach (var mode in new[] { UITransporter.DisplayModeEnum.GenerateLimits, UITransporter.DisplayModeEnum.UpdateLimits, UITransporter.DisplayModeEnum.RemoveSet })
+            {
+                Assert.Equal(0, Open(mode).ValidateData());
             }
         }
     }
