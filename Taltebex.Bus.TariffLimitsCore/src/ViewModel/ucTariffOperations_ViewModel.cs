@@ -563,6 +563,12 @@ namespace Taltebex.Bus.TariffLimitsCore.ViewModel
         void UpdateSelectedTariffGroupLimit_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             Transporter_LT t = null;
+            if (e.Error != null)
+            {
+                DoProgressHide();
+                DoMessageShow(e.Error.Message, CommonStuff.DialogType.Error);
+                return;
+            }
             if (e.Result is Transporter_LT)
             {
                 t = e.Result as Transporter_LT;
@@ -649,6 +655,12 @@ namespace Taltebex.Bus.TariffLimitsCore.ViewModel
         void RemoveTariffGroupLimit_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             Transporter_LT t = null;
+            if (e.Error != null)
+            {
+                DoProgressHide();
+                DoMessageShow(e.Error.Message, CommonStuff.DialogType.Error);
+                return;
+            }
             if (e.Result is Transporter_LT)
             {
                 t = e.Result as Transporter_LT;
@@ -736,6 +748,12 @@ namespace Taltebex.Bus.TariffLimitsCore.ViewModel
         void UpdateTariffGroupLimit_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             Transporter_LT t = null;
+            if (e.Error != null)
+            {
+                DoProgressHide();
+                DoMessageShow(e.Error.Message, CommonStuff.DialogType.Error);
+                return;
+            }
             if (e.Result is Transporter_LT)
             {
                 t = e.Result as Transporter_LT;
@@ -809,6 +827,12 @@ namespace Taltebex.Bus.TariffLimitsCore.ViewModel
         void GenerateTariffGroupLimit_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             Transporter_LT t = null;
+            if (e.Error != null)
+            {
+                DoProgressHide();
+                DoMessageShow(e.Error.Message, CommonStuff.DialogType.Error);
+                return;
+            }
             if (e.Result is Transporter_LT)
             {
                 t = e.Result as Transporter_LT;

@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Concurrent;
 using System.ServiceModel;
+using System.Threading;
 using System.Windows.Threading;
 using Microsoft.Practices.Unity;
 using Taltebex.Bus.PrismSupport.Interfaces;
@@ -8,6 +10,7 @@ using Taltebex.Bus.TariffLimitsCore.Entities;
 using Taltebex.Bus.TariffLimitsCore.LT;
 using Taltebex.Bus.TariffLimitsCore.ViewModel;
 using Taltebex.Common;
+using Taltebex.Interface.Common;
 using Taltebex.Internal;
 using Taltebex.PresentationSupport.Common;
 using Xunit;
@@ -92,6 +95,44 @@ namespace Taltebex.Tests.Plugins
             {
                 Assert.Equal(0, Open(mode).ValidateData());
             }
+        }
+
+        /// <summary>The view's thread: runs what a worker posts back when the test says so.</summary>
+        class Posted : SynchronizationContext
+        {
+            public readonly BlockingCollection<Action> Calls = new BlockingCollection<Action>();
+            public override void Post(SendOrPostCallback d, object state) { Calls.Add(() => d(state)); }
+        }
+
+        /// <summary>
+        /// National update on V1, which has no services: the line-direction combo is empty and its
+        /// selection null, so the worker fails. The dialog hides its progress and shows why.
+        /// </summary>
+        [Fact]
+        public void FailedOperationHidesTheProgressAndShowsTheError()
+        {
+            var model = Open(UITransporter.DisplayModeEnum.UpdateLimits);
+            string error = null;
+            bool hidden = false;
+            model.ShowMessageEvent += (s, message, type, critical) => { if (type == CommonStuff.DialogType.Error) error = message; return DialogResultEnum.Yes; };
+            model.ProgressHideEvent += (s, enableOnly) => hidden = true;
+            var before = SynchronizationContext.Current;
+            var ui = new Posted();
+            SynchronizationContext.SetSynchronizationContext(ui);
+            try
+            {
+                model.ButtonActions("OK");
+                Action completed;
+                Assert.True(ui.Calls.TryTake(out completed, 5000));
+                completed();
+            }
+            finally
+            {
+                SynchronizationContext.SetSynchronizationContext(before);
+            }
+
+            Assert.True(hidden);
+            Assert.NotNull(error);
         }
     }
 }
