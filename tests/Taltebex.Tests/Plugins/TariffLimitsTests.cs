@@ -97,6 +97,15 @@ namespace Taltebex.Tests.Plugins
             }
         }
 
+        [Fact]
+        public void UpperOccupancyThatIsNoNumberIsRefused()
+        {
+            var model = Open(UITransporter.DisplayModeEnum.GenerateLimits);
+            model.DisplaySoldTo = "ten";
+
+            Assert.Equal(3, model.ValidateData());
+        }
+
         /// <summary>The view's thread: runs what a worker posts back when the test says so.</summary>
         class Posted : SynchronizationContext
         {
