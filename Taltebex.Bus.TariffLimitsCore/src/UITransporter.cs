@@ -64,7 +64,7 @@ namespace Taltebex.Bus.TariffLimitsCore
 		public galridexObservableCollection<LineSuffixEntity> All_LineSuffixList;
 		public galridexObservableCollection<VirtualEntity> All_VirtualList;
 
-		public List<TariffGroupLimitEntity> TargetElements;
+		public List<TariffGroupLimitEntity> TargetElements = new List<TariffGroupLimitEntity>();
 
 		public string ServiceLabel;
 		public string DirectionLabel;

@@ -60,18 +60,17 @@ namespace Taltebex.Tests.ProfileWin
         {
             Akwizytor2Profile ds = Controler_Agenci.Instance.Akwizytor2ProfileDataSet;
             ds.Clear();
-            Akwizytor2Profile.Akwizytor2DatesRow kept = ds.Akwizytor2Dates.NewAkwizytor2DatesRow();
-            kept.IdAgent2Dates = Guid.NewGuid();
-            kept.IdAkwizytor = "SUB1";
-            kept.DateFrom = new DateTime(2020, 1, 1);
-            kept.Agent2DatesType = 0;
-            ds.Akwizytor2Dates.AddAkwizytor2DatesRow(kept);
-            Akwizytor2Profile.Akwizytor2DatesRow period = ds.Akwizytor2Dates.NewAkwizytor2DatesRow();
-            period.IdAgent2Dates = Guid.NewGuid();
-            period.IdAkwizytor = "SUB1";
-            period.DateFrom = new DateTime(2021, 1, 1);
-            period.Agent2DatesType = 0;
-            ds.Akwizytor2Dates.AddAkwizytor2DatesRow(period);
+            Func<int, Akwizytor2Profile.Akwizytor2DatesRow> addPeriod = year =>
+            {
+                Akwizytor2Profile.Akwizytor2DatesRow row = ds.Akwizytor2Dates.NewAkwizytor2DatesRow();
+                row.IdAgent2Dates = Guid.NewGuid();
+                row.IdAkwizytor = "SUB1";
+                row.DateFrom = new DateTime(year, 1, 1);
+                row.Agent2DatesType = 0;
+                ds.Akwizytor2Dates.AddAkwizytor2DatesRow(row);
+                return row;
+            };
+            Akwizytor2Profile.Akwizytor2DatesRow kept = addPeriod(2020), period = addPeriod(2021);
             Akwizytor2Profile.AkwizytorDates2ProfileRow link = ds.AkwizytorDates2Profile.NewAkwizytorDates2ProfileRow();
             link.IdAgent2Dates = kept.IdAgent2Dates;
             link.IdAgentDates2Profile = Guid.NewGuid();
