@@ -1,11 +1,16 @@
 using System;
+using System.Collections.Concurrent;
 using System.Linq;
+using System.Threading;
+using System.Windows.Threading;
 using Microsoft.Practices.Unity;
 using Taltebex.Bus.FenmeTo.Entities;
 using Taltebex.Bus.FenmeTo.ModelView;
 using Taltebex.Bus.FenmeTo.Transporters;
 using Taltebex.Bus.PrismSupport.Interfaces;
+using Taltebex.Internal;
 using Xunit;
+using BusContext = Taltebex.Bus.CommonLibrary.ApplicationContext;
 
 namespace Taltebex.Tests.Plugins
 {
@@ -132,6 +137,55 @@ namespace Taltebex.Tests.Plugins
             Assert.Equal(new[] { stop.IdBusStop }, request.BusStopList);
             Assert.Equal(127, request.DateToMask);
             Assert.True(request.IsLocked);
+        }
+
+        private class Signed : IAuthenticationService
+        {
+            public void Authenticate() { }
+            public void FinaliseForm() { }
+        }
+
+        /// <summary>The view's thread: runs what a worker posts back when the test says so.</summary>
+        private class Posted : SynchronizationContext
+        {
+            public readonly BlockingCollection<Action> Calls = new BlockingCollection<Action>();
+            public override void Post(SendOrPostCallback d, object state) { Calls.Add(() => d(state)); }
+        }
+
+        /// <summary>
+        /// The line manager opens while its dictionary service cannot be reached (the tests'
+        /// App.config points it at 127.0.0.1:8731/Dictionary, where no such service runs): the
+        /// carrier list fails to load, no carrier is set and no refresh starts, so the carrier load
+        /// closes the progress it opened. (An empty list takes the same way, but its worker changes
+        /// the carrier list through Dispatcher.Invoke, which Mono does not carry out across threads.)
+        /// </summary>
+        [Fact]
+        public void LineManager_CarriersThatFailToLoad_CloseTheProgress()
+        {
+            BusContext.Instance.AddValue("Application.Version", "6.0.0.0");
+            ManagerServices.Manager.ServiceContextAuthentication = new Taltebex.Common.ServiceContext();
+            LineManagerUserControl_ModelView screen = new LineManagerUserControl_ModelView(Container().RegisterInstance<IAuthenticationService>(new Signed()), Dispatcher.CurrentDispatcher);
+            bool shown = false, hidden = false;
+            screen.ProgressShowEvent += s => shown = true;
+            screen.ProgressHideEvent += (s, enableOnly) => hidden = true;
+            SynchronizationContext before = SynchronizationContext.Current;
+            Posted ui = new Posted();
+            SynchronizationContext.SetSynchronizationContext(ui);
+            try
+            {
+                screen.Initialize();
+                Action completed;
+                Assert.True(ui.Calls.TryTake(out completed, 30000));
+                completed();
+            }
+            finally
+            {
+                SynchronizationContext.SetSynchronizationContext(before);
+            }
+
+            Assert.True(shown);
+            Assert.Equal(-1, screen.SelectedCarrier);
+            Assert.True(hidden);
         }
 
         private static IUnityContainer Container()
