@@ -560,15 +560,24 @@ namespace Taltebex.Bus.TariffLimitsCore.ViewModel
             e.Result = t;
         }
 
+        /// <summary>
+        /// A worker that threw leaves its error in e.Error: the progress is hidden and the error
+        /// shown, and the completed handler stops there.
+        /// </summary>
+        private bool WorkerFailed(RunWorkerCompletedEventArgs e)
+        {
+            if (e.Error == null)
+                return false;
+            DoProgressHide();
+            DoMessageShow(e.Error.Message, CommonStuff.DialogType.Error);
+            return true;
+        }
+
         void UpdateSelectedTariffGroupLimit_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             Transporter_LT t = null;
-            if (e.Error != null)
-            {
-                DoProgressHide();
-                DoMessageShow(e.Error.Message, CommonStuff.DialogType.Error);
+            if (WorkerFailed(e))
                 return;
-            }
             if (e.Result is Transporter_LT)
             {
                 t = e.Result as Transporter_LT;
@@ -655,12 +664,8 @@ namespace Taltebex.Bus.TariffLimitsCore.ViewModel
         void RemoveTariffGroupLimit_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             Transporter_LT t = null;
-            if (e.Error != null)
-            {
-                DoProgressHide();
-                DoMessageShow(e.Error.Message, CommonStuff.DialogType.Error);
+            if (WorkerFailed(e))
                 return;
-            }
             if (e.Result is Transporter_LT)
             {
                 t = e.Result as Transporter_LT;
@@ -748,12 +753,8 @@ namespace Taltebex.Bus.TariffLimitsCore.ViewModel
         void UpdateTariffGroupLimit_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             Transporter_LT t = null;
-            if (e.Error != null)
-            {
-                DoProgressHide();
-                DoMessageShow(e.Error.Message, CommonStuff.DialogType.Error);
+            if (WorkerFailed(e))
                 return;
-            }
             if (e.Result is Transporter_LT)
             {
                 t = e.Result as Transporter_LT;
@@ -827,12 +828,8 @@ namespace Taltebex.Bus.TariffLimitsCore.ViewModel
         void GenerateTariffGroupLimit_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             Transporter_LT t = null;
-            if (e.Error != null)
-            {
-                DoProgressHide();
-                DoMessageShow(e.Error.Message, CommonStuff.DialogType.Error);
+            if (WorkerFailed(e))
                 return;
-            }
             if (e.Result is Transporter_LT)
             {
                 t = e.Result as Transporter_LT;
