@@ -1,7 +1,5 @@
 using System;
-using System.Collections.Concurrent;
 using System.Linq;
-using System.Threading;
 using System.Windows.Threading;
 using Microsoft.Practices.Unity;
 using Taltebex.Bus.FenmeTo.Entities;
@@ -145,13 +143,6 @@ namespace Taltebex.Tests.Plugins
             public void FinaliseForm() { }
         }
 
-        /// <summary>The view's thread: runs what a worker posts back when the test says so.</summary>
-        private class Posted : SynchronizationContext
-        {
-            public readonly BlockingCollection<Action> Calls = new BlockingCollection<Action>();
-            public override void Post(SendOrPostCallback d, object state) { Calls.Add(() => d(state)); }
-        }
-
         /// <summary>
         /// The line manager opens while its dictionary service cannot be reached (the tests'
         /// App.config points it at 127.0.0.1:8731/Dictionary, where no such service runs): the
@@ -168,20 +159,7 @@ namespace Taltebex.Tests.Plugins
             bool shown = false, hidden = false;
             screen.ProgressShowEvent += s => shown = true;
             screen.ProgressHideEvent += (s, enableOnly) => hidden = true;
-            SynchronizationContext before = SynchronizationContext.Current;
-            Posted ui = new Posted();
-            SynchronizationContext.SetSynchronizationContext(ui);
-            try
-            {
-                screen.Initialize();
-                Action completed;
-                Assert.True(ui.Calls.TryTake(out completed, 30000));
-                completed();
-            }
-            finally
-            {
-                SynchronizationContext.SetSynchronizationContext(before);
-            }
+            ViewThread.RunCompletion(screen.Initialize, 30000);
 
             Assert.True(shown);
             Assert.Equal(-1, screen.SelectedCarrier);

@@ -1,7 +1,5 @@
 using System;
-using System.Collections.Concurrent;
 using System.ServiceModel;
-using System.Threading;
 using System.Windows.Threading;
 using Microsoft.Practices.Unity;
 using Taltebex.Bus.PrismSupport.Interfaces;
@@ -106,13 +104,6 @@ namespace Taltebex.Tests.Plugins
             Assert.Equal(3, model.ValidateData());
         }
 
-        /// <summary>The view's thread: runs what a worker posts back when the test says so.</summary>
-        class Posted : SynchronizationContext
-        {
-            public readonly BlockingCollection<Action> Calls = new BlockingCollection<Action>();
-            public override void Post(SendOrPostCallback d, object state) { Calls.Add(() => d(state)); }
-        }
-
         /// <summary>
         /// National update on V1, which has no services: the line-direction combo is empty and its
         /// selection null, so the worker fails. The dialog hides its progress and shows why.
@@ -125,20 +116,7 @@ namespace Taltebex.Tests.Plugins
             bool hidden = false;
             model.ShowMessageEvent += (s, message, type, critical) => { if (type == CommonStuff.DialogType.Error) error = message; return DialogResultEnum.Yes; };
             model.ProgressHideEvent += (s, enableOnly) => hidden = true;
-            var before = SynchronizationContext.Current;
-            var ui = new Posted();
-            SynchronizationContext.SetSynchronizationContext(ui);
-            try
-            {
-                model.ButtonActions("OK");
-                Action completed;
-                Assert.True(ui.Calls.TryTake(out completed, 5000));
-                completed();
-            }
-            finally
-            {
-                SynchronizationContext.SetSynchronizationContext(before);
-            }
+            ViewThread.RunCompletion(() => model.ButtonActions("OK"), 5000);
 
             Assert.True(hidden);
             Assert.NotNull(error);
